@@ -1,0 +1,15 @@
+using System;
+
+using TORMETO.Framework;
+using TORMETO.Framework.Util;
+
+namespace TORMETO.LawOffice.Messages.Attributes
+{
+    /// <summary>
+    /// Marker with no data, set on the field that holds the parent table id.
+    /// </summary>
+    public class WordParentTableIDAttribute : Attribute
+    {
+        public WordParentTableIDAttribute() { }
+    }
+}

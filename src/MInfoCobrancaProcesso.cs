@@ -1,0 +1,89 @@
+using System;
+using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
+using TORMETO.LawOffice.Messages.Attributes;
+
+namespace TORMETO.LawOffice.Messages
+{
+    /// <summary>
+    /// Maps the TProcesso table and left-joins through the group link to the billing group, so a
+    /// case with no group still returns a row and its group fields keep their defaults.
+    /// </summary>
+    [MDefaultTableName("TProcesso")]
+    [MJoin(typeof(MInfoCobrancaProcesso), "cdProcesso", Framework.Data.JoinType.LeftJoin,
+           typeof(MGrupoProcessoCobrancaProcesso), "cdProcesso")]
+    [MJoin(typeof(MGrupoProcessoCobrancaProcesso), "cdGrupoDeProcessosParaCobranca", Framework.Data.JoinType.LeftJoin,
+           typeof(MGrupoDeProcessosParaCobranca), "cdGrupoDeProcessosParaCobranca")]
+    [Serializable]
+    public class MInfoCobrancaProcesso: IMessage
+    {
+        #region Construtores...
+
+        public MInfoCobrancaProcesso()
+        {
+            
+        }
+
+        private bool _inUsaRegrasDeCobrancaDoCliente;
+        private bool _inGrupoUsaRegrasDeCobrancaDoCliente;
+
+        #endregion
+
+        #region Propriedades...
+
+        /// <summary>
+        /// Int32.MinValue marks a key the data layer has not filled, which tells it apart from a
+        /// real zero.
+        /// </summary>
+        private int _cdProcesso = Int32.MinValue;
+        [MPrimaryKeyAttribute]
+        [MIdentityAttribute]
+        public int cdProcesso
+        {
+            get { return _cdProcesso; }
+            set { _cdProcesso = value; }
+        }
+
+        private int _cdCliente = Int32.MinValue;
+        public int cdCliente
+        {
+            get { return _cdCliente; }
+            set { _cdCliente = value; }
+        }
+
+        private int _cdGrupo = Int32.MinValue;
+        [MDataReference(typeof(MGrupoDeProcessosParaCobranca), "cdGrupoDeProcessosParaCobranca")]
+        public int cdGrupo
+        {
+            get { return _cdGrupo; }
+            set { _cdGrupo = value; }
+        }
+
+        /// <summary>
+        /// Set on the case itself, separate from the flag read from the group.
+        /// </summary>
+        public bool inUsaRegrasDeCobrancaDoCliente
+        {
+            get { return _inUsaRegrasDeCobrancaDoCliente; }
+            set { _inUsaRegrasDeCobrancaDoCliente = value; }
+        }
+
+        [MDataReference(typeof(MGrupoDeProcessosParaCobranca), "inUsaRegrasDeCobrancaDoCliente")]
+        public bool inGrupoUsaRegrasDeCobrancaDoCliente
+        {
+            get { return _inGrupoUsaRegrasDeCobrancaDoCliente; }
+            set { _inGrupoUsaRegrasDeCobrancaDoCliente = value; }
+        }
+
+        /// <summary>
+        /// Computed rather than filled from a column: true when either the group or the case uses
+        /// the client's billing rules.
+        /// </summary>
+        [MNoAutoDataLayerFill]
+        public bool inGrupoOuProcessoUsaRegraDoCliente
+        {
+            get { return _inGrupoUsaRegrasDeCobrancaDoCliente || inUsaRegrasDeCobrancaDoCliente; }
+        }
+
+        #endregion
+    }
+}

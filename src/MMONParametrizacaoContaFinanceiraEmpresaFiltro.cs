@@ -1,0 +1,15 @@
+using System;
+using TORMETO.Framework;
+using TORMETO.Framework.Data.AutoDataLayer.QueryAttributes;
+
+namespace TORMETO.LawOffice.Messages
+{
+	/// <summary>
+	/// Pairs a company with one financial account; both default to zero, not MinValue.
+	/// </summary>
+	[Serializable]
+  public class MMONParametrizacaoContaFinanceiraEmpresaFiltro : IMessage {
+    public int cdEmpresa { get; set; }
+    public int cdContaFinanceira { get; set; }
+  }
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace TORMETO.LawOffice.Messages.Modulo.ADM
+{
+    /// <summary>
+    /// Atributo que indica que a configuração é global.
+    /// </summary>
+    public class ConfigGlobalAttribute : Attribute
+    {
+        /// <summary>
+        /// Marker attribute only; it holds no data and its presence alone carries the meaning.
+        /// </summary>
+        public ConfigGlobalAttribute()
+        {
+        }
+    }
+}

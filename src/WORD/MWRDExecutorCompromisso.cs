@@ -1,0 +1,35 @@
+using System;
+
+using TORMETO.LawOffice.Messages.Attributes;
+
+using TORMETO.Framework.Data;
+
+namespace TORMETO.LawOffice.Messages.WORD
+{
+    /// <summary>
+    /// Employee who carries out a commitment, read from TFuncionario under the TFuncionarioExecutor
+    /// name so it can join beside the delegate.
+    /// </summary>
+    [AutoDataLayer.MessageAttributes.DefaultTableName("TFuncionario", "TFuncionarioExecutor")]
+    [Serializable]
+    public class MWRDExecutorCompromisso
+    {
+        private string _nome;
+        private int _cdFuncionario;
+
+        public int cdFuncionario
+        {
+            get { return _cdFuncionario; }
+            set { _cdFuncionario = value; }
+        }
+        /// <summary>
+        /// Maps the dsNome column to a property with a different name.
+        /// </summary>
+        [AutoDataLayer.MessageAttributes.DataReference("dsNome")]
+        public string Nome
+        {
+            get { return _nome; }
+            set { _nome = value; }
+        }
+    }
+}
