@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using TORMETO.Framework;
 using TORMETO.Framework.Data;
-using TORMETO.Framework.Data.AutoDataLayer.Search;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using System.Collections;
 using TORMETO.Framework.Windows.Forms;

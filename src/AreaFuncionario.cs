@@ -1,7 +1,6 @@
 using System;
 using System.ServiceModel;
 using TORMETO.Framework;
-using TORMETO.Framework.Data.AutoDataLayer.Search;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.LawOffice.Messages.Comum;
 

@@ -1,7 +1,6 @@
 using System;
 using TORMETO.Framework;
 using TORMETO.Framework.Data;
-using TORMETO.Framework.Data.AutoDataLayer.Search;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using System.Xml.Serialization;
 

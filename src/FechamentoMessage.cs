@@ -3,8 +3,6 @@ using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.LawOffice.Messages.Attributes;
 using TORMETO.LawOffice.Messages.Modulo.FAT;
-using TORMETO.LawOffice.Messages.Modulo.FAT.Importacao;
-using TORMETO.LawOffice.Messages.Serializacao;
 
 namespace TORMETO.LawOffice.Messages
 {

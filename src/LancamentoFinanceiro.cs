@@ -1,24 +1,13 @@
 using System;
 using System.Linq;
 using TORMETO.Framework.Data.AutoDataLayer;
-using TORMETO.Framework.IMessageExtensions;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.Framework.Data;
-using TORMETO.Framework.Validator;
 using System.Transactions;
 using TORMETO.Framework;
-using TORMETO.Framework.Data.AutoDataLayer.Helpers;
-using TORMETO.CommAndMessages.Messages;
-using TORMETO.SecurityMessages;
-using TORMETO.Communication;
 using TORMETO.Framework.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using TORMETO.Framework.Data.AutoDataLayer.Data;
-using TORMETO.Framework.Data.AutoDataLayer.CommandStates;
-using TORMETO.WindowsFormsMessages.Customizacoes;
-using TORMETO.WindowsFormsMessages.MadLibs;
-using TORMETO.WindowsFormsMessages.MadLibs.Swagger;
 
 namespace TORMETO.LawOffice.Messages
 {

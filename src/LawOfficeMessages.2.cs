@@ -5,7 +5,7 @@ using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes ;
 using System.ServiceModel;
 using System.ComponentModel.DataAnnotations;
-using TORMETO.LawOffice.Messages.VO;
+using AutoDataLayer = TORMETO.Framework.Data.AutoDataLayer;
 
 namespace TORMETO.LawOffice.Messages{
 #region [ IMensagem com atributos ]

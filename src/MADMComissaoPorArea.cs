@@ -1,7 +1,6 @@
 using System;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.Framework;
-using TORMETO.Framework.Misc;
 using TORMETO.LawOffice.Messages;
 using TORMETO.Framework.Data;
 

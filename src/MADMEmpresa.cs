@@ -5,6 +5,7 @@ namespace TORMETO.LawOffice.Messages{
 	using System;
 	using TORMETO.Framework.Data;
 	using TORMETO.Framework.Data.AutoDataLayer;
+	using TORMETO.LawOffice.Messages.Document;
 
 	/// <summary> 
 	/// Implementa a mensagem MADMEmpresa

@@ -77,7 +77,7 @@ namespace TORMETO.LawOffice.Messages
                     return this.nrChave.ToString() + " - " + this.dsCliente;
                 else if (this.nrOrigem == (int)eFATClienteContratoCaso.Contrato)
                     return this.nrChave.ToString() + " - " + this.dsContrato;
-                else if (this.nrOrigem == (int)eFATClienteContratoCaso.Processo)
+                else if (this.nrOrigem == (int)eFATClienteContratoCaso.Caso)
                     return this.nrChave.ToString() + " - " + this.dsProcesso;
 
                 // Any other origin, including the MinValue default, yields an empty string.

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using TORMETO.Framework;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.Framework.Data.AutoDataLayer.Search;
 
 namespace TORMETO.LawOffice.Messages
 {

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using TORMETO.Framework;
 using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer;
-using TORMETO.Framework.Data.AutoDataLayer.Execution.SqlProvider;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 
 namespace TORMETO.LawOffice.Messages

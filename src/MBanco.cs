@@ -2,8 +2,6 @@ using System;
 using TORMETO.Framework;
 using TORMETO.Framework.Data.AutoDataLayer;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.Framework.Data.AutoDataLayer.SQLFormatterAttributes;
-using TORMETO.Framework.Validation;
 
 namespace TORMETO.LawOffice.Messages {
 	/// <summary>

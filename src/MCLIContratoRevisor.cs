@@ -1,4 +1,3 @@
-using TORMETO.BaseApp;
 using TORMETO.Framework;
 using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;

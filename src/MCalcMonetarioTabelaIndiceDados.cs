@@ -2,7 +2,6 @@ using System;
 using TORMETO.Framework;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.Framework.Windows.Forms;
-using TORMETO.LawOffice.Archive.Messages;
 
 namespace TORMETO.LawOffice.Messages
 {

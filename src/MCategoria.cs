@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using TORMETO.Framework;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.Framework.Core.Configuration;
 using System.Collections.Generic;
 using TORMETO.Framework.Windows.Forms;
 

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.LawOffice.Messages.Attributes;
+using TORMETO.Framework;
 using TORMETO.Framework.Data;
 using TORMETO.Framework.Windows.Forms;
 using System.Xml.Serialization;

@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 using TORMETO.Framework;
 using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.Framework.MessageHelper;
+using static TORMETO.Framework.MessageHelper;
 using TORMETO.Framework.Windows.Forms;
 using TORMETO.LawOffice.Messages.Attributes;
 using TORMETO.LawOffice.Messages.Integracao;

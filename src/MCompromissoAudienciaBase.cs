@@ -1,5 +1,4 @@
 using System;
-using TORMETO.LawOffice.Default;
 using TORMETO.Framework;
 using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;

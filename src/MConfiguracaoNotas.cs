@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using TORMETO.LawOffice.Default;
 using TORMETO.Framework;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.Framework.Windows.Forms;

@@ -4,14 +4,11 @@ namespace TORMETO.LawOffice.Messages
 	using TORMETO.Framework;
 	using TORMETO.Framework.Data;
 	using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-	using TORMETO.LawOffice.Messages.Modulo.ABS;
 	using TORMETO.LawOffice.Messages.Modulo.CLI;
 	using TORMETO.LawOffice.Messages.Modulo.FIN;
 	using TORMETO.LawOffice.Messages.Modulo.SIS;
-	using TORMETO.LawOffice.Messages.Modulo.VAL;
 	 using TORMETO.LawOffice.Messages.Modulo.ADM;
 	using System.Xml.Serialization;
-	 using TORMETO.LawOffice.Messages.Modulo.TMKT;
 	using Newtonsoft.Json;
 	using TORMETO.Framework.Windows.Forms;
 

@@ -5,7 +5,6 @@ namespace TORMETO.LawOffice.Messages {
     using TORMETO.Framework.Data;
     using TORMETO.Framework.Data.AutoDataLayer;
     using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-    using TORMETO.Framework.Data.Gateways;
 
     /// <summary>
     /// The inner join keeps only entries that appear in a payment voucher, so entries with no

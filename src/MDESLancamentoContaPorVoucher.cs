@@ -5,7 +5,6 @@ namespace TORMETO.LawOffice.Messages {
     using TORMETO.Framework.Data;
     using TORMETO.Framework.Data.AutoDataLayer;
     using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-    using TORMETO.Framework.Data.Gateways;
 
     /// <summary>
     /// Maps onto the same table as the full expense entry but carries only the voucher and entry

@@ -2,8 +2,6 @@ using System;
 using TORMETO.Framework;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.LawOffice.Messages.Helpers;
-using TORMETO.Framework.Data.BuildCommands;
-using TORMETO.Framework.Exceptions;
 using TORMETO.Framework.Data;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;

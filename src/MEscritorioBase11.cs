@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 using TORMETO.Framework;
 using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.Framework.Data.BuildCommands;
-using TORMETO.Framework.Exceptions;
 using TORMETO.LawOffice.Messages.Helpers;
 
 namespace TORMETO.LawOffice.Messages

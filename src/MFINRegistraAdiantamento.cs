@@ -1,6 +1,5 @@
 using System;
 using TORMETO.LawOffice.Messages.Attributes;
-using TORMETO.Viper.Messages;
 using TORMETO.LawOffice.Messages;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 

@@ -1,18 +1,9 @@
 using System;
 using TORMETO.Framework;
-using TORMETO.Framework.Router.Service;
-using TORMETO.Framework.Logging.Service;
-using TORMETO.Framework.ValidationAttributes;
-using TORMETO.Framework.Logging;
-using TORMETO.Framework.Persistence;
 using TORMETO.Framework.Data;
-using TORMETO.Framework.Permissioning;
-using TORMETO.Framework.Access;
-using TORMETO.Framework.Sequence.Service;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.Framework.Data.AutoDataLayer;
 using TORMETO.LawOffice.Messages.Attributes;
-using TORMETO.Framework.Data.AutoDataLayer.Service;
 
 namespace TORMETO.LawOffice.Messages
 {

@@ -1,6 +1,7 @@
 using System;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.LawOffice.Messages.Attributes;
+using TORMETO.Framework;
 
 namespace TORMETO.LawOffice.Messages
 {

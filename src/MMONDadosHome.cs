@@ -1,5 +1,4 @@
 using System;
-using TORMETO.Framework.Data.AutoDataLayer.MessageTypes;
 using TORMETO.Framework;
 
 namespace TORMETO.LawOffice.Messages

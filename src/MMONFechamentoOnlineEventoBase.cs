@@ -10,8 +10,6 @@ namespace TORMETO.LawOffice.Messages
 	using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 	using TORMETO.Framework.Windows.Forms;
     using Newtonsoft.Json;
-	using TORMETO.LawOffice.Esquadros.TransparenceTags;
-	using TORMETO.LawOffice.Messages.ClassesAuxiliaresDoServidor;
 
     /// <summary>
     /// One online billing close event, read from TMONFechamentoOnline. Inner joins mean a row is

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.Framework.Windows.Forms;
 using TORMETO.LawOffice.Messages.Integracao;
-using TORMETO.Framework.Resource;
+using TORMETO.Framework.Data;
 
 namespace TORMETO.LawOffice.Messages
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.Framework;
-using Framework;
 using TORMETO.Framework.Windows.Forms;
 
 namespace TORMETO.LawOffice.Messages

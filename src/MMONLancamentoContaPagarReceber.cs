@@ -1,15 +1,10 @@
 using System;
 using TORMETO.Framework;
 using TORMETO.Framework.Data;
-using TORMETO.Framework.Data.AutoDataLayer.CustomParsers;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.Framework.Windows.Forms;
 using TORMETO.LawOffice.Messages.Attributes;
-using TORMETO.LawOffice.Messages.Autorizacao;
-using TORMETO.LawOffice.Messages.DataParsers;
-using TORMETO.LawOffice.Messages.Extensoes;
 using TORMETO.LawOffice.Messages.Modulo.FIN;
-using TORMETO.LawOffice.Messages.Auto;
 using System.Xml.Serialization;
 
 namespace TORMETO.LawOffice.Messages {

@@ -5,8 +5,6 @@ namespace TORMETO.LawOffice.Messages
 	using System.Xml.Serialization;
 
 	using TORMETO.Framework;
-	using TORMETO.Framework.Converters;
-	using TORMETO.Framework.Formatters;
     using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 	#endregion
 

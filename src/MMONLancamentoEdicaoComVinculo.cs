@@ -5,8 +5,6 @@ namespace TORMETO.LawOffice.Messages
 
 	using TORMETO.Framework;
 	using TORMETO.Framework.Data;
-	using TORMETO.Framework.Converters;
-	using TORMETO.Framework.Formatters;
 	using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;	
 	#endregion
 

@@ -5,7 +5,6 @@ namespace TORMETO.LawOffice.Messages
 	using System.Xml.Serialization;
 	
 	using TORMETO.Framework;
-	using TORMETO.Framework.Validation;
 	
 	using TORMETO.Framework.Data;
 	using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;

@@ -3,7 +3,6 @@ using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.Framework;
 using System.Web.Services;
 using System.Xml.Serialization;
-using TORMETO.Framework.Reflection.Serialization;
 
 namespace TORMETO.LawOffice.Messages
 {

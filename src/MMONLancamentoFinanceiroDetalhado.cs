@@ -4,7 +4,6 @@ using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.Framework.Windows.Forms;
 using System.Web.Services;
 using System.Xml.Serialization;
-using TORMETO.Framework.Reflection.Serialization;
 
 namespace TORMETO.LawOffice.Messages
 {

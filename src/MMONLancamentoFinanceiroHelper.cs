@@ -6,7 +6,7 @@ using System.Reflection;
 using System.Xml.Serialization;
 using System.Linq;
 using TORMETO.Framework;
-using TORMETO.Framework.MessageHelper;
+using static TORMETO.Framework.MessageHelper;
 
 namespace TORMETO.LawOffice.Messages
 {

@@ -1,3 +1,4 @@
+using TORMETO.Framework;
 namespace TORMETO.LawOffice.Messages{
 	using System;
 

@@ -1,13 +1,11 @@
 using System;
 
-using TORMETO.BaseTypes;
 using TORMETO.Framework;
 using TORMETO.Framework.Data;
 using mensagens = TORMETO.LawOffice.Messages;
 using TORMETO.Framework.Data.AutoDataLayer;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.LawOffice.Messages.Helpers;
-using TORMETO.LawOffice.Messages.Text;
 using TORMETO.Framework.Windows.Forms;
 
 namespace TORMETO.LawOffice.Messages

@@ -1,6 +1,5 @@
 using System;
 using TORMETO.Framework;
-using TORMETO.Framework.Data.AutoDataLayer.QueryAttributes;
 
 namespace TORMETO.LawOffice.Messages
 {

@@ -3,6 +3,7 @@ using System;
 using TORMETO.Framework.Windows.Forms;
 using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
+using TORMETO.Framework;
 
 #pragma warning disable
 #region Organização dos usings no Visual Studio

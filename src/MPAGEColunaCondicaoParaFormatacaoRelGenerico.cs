@@ -4,8 +4,6 @@ using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using System.Drawing;
 using TORMETO.Framework.Windows.Forms;
-using TORMETO.LawOffice.Messages.Enuns;
-using TORMETO.LawOffice.Messages.Constantes;
 
 namespace TORMETO.LawOffice.Messages
 {

@@ -5,6 +5,7 @@ using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 
 using System.Xml.Serialization;
+using TORMETO.Framework;
 
 #pragma warning disable
 #region Organização dos usings no Visual Studio

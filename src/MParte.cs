@@ -38,7 +38,7 @@ namespace TORMETO.LawOffice.Messages
         private MProcessoParte[] _ProcessoParte;
         private MEnderecoParte[] _EnderecoParte;
         private MTelefoneParte[] _TelefoneParte;
-        private MAdvogadoParte[] _AdvogadoParte;
+        private MConsultaProcessosProcessoAdvogadoParte[] _AdvogadoParte;
         private MProcessoParteDadoFuncional[] _ProcessoParteDadoFuncional;
         private bool _parteVeioPeloPreCadastro;
 
@@ -194,7 +194,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         [NoAutoDataLayerFill]
-        public MAdvogadoParte[] AdvogadoParte
+        public MConsultaProcessosProcessoAdvogadoParte[] AdvogadoParte
         {
             get { return _AdvogadoParte; }
             set { _AdvogadoParte = value; }

@@ -6,8 +6,6 @@ using TORMETO.Framework.Windows.Forms;
 using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.LawOffice.Messages.Attributes;
-using TORMETO.LawOffice.Messages.Mappings;
-using TORMETO.LawOffice.Messages.Validators;
 
 namespace TORMETO.LawOffice.Messages
 {

@@ -1,12 +1,11 @@
 using System;
 using System.Linq;
+using TORMETO.LawOffice.Messages.Extension;
 using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using System.Xml.Serialization;
 using TORMETO.LawOffice.Messages.Attributes;
-using TORMETO.LawOffice.Messages.Extension;
 using TORMETO.Framework.Windows.Forms;
-using TORMETO.LawOffice.Messages.Interfaces;
 namespace TORMETO.LawOffice.Messages
 {
     /// <summary>

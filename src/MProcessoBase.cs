@@ -108,8 +108,8 @@ namespace TORMETO.LawOffice.Messages
             set { this._nrRiscoPoloAtivo = value; }
         }
 
-        [ ColumnAttributes( "nrTipoRiscoPoloAtivo", typeof( TORMETO.LawOffice.TipoExpectativaReivindicacao )) ]
-        public TORMETO.LawOffice.TipoExpectativaReivindicacao nrTipoRiscoPoloAtivo
+        [ ColumnAttributes( "nrTipoRiscoPoloAtivo", typeof( TORMETO.LawOffice.Messages.TipoExpectativaReivindicacao )) ]
+        public TORMETO.LawOffice.Messages.TipoExpectativaReivindicacao nrTipoRiscoPoloAtivo
         {
             get { return this._nrTipoRiscoPoloAtivo; }
             set { this._nrTipoRiscoPoloAtivo = value; }
@@ -143,8 +143,8 @@ namespace TORMETO.LawOffice.Messages
             set { this._nrRiscoPoloPassivo = value; }
         }
 
-        [ ColumnAttributes( "nrTipoRiscoPoloPassivo", typeof( TORMETO.LawOffice.TipoExpectativaReivindicacao )) ]
-        public TORMETO.LawOffice.TipoExpectativaReivindicacao nrTipoRiscoPoloPassivo
+        [ ColumnAttributes( "nrTipoRiscoPoloPassivo", typeof( TORMETO.LawOffice.Messages.TipoExpectativaReivindicacao )) ]
+        public TORMETO.LawOffice.Messages.TipoExpectativaReivindicacao nrTipoRiscoPoloPassivo
         {
             get { return this._nrTipoRiscoPoloPassivo; }
             set { this._nrTipoRiscoPoloPassivo = value; }
@@ -178,8 +178,8 @@ namespace TORMETO.LawOffice.Messages
             set { this._nrRiscoPoloTerceiro = value; }
         }
 
-        [ ColumnAttributes( "nrTipoRiscoPoloTerceiro", typeof( TORMETO.LawOffice.TipoExpectativaReivindicacao )) ]
-        public TORMETO.LawOffice.TipoExpectativaReivindicacao nrTipoRiscoPoloTerceiro
+        [ ColumnAttributes( "nrTipoRiscoPoloTerceiro", typeof( TORMETO.LawOffice.Messages.TipoExpectativaReivindicacao )) ]
+        public TORMETO.LawOffice.Messages.TipoExpectativaReivindicacao nrTipoRiscoPoloTerceiro
         {
             get { return this._nrTipoRiscoPoloTerceiro; }
             set { this._nrTipoRiscoPoloTerceiro = value; }
@@ -735,8 +735,8 @@ namespace TORMETO.LawOffice.Messages
             set { this._PrimeiroPoloTerceiro = value; }
         }
 
-        [ ColumnAttributes( "cdMoedaVlFaturado", typeof( TORMETO.LawOffice.Moeda )) ]
-        public TORMETO.LawOffice.Moeda cdMoedaVlFaturado
+        [ ColumnAttributes( "cdMoedaVlFaturado", typeof( TORMETO.LawOffice.Messages.Moeda )) ]
+        public TORMETO.LawOffice.Messages.Moeda cdMoedaVlFaturado
         {
             get { return this._cdMoedaVlFaturado; }
             set { this._cdMoedaVlFaturado = value; }

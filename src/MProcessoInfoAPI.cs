@@ -44,7 +44,7 @@ namespace TORMETO.LawOffice.Messages
         /// Declared as a named string column, "dsNomeResponsavel", taken from the employee's
         /// dsNome.
         /// </summary>
-        [MColumnAttributes("dsNomeResponsavel", typeof(string), false)]
+        [ColumnAttributes("dsNomeResponsavel", typeof(string), false)]
         [MDataReference(typeof(MFuncionarioBase), "dsNome")]
         public string dsNomeResponsavel
         {

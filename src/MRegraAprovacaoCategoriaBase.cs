@@ -9,7 +9,6 @@ namespace TORMETO.LawOffice.Messages {
     using TORMETO.Framework.Data;
     using TORMETO.Framework.Data.AutoDataLayer;
     using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-    using TORMETO.Framework.Data.Gateways;
     using TORMETO.Framework.Windows.Forms;
 
     #region MRegraAprovacaoCategoria

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.LawOffice.Persistence;
 using TORMETO.Framework.Data;
+using TORMETO.Framework;
 
 namespace TORMETO.LawOffice.Messages
 {

@@ -1,12 +1,10 @@
 using System;
 using TORMETO.Framework;
-using TORMETO.Framework.MessageHelper;
+using static TORMETO.Framework.MessageHelper;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.LawOffice.Messages.Attributes;
-using TORMETO.Framework.ValidationAttributes;
 using System.Xml.Serialization;
 using TORMETO.Framework.Windows.Forms;
-using TORMETO.Data;
 using System.Collections;
 
 namespace TORMETO.LawOffice.Messages

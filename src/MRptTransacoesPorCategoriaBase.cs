@@ -6,8 +6,6 @@ using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.LawOffice.Messages;
 using TORMETO.LawOffice.Messages.Modulo.ADM;
 using TORMETO.LawOffice.Messages.Modulo.FIN;
-using TORMETO.LawOffice.Messages.Modulo.GEN;
-using TORMETO.LawOffice.Messages.Modulo.MON;
 
 namespace TORMETO.LawOffice.Messages
 {

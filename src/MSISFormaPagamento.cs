@@ -5,7 +5,6 @@ namespace TORMETO.LawOffice.Messages {
     using TORMETO.Framework.Data;
     using TORMETO.Framework.Data.AutoDataLayer;
     using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-    using TORMETO.Framework.Data.Gateways;
 
     /// <summary>
     /// Payment method table; its key is given by the caller, not generated.

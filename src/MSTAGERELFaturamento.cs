@@ -1,12 +1,9 @@
 using System;
 using TORMETO.Framework;
 using TORMETO.Framework.Data.AutoDataLayer;
-using TORMETO.Framework.Data.AutoDataLayer.DataAnnotations;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.Relatorio.Core;
 using TORMETO.Framework.Data;
 using System.Web.Services;
-using TORMETO.Utils;
 
 namespace TORMETO.LawOffice.Messages
 {

@@ -1,7 +1,5 @@
 using TORMETO.Framework;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.LawOffice.BusinessEntitys.WNT;
-using TORMETO.LawOffice.BusinessEntitys.WNT.Relatorios;
 using TORMETO.LawOffice.Messages.Helpers;
 using System;
 

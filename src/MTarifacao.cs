@@ -322,7 +322,7 @@ namespace TORMETO.LawOffice.Messages
     /// Entries with nrDebitoOriginal unset are therefore absent from this view.
     /// </summary>
     [Join(typeof(MTarifacaoSimples), "cdFuncionario", JoinType.Inner, typeof(MFuncionarioSimplesBase), "cdFuncionario")]
-    [Join(typeof(MTarifacaoSimples), "nrDebitoOriginal", JoinType.Inner, typeof(MAlocacaoDebito), "nrDebito")]
+    [Join(typeof(MTarifacaoSimples), "nrDebitoOriginal", JoinType.Inner, typeof(MVAlocacaoDebito), "nrDebito")]
     [Join(typeof(MTarifacaoSimples), "cdTipoTarifador", JoinType.Inner, typeof(MSISTipoTarifador), "cdTipoTarifador")]
     [Serializable]
     public class MTarifacaoSimples : MTarifacao
@@ -349,7 +349,7 @@ namespace TORMETO.LawOffice.Messages
         /// This is the key of the original debit through the join, which is separate from
         /// nrChaveRevisto.
         /// </summary>
-        [DataReference(typeof(MAlocacaoDebito), "nrChave")]
+        [DataReference(typeof(MVAlocacaoDebito), "nrChave")]
         public int nrChave
         {
             get { return _nrChave; }

@@ -1,24 +1,8 @@
 using System;
 using System.Xml.Serialization;
 using TORMETO.Framework;
-using TORMETO.Framework.Core.Web.Base;
-using TORMETO.Framework.DataLayer;
-using TORMETO.Framework.Reflection.Attributes;
-using TORMETO.Framework.Serialization;
-using TORMETO.LawOffice.Core.Web.JqGrid;
-using TORMETO.LawOffice.Core.Web.JqGrid.Base;
-using TORMETO.LawOffice.Core.Web.MessageProxies;
 using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.Framework.Globalization;
-using TORMETO.Framework.Globalization.Bundles;
-using TORMETO.Framework.Security;
-using TORMETO.Framework.Serialization.Exceptions;
-using TORMETO.Framework.Serialization.Json.Converters;
-using TORMETO.Framework.Validation;
-using TORMETO.Framework.Validation.ValidationAttributes;
-using TORMETO.Framework.WebXml;
-using TORMETO.LawOffice.Core.Services;
 using Newtonsoft.Json;
 using TORMETO.Framework.Windows.Forms;
 

@@ -3,8 +3,6 @@ using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 
 using TORMETO.LawOffice.Messages;
 using TORMETO.LawOffice.Messages.Attributes;
-using TORMETO.LawOffice.Messages.Constantes;
-using TORMETO.LawOffice.Messages.Enuns;
 
 using TORMETO.Framework;
 

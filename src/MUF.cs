@@ -1,6 +1,5 @@
 using System;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.Framework.ComponentModel;
 using TORMETO.Framework.Windows.Forms;
 
 namespace TORMETO.LawOffice.Messages

@@ -1,9 +1,7 @@
 using System;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.LawOffice.Messages;
-using TORMETO.LawOffice.Messages.Enums;
 using System.Xml.Serialization;
-using TORMETO.Framework.Windows.Controls;
 using TORMETO.Framework.Windows.Forms;
 
 namespace TORMETO.LawOffice.Messages

@@ -2,8 +2,6 @@ using System;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 
 using TORMETO.Framework.Windows.Forms;
-using TORMETO.Framework.Windows.Forms.Atributos;
-using TORMETO.Framework.Windows.Forms.Controls;
 using TORMETO.Framework;
 
 

@@ -8,7 +8,6 @@ namespace TORMETO.LawOffice.Messages {
     using TORMETO.Framework.Data;
     using TORMETO.Framework.Data.AutoDataLayer;
     using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-    using TORMETO.Framework.Data.Gateways;
     using System.ComponentModel.DataAnnotations;
 
     #region MVCategoriaDespesaLimites

@@ -1,14 +1,12 @@
 using System;
 using TORMETO.Framework;
 using TORMETO.Framework.Data;
-using TORMETO.Framework.Persistence;
 #region Obsolete 3.0
 using TORMETO.Framework.Windows.Forms;
 #endregion Obsolete 3.0
 using System.Xml.Serialization;
 
 using TORMETO.Framework.Data.AutoDataLayer;
-using TORMETO.Framework.Data.AutoDataLayer.EntityDescriptor;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 
 namespace TORMETO.LawOffice.Messages
@@ -1004,12 +1002,12 @@ namespace TORMETO.LawOffice.Messages
 		
 	[Serializable()]
 	[TORMETO.Framework.Data.AutoDataLayer.MessageAttributes.DefaultTableNameAttribute("TProcessoParte")]
-	[JoinAttribute(typeof(MProcessoParte), "cdParte", JoinType.LeftOuter, typeof(MAdvogadoParte), "cdParte")]
+	[JoinAttribute(typeof(MProcessoParte), "cdParte", JoinType.LeftOuter, typeof(MConsultaProcessosProcessoAdvogadoParte), "cdParte")]
 	public class MRelProcessoParte : MProcessoParte
 	{
 		private string _dsNomeAdvogado;
 		
-		[DataReference(typeof(MAdvogadoParte), "dsNome")]
+		[DataReference(typeof(MConsultaProcessosProcessoAdvogadoParte), "dsNome")]
 		public string dsNomeAdvogado
 		{
 		    get { return _dsNomeAdvogado; }

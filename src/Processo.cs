@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 
 using TORMETO.Framework;
 using TORMETO.Framework.Data;
-using TORMETO.Framework.Data.AutoDataLayer.Decoration;
-using TORMETO.Framework.Data.AutoDataLayer.Decoration.Messages;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 
 namespace TORMETO.LawOffice.Messages

@@ -59,12 +59,16 @@ namespace TORMETO.LawOffice.Messages.Attributes
             this.type = typeColumn;
         }
 
-        public ColumnAttributes(String DataBaseColumnName, Type typeColumn, Boolean IsTrim, bool onErrorResumeNext)
+        public ColumnAttributes(String DataBaseColumnName, Type typeColumn, Boolean IsTrim = false, bool onErrorResumeNext = false, bool isColumnNullable = true)
         {
             this.ColumnName = DataBaseColumnName;
             this.isTrim = IsTrim;
             this.type = typeColumn;
             this.onErrorResumeNext = onErrorResumeNext;
+            this.IsColumnNullable = isColumnNullable;
         }
+
+        // Se a coluna aceita nulo
+        public bool IsColumnNullable { get; private set; }
     }
 }

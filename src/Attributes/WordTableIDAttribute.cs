@@ -1,7 +1,6 @@
 using System;
 
 using TORMETO.Framework;
-using TORMETO.Framework.Util;
 
 namespace TORMETO.LawOffice.Messages.Attributes
 {

@@ -2,12 +2,9 @@ using System;
 using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.Framework;
-using TORMETO.Framework.Data.AutoDataLayer.Message;
 using TORMETO.Framework.Windows.Forms;
-using TORMETO.Library;
 using TORMETO.LawOffice.Messages.Comum;
 using TORMETO.LawOffice.Messages.Attributes;
-using TORMETO.LawOffice.Messages.Generico;
 
 namespace TORMETO.LawOffice.Messages.BI
 {

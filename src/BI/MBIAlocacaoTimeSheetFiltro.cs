@@ -1,6 +1,5 @@
 using System;
 using TORMETO.Framework;
-using TORMETO.LawOffice.Messages.LGU;
 
 namespace TORMETO.LawOffice.Messages.BI
 {

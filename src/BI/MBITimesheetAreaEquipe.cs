@@ -2,7 +2,6 @@ using System;
 using TORMETO.Framework.Data;
 using TORMETO.Framework;
 using TORMETO.Framework.Data.AutoDataLayer;
-using TORMETO.Framework.Data.AutoDataLayer.Message;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.LawOffice.Messages.Attributes;
 

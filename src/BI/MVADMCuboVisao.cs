@@ -4,7 +4,6 @@ using TORMETO.Framework;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.LawOffice.Messages.Attributes;
 
-using TORMETO.Framework.Util;
 
 namespace TORMETO.LawOffice.Messages.BI
 {

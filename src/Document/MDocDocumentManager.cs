@@ -3,8 +3,6 @@ using System.Collections.Generic;
 
 #region Using Room Solution Dependencies
 using TORMETO.LawOffice.Messages;
-using TORMETO.LawOffice.Messages.Constantes;
-using TORMETO.LawOffice.Messages.Enuns;
 using TORMETO.LawOffice.Messages.Attributes;
 
 using TORMETO.Framework;

@@ -3,8 +3,6 @@ using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.LawOffice.Messages.Attributes;
 using TORMETO.LawOffice.Messages.Comum;
-using TORMETO.LawOffice.Messages.Cruds;
-using TORMETO.LawOffice.Messages.Types;
 using TORMETO.Shared.Utils.Extensions;
 using System;
 using System.Linq;

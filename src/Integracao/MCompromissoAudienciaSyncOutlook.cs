@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using TORMETO.Framework;
-using TORMETO.Framework.Cl;
 using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.Framework.Windows.Forms;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using TORMETO.Framework.MessageHelper;
+using static TORMETO.Framework.MessageHelper;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.Framework;
 using System.Collections;

@@ -3,7 +3,6 @@ using TORMETO.LawOffice.Messages;
 using TORMETO.Framework;
 using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.Framework.Cl;
 using TORMETO.Framework.Windows.Forms;
 
 namespace TORMETO.LawOffice.Messages.Integracao

@@ -7,7 +7,6 @@ using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.Framework.Data;
 using TORMETO.Framework.Windows.Forms;
 using System.Resources;
-using TORMETO.LawOfficeMessages;
 using System.Xml.Serialization;
 using System.Text.RegularExpressions;
 

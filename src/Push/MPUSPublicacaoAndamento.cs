@@ -8,9 +8,6 @@ using TORMETO.Framework;
 using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.Framework.Data.Database;
-using TORMETO.Framework.Exceptions;
-using TORMETO.LawOffice.Messages.PreCadastroProcesso;
 
 namespace TORMETO.LawOffice.Messages.Push
 {

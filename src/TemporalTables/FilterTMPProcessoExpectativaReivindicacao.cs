@@ -1,4 +1,3 @@
-using TORMETO.LawOffice.Messages.TemporalTables.Interfaces;
 using System;
 
 namespace TORMETO.LawOffice.Messages.TemporalTables

@@ -1,5 +1,4 @@
 using System;
-using TORMETO.LawOffice.Messages.TemporalTables.Interfaces;
 using TORMETO.LawOffice.Messages.Helpers;
 
 namespace TORMETO.LawOffice.Messages.TemporalTables

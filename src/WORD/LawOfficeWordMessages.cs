@@ -7,13 +7,11 @@ using TORMETO.Framework;
 
 using TORMETO.Framework.Data;
 
-using TORMETO.Framework.Message;
 
 
 using System.Data.SqlClient;
 
 
-using TORMETO.Framework.Data.Connection.SQLServer;
 
 using TORMETO.LawOffice.Messages.Attributes;
 

@@ -1,5 +1,4 @@
 using TORMETO.LawOffice.Messages;
-using TORMETO.LawOffice.Messages.Filters;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.LawOffice.Messages.Attributes;
 using TORMETO.LawOffice.Messages.WORD;

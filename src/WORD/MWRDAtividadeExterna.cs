@@ -5,7 +5,6 @@ using TORMETO.LawOffice.Messages.Attributes;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.Framework.Data;
 using Newtonsoft.Json;
-using TORMETO.Attributes;
 
 namespace TORMETO.LawOffice.Messages.WORD
 {

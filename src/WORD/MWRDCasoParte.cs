@@ -2,7 +2,6 @@ using System;
 using TORMETO.Framework.Data;
 using TORMETO.Framework;
 using TORMETO.LawOffice.Messages.Attributes;
-using TORMETO.LawOffice.WsRenderData;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 
 namespace TORMETO.LawOffice.Messages.WORD

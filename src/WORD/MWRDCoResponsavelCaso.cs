@@ -4,6 +4,7 @@ using System.Linq;
 using TORMETO.LawOffice.Messages.Attributes;
 
 using TORMETO.Framework.Data;
+using AutoDataLayer = TORMETO.Framework.Data.AutoDataLayer;
 
 namespace TORMETO.LawOffice.Messages.WORD
 {

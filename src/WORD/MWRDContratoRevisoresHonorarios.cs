@@ -3,6 +3,7 @@ using System.Linq;
 
 using TORMETO.Framework.Data;
 using TORMETO.LawOffice.Messages.Attributes;
+using AutoDataLayer = TORMETO.Framework.Data.AutoDataLayer;
 
 namespace TORMETO.LawOffice.Messages.WORD
 {

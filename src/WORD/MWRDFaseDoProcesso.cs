@@ -3,6 +3,7 @@ using System;
 using TORMETO.LawOffice.Messages.Attributes;
 
 using TORMETO.Framework.Data;
+using AutoDataLayer = TORMETO.Framework.Data.AutoDataLayer;
 
 namespace TORMETO.LawOffice.Messages.WORD
 {

@@ -2,7 +2,6 @@ using System;
 
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 
-using TORMETO.Framework.Data.MessageAttributes;
 
 using TORMETO.LawOffice.Messages.Attributes;
 

@@ -3,10 +3,7 @@ using TORMETO.Framework;
 using TORMETO.LawOffice.Messages.Attributes;
 using System.Xml.Serialization;
 using TORMETO.Framework.Windows.Forms;
-using TORMETO.Framework.Data.AutoDataLayer.ParameterSetAttributes;
-using TORMETO.Framework.Data.SqlCommandSetAttributes;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.Framework.Data.TypeConverters;
 
 namespace TORMETO.LawOffice.Messages.Modulo.DES
 {

@@ -2,10 +2,7 @@ using System;
 using TORMETO.Framework;
 using TORMETO.LawOffice.Messages.Attributes;
 using System.Xml.Serialization;
-using TORMETO.Framework.Data.AutoDataLayer.ParameterSetAttributes;
-using TORMETO.Framework.Data.SqlCommandSetAttributes;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.Framework.Data.TypeConverters;
 
 namespace TORMETO.LawOffice.Messages.Modulo.DES
 {

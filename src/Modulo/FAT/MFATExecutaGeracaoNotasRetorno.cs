@@ -1,4 +1,3 @@
-using TORMETO.Framework.Data.AutoDataLayer.DataStructure;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.LawOffice.Messages.Attributes;
 using TORMETO.Framework.Data;

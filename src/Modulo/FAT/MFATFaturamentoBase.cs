@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using TORMETO.Framework;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.Framework.Reporting.MessageAttributes;
-using TORMETO.Framework.Security;
 
 namespace TORMETO.LawOffice.Messages.Modulo.FAT {
     /// <summary>

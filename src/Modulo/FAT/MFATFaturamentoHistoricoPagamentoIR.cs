@@ -1,8 +1,6 @@
 using System;
 using TORMETO.Framework;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.Framework.Reporting.MessageAttributes;
-using TORMETO.Framework.Security;
 
 namespace TORMETO.LawOffice.Messages.Modulo.FAT {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.XPath;
 using TORMETO.Framework.Data;
-using TORMETO.Framework.Data.AutoDataLayer.DataStructure;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.LawOffice.Messages.Modulo.SIS;
 

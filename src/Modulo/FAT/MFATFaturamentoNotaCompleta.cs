@@ -4,7 +4,6 @@ using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.Framework.Windows;
 using TORMETO.Framework.Windows.Forms;
-using TORMETO.Framework.Windows.DataAccessLayer;
 using TORMETO.LawOffice.Messages.Helpers;
 
 namespace TORMETO.LawOffice.Messages.Modulo.FAT {

@@ -1,8 +1,6 @@
 using System;
 using TORMETO.Framework;
-using TORMETO.LawOffice.Messages.Enums;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.LawOffice.Messages.Modulo.MVT;
 
 
 namespace TORMETO.LawOffice.Messages.Modulo.FAT

@@ -1,5 +1,6 @@
 using System;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
+using TORMETO.Framework.Data;
 
 namespace TORMETO.LawOffice.Messages.Modulo.FAT
 {

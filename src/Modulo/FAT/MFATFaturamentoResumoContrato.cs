@@ -2,7 +2,6 @@ using TORMETO.Framework;
 using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.Framework.Windows;
-using TORMETO.Framework.Windows.DataAccessLayer;
 using TORMETO.LawOffice.Messages.Helpers;
 using System;
 

@@ -6,10 +6,7 @@
 using System;
 using TORMETO.Framework;
 using TORMETO.Framework.Data;
-using TORMETO.ADO;
-using TORMETO.Framework.Data.MessageControl.Equalizer;
 using TORMETO.Framework.Windows.Forms;
-using TORMETO.LawOffice.BusinessObjects;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 
 namespace TORMETO.LawOffice.Messages.Modulo.FAT
@@ -21,10 +18,10 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
     /// </summary>
     [Serializable]
     [DefaultTableNameAttribute("TFATFechamentoHoraTrabalhada")]
-    [JoinAttribute(typeof(MFATFechamentoHoraTrabalhada), "cdFuncionario", JoinType.Left, typeof(Modulo.MFUN.MFuncionarioSimplesBase), "cdFuncionario")]
-	[JoinAttribute(typeof(MFATFechamentoHoraTrabalhada), "cdFuncionarioNota", JoinType.Left, typeof(Modulo.MFUN._MFuncionarioBase), "cdFuncionario")]
-	  [JoinAttribute(typeof(MFATFechamentoHoraTrabalhada), "cdArea", JoinType.Left, typeof(Modulo.MAPP.MArea), "cdArea")]
-	  [JoinAttribute(typeof(MFATFechamentoHoraTrabalhada), "cdClassificacao", JoinType.Left, typeof(Modulo.MAPP.MClassificacaoHorasDebitaveisTitulos), "cdClassificacaoHorasDebitaveisTitulos")]
+    [JoinAttribute(typeof(MFATFechamentoHoraTrabalhada), "cdFuncionario", JoinType.Left, typeof(MFuncionarioSimplesBase), "cdFuncionario")]
+	[JoinAttribute(typeof(MFATFechamentoHoraTrabalhada), "cdFuncionarioNota", JoinType.Left, typeof(_MFuncionarioBase), "cdFuncionario")]
+	  [JoinAttribute(typeof(MFATFechamentoHoraTrabalhada), "cdArea", JoinType.Left, typeof(MArea), "cdArea")]
+	  [JoinAttribute(typeof(MFATFechamentoHoraTrabalhada), "cdClassificacao", JoinType.Left, typeof(MClassificacaoHorasDebitaveisTitulos), "cdClassificacaoHorasDebitaveisTitulos")]
 	public class MFATFechamentoHoraTrabalhada : IMessage
 	{
 
@@ -55,7 +52,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
 		}
 
         
-		[DataReferenceAttribute(typeof(Modulo.MFUN.MFuncionarioSimplesBase), "dsNome")]
+		[DataReferenceAttribute(typeof(MFuncionarioSimplesBase), "dsNome")]
         public string dsNomeFuncionario { get; set; }
         
 
@@ -84,7 +81,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
 		}
 
         
-		[DataReferenceAttribute(typeof(Modulo.MAPP.MArea), "dsNome")]
+		[DataReferenceAttribute(typeof(MArea), "dsNome")]
         public string dsArea { get; set; }
 
         private int _cdClassificacao = Int32.MinValue;
@@ -96,7 +93,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
 		}
 
         
-		[DataReferenceAttribute(typeof(Modulo.MAPP.MClassificacaoHorasDebitaveisTitulos), "dsDescricao")]
+		[DataReferenceAttribute(typeof(MClassificacaoHorasDebitaveisTitulos), "dsDescricao")]
         public string dsClassificacao { get; set; }
 
         private string _dsTitulo;
@@ -273,7 +270,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
 		}
 
         
-		[DataReferenceAttribute(typeof(Modulo.MFUN._MFuncionarioBase), "dsNome")]
+		[DataReferenceAttribute(typeof(_MFuncionarioBase), "dsNome")]
         public string dsNomeFuncionarioNota { get; set; }
 
         private int _nrQtdMinutosEfetivo = Int32.MinValue;

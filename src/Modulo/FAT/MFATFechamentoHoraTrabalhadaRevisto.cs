@@ -6,10 +6,7 @@
 using System;
 using TORMETO.Framework;
 using TORMETO.Framework.Data;
-using TORMETO.ADO;
-using TORMETO.Framework.Data.MessageControl.Equalizer;
 using TORMETO.Framework.Windows.Forms;
-using TORMETO.LawOffice.BusinessObjects;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 
 namespace TORMETO.LawOffice.Messages.Modulo.FAT
@@ -20,10 +17,10 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
     /// </summary>
     [Serializable]
     [DefaultTableNameAttribute("TFATFechamentoHoraTrabalhadaRevisto")]
-    [JoinAttribute(typeof(MFATFechamentoHoraTrabalhadaRevisto), "cdFuncionario", JoinType.Left, typeof(Modulo.MFUN.MFuncionarioSimplesBase), "cdFuncionario")]
-	[JoinAttribute(typeof(MFATFechamentoHoraTrabalhadaRevisto), "cdFuncionarioNota", JoinType.Left, typeof(Modulo.MFUN._MFuncionarioBase), "cdFuncionario")]
-	  [JoinAttribute(typeof(MFATFechamentoHoraTrabalhadaRevisto), "cdArea", JoinType.Left, typeof(Modulo.MAPP.MArea), "cdArea")]
-	  [JoinAttribute(typeof(MFATFechamentoHoraTrabalhadaRevisto), "cdClassificacao", JoinType.Left, typeof(Modulo.MAPP.MClassificacaoHorasDebitaveisTitulos), "cdClassificacaoHorasDebitaveisTitulos")]
+    [JoinAttribute(typeof(MFATFechamentoHoraTrabalhadaRevisto), "cdFuncionario", JoinType.Left, typeof(MFuncionarioSimplesBase), "cdFuncionario")]
+	[JoinAttribute(typeof(MFATFechamentoHoraTrabalhadaRevisto), "cdFuncionarioNota", JoinType.Left, typeof(_MFuncionarioBase), "cdFuncionario")]
+	  [JoinAttribute(typeof(MFATFechamentoHoraTrabalhadaRevisto), "cdArea", JoinType.Left, typeof(MArea), "cdArea")]
+	  [JoinAttribute(typeof(MFATFechamentoHoraTrabalhadaRevisto), "cdClassificacao", JoinType.Left, typeof(MClassificacaoHorasDebitaveisTitulos), "cdClassificacaoHorasDebitaveisTitulos")]
 	public class MFATFechamentoHoraTrabalhadaRevisto : IMessage
 	{
 
@@ -91,7 +88,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
 		}
 
         
-		[DataReferenceAttribute(typeof(Modulo.MAPP.MArea), "dsNome")]
+		[DataReferenceAttribute(typeof(MArea), "dsNome")]
         public string dsArea { get; set; }
 
         private int _cdClassificacao = Int32.MinValue;
@@ -103,7 +100,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
 		}
 
         
-		[DataReferenceAttribute(typeof(Modulo.MAPP.MClassificacaoHorasDebitaveisTitulos), "dsDescricao")]
+		[DataReferenceAttribute(typeof(MClassificacaoHorasDebitaveisTitulos), "dsDescricao")]
         public string dsClassificacao { get; set; }
 
         private string _dsTitulo;
@@ -182,7 +179,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
 		}
 
         
-		[DataReferenceAttribute(typeof(Modulo.MFUN._MFuncionarioBase), "dsNome")]
+		[DataReferenceAttribute(typeof(_MFuncionarioBase), "dsNome")]
         public string dsNomeFuncionarioNota { get; set; }
 
         private int _nrQtdMinutosEfetivo = Int32.MinValue;
@@ -233,7 +230,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
 		}
 
         
-		[DataReferenceAttribute(typeof(Modulo.MFUN.MFuncionarioSimplesBase), "dsNome")]
+		[DataReferenceAttribute(typeof(MFuncionarioSimplesBase), "dsNome")]
         public string dsNomeFuncionario { get; set; }
         
 		private string _dsComentario;

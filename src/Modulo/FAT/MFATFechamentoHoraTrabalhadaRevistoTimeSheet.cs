@@ -6,10 +6,7 @@
 using System;
 using TORMETO.Framework;
 using TORMETO.Framework.Data;
-using TORMETO.ADO;
-using TORMETO.Framework.Data.MessageControl.Equalizer;
 using TORMETO.Framework.Windows.Forms;
-using TORMETO.LawOffice.BusinessObjects;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 
 namespace TORMETO.LawOffice.Messages.Modulo.FAT
@@ -21,9 +18,9 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
     /// </summary>
     [Serializable]
     [DefaultTableNameAttribute("TFATFechamentoHoraTrabalhadaRevisto")]
-    [JoinAttribute(typeof(MFATFechamentoHoraTrabalhadaRevistoTimeSheet), "cdPlanilhaHoras", JoinType.Left, typeof(Modulo.MTMK.MPlanilhaHoras), "cdPlanilhaHoras")]
-    [JoinAttribute(typeof(Modulo.MTMK.MPlanilhaHoras), "cdProcesso", JoinType.Inner, typeof(Modulo.MPRC.MProcesso), "cdProcesso")]
-	[JoinAttribute(typeof(MFATFechamentoHoraTrabalhadaRevisto), "cdFuncionarioNota", JoinType.Inner, typeof(Modulo.MUsuario.MContaDeAcesso), "cdFuncionario")]
+    [JoinAttribute(typeof(MFATFechamentoHoraTrabalhadaRevistoTimeSheet), "cdPlanilhaHoras", JoinType.Left, typeof(MPlanilhaHoras), "cdPlanilhaHoras")]
+    [JoinAttribute(typeof(MPlanilhaHoras), "cdProcesso", JoinType.Inner, typeof(MProcesso), "cdProcesso")]
+	[JoinAttribute(typeof(MFATFechamentoHoraTrabalhadaRevisto), "cdFuncionarioNota", JoinType.Inner, typeof(MContaDeAcesso), "cdFuncionario")]
 	public class MFATFechamentoHoraTrabalhadaRevistoTimeSheet : MFATFechamentoHoraTrabalhadaRevisto
 	{
 
@@ -33,7 +30,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
 		/// </summary>
 		private int _nrQtdMinutosOriginal = Int32.MinValue;
 
-		[DataReferenceAttribute(typeof(Modulo.MTMK.MPlanilhaHoras), "nrQtdMinutos")]
+		[DataReferenceAttribute(typeof(MPlanilhaHoras), "nrQtdMinutos")]
 		public int nrQtdMinutosOriginal
 		{
 			get { return _nrQtdMinutosOriginal; }
@@ -42,7 +39,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
 
 		private int _nrSequencia = Int32.MinValue;
 
-		[DataReferenceAttribute(typeof(Modulo.MPRC.MProcesso), "nrSequencia")]
+		[DataReferenceAttribute(typeof(MProcesso), "nrSequencia")]
 		public int nrSequencia
 		{
 			get { return _nrSequencia; }
@@ -55,7 +52,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
 		/// </summary>
 		private int _cdContaDeAcesso = Int32.MinValue;
 
-		[DataReferenceAttribute(typeof(Modulo.MUsuario.MContaDeAcesso), "cdContaDeAcesso")]
+		[DataReferenceAttribute(typeof(MContaDeAcesso), "cdContaDeAcesso")]
 		public int cdContaDeAcesso
 		{
 			get { return _cdContaDeAcesso; }

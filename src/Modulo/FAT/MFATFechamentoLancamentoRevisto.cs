@@ -6,10 +6,7 @@
 using System;
 using TORMETO.Framework;
 using TORMETO.Framework.Data;
-using TORMETO.ADO;
-using TORMETO.Framework.Data.MessageControl.Equalizer;
 using TORMETO.Framework.Windows.Forms;
-using TORMETO.LawOffice.BusinessObjects;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 
 namespace TORMETO.LawOffice.Messages.Modulo.FAT
@@ -21,9 +18,9 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
     /// </summary>
     [Serializable]
     [DefaultTableNameAttribute("TFATFechamentoLancamentoRevisto")]
-    [JoinAttribute(typeof(MFATFechamentoLancamentoRevisto), "cdMoeda", JoinType.Left, typeof(Modulo.MSIS.MSISMoeda), "cdMoeda")]
-	[JoinAttribute(typeof(MFATFechamentoLancamentoRevisto), "cdFuncionario", JoinType.Left, typeof(Modulo.MFUN.MFuncionarioBase), "cdFuncionario")]
-	  [JoinAttribute(typeof(MFATFechamentoLancamentoRevisto), "cdProcesso", JoinType.Inner, typeof(Modulo.MPRC.MProcessoBase), "cdProcesso")]
+    [JoinAttribute(typeof(MFATFechamentoLancamentoRevisto), "cdMoeda", JoinType.Left, typeof(MSISMoeda), "cdMoeda")]
+	[JoinAttribute(typeof(MFATFechamentoLancamentoRevisto), "cdFuncionario", JoinType.Left, typeof(MFuncionarioBase), "cdFuncionario")]
+	  [JoinAttribute(typeof(MFATFechamentoLancamentoRevisto), "cdProcesso", JoinType.Inner, typeof(MProcessoBase), "cdProcesso")]
 	public class MFATFechamentoLancamentoRevisto : IMessage
 	{
 
@@ -73,7 +70,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
 		}
 
         
-		[DataReferenceAttribute(typeof(Modulo.MPRC.MProcessoBase), "dsTitulo")]
+		[DataReferenceAttribute(typeof(MProcessoBase), "dsTitulo")]
         public string dsTituloProcesso { get; set; }
 
         private Moeda _cdMoeda = Moeda.None;
@@ -90,7 +87,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
 		/// </summary>
 		private string _dsNomeMoeda;
 
-		[DataReferenceAttribute(typeof(Modulo.MSIS.MSISMoeda), "dsNome")]
+		[DataReferenceAttribute(typeof(MSISMoeda), "dsNome")]
 		public string dsNomeMoeda
 		{
 			get { return _dsNomeMoeda; }
@@ -135,7 +132,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
         
 		private string _dsNomeFuncionario;
 
-		[DataReferenceAttribute(typeof(Modulo.MFUN.MFuncionarioBase), "dsNome")]
+		[DataReferenceAttribute(typeof(MFuncionarioBase), "dsNome")]
 		public string dsNomeFuncionario
 		{
 			get { return _dsNomeFuncionario; }

@@ -2,7 +2,6 @@ using System;
 using TORMETO.Framework;
 using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.LawOffice.Messages.Modulo.PRO;
 
 namespace TORMETO.LawOffice.Messages.Modulo.FAT
 {

@@ -5,10 +5,7 @@
 // ************************************************************
 using System;
 using TORMETO.Framework;
-using TORMETO.ADO;
-using TORMETO.Framework.Data.MessageControl.Equalizer;
 using TORMETO.Framework.Windows.Forms;
-using TORMETO.LawOffice.BusinessObjects;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 
 namespace TORMETO.LawOffice.Messages.Modulo.FAT

@@ -2,8 +2,6 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT {
     using System;
     using TORMETO.Framework;
     using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-    using TORMETO.Framework.Reporting.MessageAttributes;
-    using TORMETO.Framework.Security;
 
     /// <summary>
     /// <para xml:lang="pt-br">Classe de passagens parametros relacionada a tabela R_LISTA_NOTA_PARCELAS</para>

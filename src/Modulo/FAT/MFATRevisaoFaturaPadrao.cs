@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using TORMETO.Framework;
-using TORMETO.LawOffice.Messages.Shared;
 using TORMETO.LawOffice.Messages.Attributes;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 

@@ -1,6 +1,5 @@
 using System;
 using TORMETO.Framework;
-using TORMETO.LawOffice.Messages.Shared;
 using TORMETO.LawOffice.Messages.Attributes;
 
 namespace TORMETO.LawOffice.Messages.Modulo.FAT

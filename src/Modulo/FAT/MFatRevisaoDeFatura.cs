@@ -1,8 +1,6 @@
 using System;
 using TORMETO.LawOffice.Messages.Attributes;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.Framework.Xml.AutoSerialize.Attributes;
-using TORMETO.Framework.Xml.AutoSerialize;
 
 namespace TORMETO.LawOffice.Messages.Modulo.FAT
 {
@@ -45,7 +43,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
         /// The enum is mapped as an int column.
         /// </summary>
         [global::TORMETO.LawOffice.Messages.Attributes.ColumnAttributes("cdMoedaRevisto", typeof(int), false)]
-		public  global::TORMETO.LawOffice.Messages.Modulo.FAT.Moeda cdMoedaRevisto
+		public  global::TORMETO.LawOffice.Messages.Moeda cdMoedaRevisto
 		{
             get { return _cdMoedaRevisto; }
             set { _cdMoedaRevisto = value; }
@@ -595,8 +593,8 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
         /// <summary>
         /// This column is typed by the enum itself, whereas the revised classes map Moeda as int.
         /// </summary>
-        [global::TORMETO.LawOffice.Messages.Attributes.ColumnAttributes("cdMoeda", typeof(global::TORMETO.LawOffice.Messages.Modulo.FAT.Moeda), false)]
-		public global::TORMETO.LawOffice.Messages.Modulo.FAT.Moeda cdMoeda
+        [global::TORMETO.LawOffice.Messages.Attributes.ColumnAttributes("cdMoeda", typeof(global::TORMETO.LawOffice.Messages.Moeda), false)]
+		public global::TORMETO.LawOffice.Messages.Moeda cdMoeda
 		{
             get { return _cdMoeda; }
             set { _cdMoeda = value; }
@@ -818,7 +816,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
             set { _dsSiglaRevisto = value; }
         }
 
-        [global::TORMETO.LawOffice.Messages.Attributes.ColumnAttributes("nrTipo", typeof(global::TORMETO.LawOffice.Messages.Modulo.FAT.TipoDeRegraDeCobranca), false)]
+        [global::TORMETO.LawOffice.Messages.Attributes.ColumnAttributes("nrTipo", typeof(global::TORMETO.LawOffice.Messages.TipoDeRegraDeCobranca), false)]
         public TipoDeRegraDeCobranca nrTipo
         {
             get { return this._nrTipo; }
@@ -826,7 +824,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
         }
         
         [global::TORMETO.LawOffice.Messages.Attributes.ColumnAttributes("nrQuestionamentoTranferencia", 
-            typeof(global::TORMETO.LawOffice.Messages.Modulo.FAT.eFATRevisaoFaturaQuestionamentoTransferencia), false)]
+            typeof(global::TORMETO.LawOffice.Messages.eFATRevisaoFaturaQuestionamentoTransferencia), false)]
         public eFATRevisaoFaturaQuestionamentoTransferencia nrQuestionamentoTranferencia
         {
             get { return this._nrQuestionamentoTranferencia; }

@@ -3,7 +3,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using TORMETO.Framework;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.LawOffice.Messages.Modulo.FIN.DataTransferObject;
 
 namespace TORMETO.LawOffice.Messages.Modulo.FIN
 {

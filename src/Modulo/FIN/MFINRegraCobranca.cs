@@ -1,8 +1,8 @@
 using System;
 using TORMETO.Framework;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.LawOffice.Messages.Modulo.LGL;
 using TORMETO.LawOffice.Messages.Modulo.CLI;
+using TORMETO.Framework.Data;
 
 namespace TORMETO.LawOffice.Messages.Modulo.FIN {
     /// <summary>

@@ -4,7 +4,6 @@ using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer;
 using System.Xml.Serialization;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes.Where;
 
 
 namespace TORMETO.LawOffice.Messages.Modulo.FIN

@@ -1,7 +1,6 @@
 using System;
 using TORMETO.Framework;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.LawOffice.Messages.Modulo.LGL;
 
 namespace TORMETO.LawOffice.Messages.Modulo.FIN {
     /// <summary>

@@ -2,6 +2,7 @@ using System;
 using TORMETO.Framework;
 using System.Xml.Serialization;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
+using TORMETO.Framework.Data;
 
 namespace TORMETO.LawOffice.Messages.Modulo.FIN {
     /// <summary>

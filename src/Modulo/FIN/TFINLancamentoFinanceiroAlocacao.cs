@@ -3,7 +3,6 @@ using TORMETO.Framework;
 using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes.Where;
 using System.Xml.Serialization;
 using TORMETO.LawOffice.Messages.Modulo.GER;
 

@@ -1,7 +1,6 @@
 using System;
 using TORMETO.Framework;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
-using TORMETO.Framework.Tasks.SIS;
 
 namespace TORMETO.LawOffice.Messages.Modulo.SIS
 {

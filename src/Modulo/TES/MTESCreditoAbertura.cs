@@ -3,9 +3,9 @@ using TORMETO.Framework;
 using TORMETO.LawOffice.Messages.Attributes;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
-using TORMETO.Framework.Data.TypeConverters;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using System.Linq.Expressions;
+using TORMETO.Framework.Data;
 
 namespace TORMETO.LawOffice.Messages.Modulo.TES
 {

@@ -3,29 +3,19 @@ using System.Collections.Generic;
 using System.Text;
 using System.ServiceModel;
 using TORMETO.Framework;
-using TORMETO.Framework.SessionAttributes;
-using TORMETO.Framework.Business;
 using TORMETO.Framework.Data;
 using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 using TORMETO.Framework.Data.AutoDataLayer;
-using TORMETO.Framework.Data.AutoDataLayer.Queries;
 using System.Data;
 using System.Reflection;
-using TORMETO.Framework.Data.AutoDataLayer.Queries.Conditions;
 using TORMETO.LawOffice.Data;
-using TORMETO.LawOffice.Data.Modulo.ESC;
 using System.Collections;
-using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes.Validation.Validators;
-using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes.Validation;
-using TORMETO.Framework.Data.Commands;
 using System.Xml.Serialization;
 using System.IO;
 using TORMETO.LawOffice.Messages;
 using System.Net.Mail;
 using System.Drawing;
-using TORMETO.LawOffice.Utils;
 using System.Data.SqlClient;
-using TORMETO.Framework.Utils;
 
 
 namespace MFiles.Mfws.Structs

@@ -1,0 +1,9 @@
+using System;
+
+namespace TORMETO.LawOffice.Messages
+{
+	public enum ClasseDeUpload
+	{
+		None = int.MinValue,
+	}
+}

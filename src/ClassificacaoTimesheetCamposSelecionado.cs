@@ -1,0 +1,9 @@
+using System;
+
+namespace TORMETO.LawOffice.Messages
+{
+	public enum ClassificacaoTimesheetCamposSelecionado
+	{
+		None = int.MinValue,
+	}
+}

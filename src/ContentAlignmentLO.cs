@@ -1,0 +1,10 @@
+using System;
+
+namespace TORMETO.LawOffice.Messages
+{
+	public enum ContentAlignmentLO
+	{
+		None = int.MinValue,
+		MiddleLeft = 1,
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace TORMETO.LawOffice.Messages.TemporalTables
+{
+    /// <summary>
+    /// A filter for reading the change history of a temporal table.
+    /// </summary>
+    public interface ITMPFilter
+    {
+    }
+}
