@@ -24,6 +24,14 @@ namespace TORMETO.LawOffice.Messages.Example
 				Console.WriteLine("  " + data.ToString("dd/MM/yyyy", cultura));
 			}
 
+			// The total in R$ of a client's billing closing: R$ 1.000,00 plus US$ 100,00 at 5,25.
+			MMONFechamentoCliente fechamento = new MMONFechamentoCliente();
+			fechamento.nrVersao = 1;
+			fechamento.vlFechamentoReal = 1000m;
+			fechamento.vlFechamentoDolar = 100m;
+			fechamento.vlTaxaCambioFechamento = 5.25m;
+			Console.WriteLine("Fechamento do cliente em R$: " + fechamento.vlFechamentoTotalEmReais.ToString("N2", cultura));
+
 			return 0;
 		}
 	}
