@@ -910,9 +910,8 @@ namespace TORMETO.LawOffice.Messages
         {
             get
             {
-                // This compares against int.MinValue, not decimal.MinValue, so an unset value of
-                // decimal.MinValue does not match and is returned as is rather than as zero.
-                if (this._vlBase != int.MinValue)
+                // An unset value (decimal.MinValue) reads as zero.
+                if (this._vlBase != decimal.MinValue)
                 {
                     return this._vlBase;
                 }
