@@ -79,7 +79,7 @@ namespace TORMETO.LawOffice.Messages
                     for (int x = 0; x < categorias.Length; x++)
                     {
                         if (categorias[x].cdCategoriaLancamentoPai == categorias[i].cdCategoriaLancamento &&
-                            categorias[x].dsNome == "")
+                            categorias[x].dsNome != "")
                         {
                             // The prefix is written into the input object itself, so callers
                             // holding these instances also see the changed name.
