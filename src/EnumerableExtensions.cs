@@ -53,15 +53,7 @@ namespace TORMETO.LawOffice.Messages
 
             List<T> list = array.ToList();
 
-            foreach (T match in list.Where(i => comparer.Equals(i, item)))
-            {
-                // Looks the match up again with List.IndexOf, which uses default equality rather
-                // than comparer. With a custom comparer, this can return a different position or
-                // -1.
-                return list.IndexOf(match);
-            }
-
-            return -1;
+            return list.FindIndex(i => comparer.Equals(i, item));
         }
 
         /// <summary>

@@ -26,11 +26,11 @@ namespace TORMETO.LawOffice.Messages.Helpers
                     {
                         case "STRING":
                             retorno = null; break;
-                        case "BOOL":
+                        case "BOOLEAN":
                             retorno = false; break;
                         case "INT32":
                             retorno = int.MinValue; break;
-                        case "FLOAT":
+                        case "SINGLE":
                             retorno = float.MinValue; break;
                         case "DECIMAL":
                             retorno = decimal.MinValue; break;
@@ -95,7 +95,7 @@ namespace TORMETO.LawOffice.Messages.Helpers
                         if ((int)valor == int.MinValue)
                             retorno = "";
                         break;
-                    case "FLOAT":
+                    case "SINGLE":
                         if ((float)valor == float.MinValue)
                             retorno = "";
                         break;

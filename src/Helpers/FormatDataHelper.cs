@@ -33,8 +33,8 @@ namespace TORMETO.LawOffice.Messages.Helpers
              {
                 string saida;
                 // Going through a double keeps leading zeros through the mask. "1234567000190"
-                // becomes "001.234.567/0001-90". Text that is not numeric throws FormatException.
-                saida = Convert.ToDouble(_numero).ToString(@"000\.000\.000\/0000\-00");
+                // becomes "01.234.567/0001-90". Text that is not numeric throws FormatException.
+                saida = Convert.ToDouble(_numero).ToString(@"00\.000\.000\/0000\-00");
                 return saida;
              }
              else if (format == "PR")
