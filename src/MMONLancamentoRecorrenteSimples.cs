@@ -13,7 +13,7 @@ namespace TORMETO.LawOffice.Messages {
     /// </summary>
     [Serializable()]
 
-   public class MMONLancamentoRecorrenteSimples : MMONLancamentoFinanceiroSimples, IMONLancamentoRecorrente, ICloneable {
+   public class MMONLancamentoRecorrenteSimples : MMONLancamentoFinanceiroSimples, IMONLancamentoRecorrente, IMONLancamentoIndividual, ICloneable {
         int _cdFontePagRecFuncionario = int.MinValue;
         int _nrSerieAtual = int.MinValue;
         int _nrSerieMax = int.MinValue;

@@ -420,7 +420,7 @@ namespace TORMETO.LawOffice.Messages
                 {
                     return this.vlValorLancamento;
                 }
-                if (_vlValorNaMoedaFaturada == decimal.MinValue && _nrMoeda == Moeda.Real)
+                if (_vlValorNaMoedaFaturada == decimal.MinValue && _nrMoeda != Moeda.Real)
                 {
                     if (this.vlTaxaCambio > 0)
                     {
@@ -449,17 +449,14 @@ namespace TORMETO.LawOffice.Messages
                 {
                     return this.vlValorLiquido;
                 }
-                if (_vlValorLiquidoNaMoedaFaturada == decimal.MinValue && _nrMoeda == Moeda.Real)
+                if (_vlValorLiquidoNaMoedaFaturada == decimal.MinValue && _nrMoeda != Moeda.Real && this.vlTaxaCambio > 0)
                 {
-                    if (this.vlTaxaCambio > 0)
-                    {
-                        return decimal.Divide(this.vlValorLiquido, this.vlTaxaCambio);
-                    }
+                    return decimal.Divide(this.vlValorLiquido, this.vlTaxaCambio);
                 }
                 else if (_vlValorLiquidoNaMoedaFaturada == decimal.MinValue && _nrMoeda != Moeda.Real)
                 {
-                    // For a foreign currency with no explicit value, the net amount is returned as
-                    // already in that currency and is not divided by the rate.
+                    // For a foreign currency with no explicit value and no rate, the net amount is
+                    // returned as already in that currency.
                     return this.vlValorLiquido;
                 }
                 return _vlValorLiquidoNaMoedaFaturada;
