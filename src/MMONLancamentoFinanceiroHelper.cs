@@ -1511,8 +1511,9 @@ namespace TORMETO.LawOffice.Messages
                                 clone.dtLancamento = item.dtInicioValorAjustado;
                                 foreach (MMONFechamentoOnlineEventoFechado subitem in eventosFuncionario)
                                 {
+                                    // An event's net value is the same field as its gross value, so
+                                    // one sum fills both; a second sum would count it twice.
                                     clone.vlValorLancamento += subitem.vlValorLancamento;
-                                    clone.vlValorLiquidoNaoNulo += subitem.vlValorLiquidoNaoNulo;
 
                                     //Controle de Aprovação
                                     if (subitem.nrAprovacao == AprovacaoLancamentoFinanceiro.NaoAprovado)
