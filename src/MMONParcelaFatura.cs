@@ -449,14 +449,14 @@ namespace TORMETO.LawOffice.Messages
                 {
                     return this.vlValorLiquido;
                 }
-                if (_vlValorLiquidoNaMoedaFaturada == decimal.MinValue && _nrMoeda != Moeda.Real && this.vlTaxaCambio > 0)
+                if (_vlValorLiquidoNaMoedaFaturada == decimal.MinValue && _nrMoeda != Moeda.Real && this.vlTaxaCambio > 0 && this.vlValorLiquido != decimal.MinValue)
                 {
                     return decimal.Divide(this.vlValorLiquido, this.vlTaxaCambio);
                 }
                 else if (_vlValorLiquidoNaMoedaFaturada == decimal.MinValue && _nrMoeda != Moeda.Real)
                 {
-                    // For a foreign currency with no explicit value and no rate, the net amount is
-                    // returned as already in that currency.
+                    // For a foreign currency with no explicit value and no rate (or no net amount),
+                    // the net amount is returned as already in that currency.
                     return this.vlValorLiquido;
                 }
                 return _vlValorLiquidoNaMoedaFaturada;
