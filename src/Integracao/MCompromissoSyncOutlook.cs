@@ -622,12 +622,12 @@ namespace TORMETO.LawOffice.Messages.Integracao
                             // series' recurrence object, even when m is another IMCompromisso
                             // implementation.
                             mExcecao.Recorrente = m.Recorrente;
+                            // The exception's own (moved or edited) values replace the series'
+                            // ones; the "in series" fields keep the slot it replaced.
+                            mExcecao.ObtemDadosParaCompromisso(mexc);
 
                             // data da série, que diz quando esta ocorrência estava programada ocorrer no passado
                             mExcecao.dtOcorrenciaNaSerie = mexc.dtSerie;
-                            // The exception keeps the date and time fields it was cloned with;
-                            // only the "in series" fields are taken from the exception, which lets
-                            // sync match it to the slot it replaced.
                             mExcecao.hrInicioOcorrencia = mexc.hrInicioSerie;
                             mExcecao.hrFimOcorrencia = mexc.hrFimSerie;
                             mExcecao.isExcecao = true;

@@ -707,7 +707,7 @@ namespace TORMETO.LawOffice.Messages.Integracao
             // are applied with String.Format, which uses the current culture. Any literal braces
             // left in the pattern are read as format items.
             if (fmt != formatacao)
-                return String.Format(fmt, paramValues.ToArray(typeof(object)));
+                return String.Format(fmt, paramValues.ToArray());
             else
                 return "[]";
         }
