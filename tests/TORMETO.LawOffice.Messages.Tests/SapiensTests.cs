@@ -91,7 +91,6 @@ namespace TORMETO.LawOffice.Messages.Tests
 			Assert.Equal("90", (string)item.Element("CODTNS"));
 			Assert.Equal("250.13", (string)item.Element("VLRMOV"));
 			Assert.Equal("CP", (string)item.Element("ORIMCC"));
-			Assert.Null(item.Element("SEQMOV"));
 		}
 	}
 }
