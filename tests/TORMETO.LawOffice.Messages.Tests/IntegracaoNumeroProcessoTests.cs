@@ -86,7 +86,9 @@ namespace TORMETO.LawOffice.Messages.Tests
 				CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
 				MIntegracaoCustomizacaoNrProcesso customizacao = new MIntegracaoCustomizacaoNrProcesso();
 
-				Assert.Equal("0007.Trabalhista", customizacao.FormataNumeroPasta(7, "Trabalhista", null));
+				MPasta pasta = new MPasta { nrPasta = 7, dsAssunto = "Trabalhista" };
+				pasta.Formata(customizacao);
+				Assert.Equal("0007.Trabalhista", pasta.dsPastaIdentificacaoCustomizada);
 				Assert.Equal("07 - Trabalhista", MIntegracaoCustomizacaoNrProcesso.FormataNumeroPasta("[nn] - [m]", 7, "Trabalhista"));
 				Assert.Equal("0007 Trabalhista", MIntegracaoCustomizacaoNrProcesso.FormataNumeroPasta(null, 7, "Trabalhista"));
 				customizacao.dsFormatacaoNumeroPasta = null;
