@@ -121,6 +121,12 @@ namespace TORMETO.LawOffice.Messages.Modulo.MFL
                     requestStream.Close();
                 }
             }
+            else if (request.Method == "POST")
+            {
+                // A body-less POST (Delete) says its length is 0; Mono sends no Content-Length
+                // otherwise, and a server answers such a POST with 411 Length Required.
+                request.ContentLength = 0;
+            }
 
             WebResponse response = null;
             try
@@ -137,6 +143,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.MFL
 
             if (returnType == null)
             {
+                response.Close();
                 return null;
             }
             else if (returnType == typeof(Stream))
@@ -150,12 +157,14 @@ namespace TORMETO.LawOffice.Messages.Modulo.MFL
                 Stream responseStream = response.GetResponseStream();
                 if (responseStream == null)
                 {
-                    // In the other branches the response is never disposed here.
                     return null;
                 }
                 else
                 {
-                    return serializer.ReadObject(responseStream);
+                    // Closed once read, so its connection is free for the next request.
+                    Object result = serializer.ReadObject(responseStream);
+                    response.Close();
+                    return result;
                 }
             }
         }
@@ -175,6 +184,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.MFL
 
             DataContractJsonSerializer errorSerializer = new DataContractJsonSerializer(typeof (WebServiceError));
             WebServiceError webServiceError = (WebServiceError)errorSerializer.ReadObject(responseStream);
+            e.Response.Close();
 
             throw new MfwsException(webServiceError.Exception);
         }
