@@ -132,7 +132,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 
 		[Theory]
 		[InlineData("12345678901", null, "CPF: 123.456.789-01")]
-		[InlineData("1234567000190", null, "CNPJ: 001.234.567/0001-90")]
+		[InlineData("1234567000190", null, "CNPJ: 01.234.567/0001-90")]
 		[InlineData(null, "98765432100", "CPF: 987.654.321-00")]
 		[InlineData(null, null, null)]
 		public void DocumentTextTellsCpfOrCnpj(string ajustado, string doCliente, string esperado)
