@@ -14,7 +14,7 @@ namespace TORMETO.LawOffice.Messages
     {
         /// <summary>
         /// Hides the base property; reading it goes through the raw int and throws for unknown
-        /// values, so check flTipoValido first.
+        /// values, so check flTipoValido first. Setting it writes the raw int too.
         /// </summary>
         public new TipoIntegracao nrTipoIntegracao
         {
@@ -24,6 +24,7 @@ namespace TORMETO.LawOffice.Messages
             }
             set
             {
+                _nrTipoIntegracao2 = (int)value;
                 try
                 {
                     base.nrTipoIntegracao = value;
@@ -61,8 +62,8 @@ namespace TORMETO.LawOffice.Messages
             {
                 try
                 {
-                    // Any value with no named member, including the unset int.MinValue, makes this
-                    // false through the caught exception.
+                    // Any value with no named member makes this false through the caught exception;
+                    // the unset int.MinValue is the member None.
                     return (Enum.Parse(typeof(TipoIntegracao), Enum.GetName(typeof(TipoIntegracao), _nrTipoIntegracao2)) != null);
                 }
                 catch
