@@ -95,8 +95,8 @@ namespace TORMETO.LawOffice.Messages
 
         /// <summary>
         /// Currency of the latest dated decision, or "-" under the same empty cases as above. Ties
-        /// on dtDecisao are not broken by dtInclusaoRegistro, so with equal dates this can come
-        /// from a different entry than ValorDeferidoPelaUltimaDecisao.
+        /// on dtDecisao are broken by dtInclusaoRegistro, so it comes from the same entry as
+        /// ValorDeferidoPelaUltimaDecisao.
         /// </summary>
         [NoAutoDataLayerFill]
         public string nrMoedaDeferidoPelaUltimaDecisao
@@ -112,7 +112,7 @@ namespace TORMETO.LawOffice.Messages
                     if (casesWithDeferidoDecision != null && casesWithDeferidoDecision.Count() > 0)
                     {
                         var Last = (from l in casesWithDeferidoDecision
-                                    orderby l.dtDecisao descending
+                                    orderby l.dtDecisao descending, l.dtInclusaoRegistro descending
                                     select l).First();
 
                         return Last.nrMoedaDeferidoText;
