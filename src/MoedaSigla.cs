@@ -9,9 +9,9 @@ namespace TORMETO.LawOffice.Messages
         /// Sentinel for "no currency".
         /// </summary>
         None = int.MinValue,
-        Real = 1,
-        DolarAmericano = 2,
-        Euro = 3,
+        [System.ComponentModel.Description("R$")] Real = 1,
+        [System.ComponentModel.Description("US$")] DolarAmericano = 2,
+        [System.ComponentModel.Description("€")] Euro = 3,
     }
 
 }
