@@ -88,7 +88,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 
 		[Theory]
 		[InlineData("12345678901", "123.456.789-01")]
-		[InlineData("1234567000190", "001.234.567/0001-90")]
+		[InlineData("1234567000190", "01.234.567/0001-90")]
 		[InlineData(null, null)]
 		public void OfficeDocumentIsFormattedByLength(string documento, string esperado)
 		{
