@@ -1,6 +1,10 @@
 using System;
 using System.Globalization;
+using System.Net;
+using System.Net.Sockets;
+using MFilesServer;
 using TORMETO.LawOffice.Messages;
+using TORMETO.LawOffice.Messages.Modulo.MFL;
 
 namespace TORMETO.LawOffice.Messages.Example
 {
@@ -31,6 +35,21 @@ namespace TORMETO.LawOffice.Messages.Example
 			fechamento.vlFechamentoDolar = 100m;
 			fechamento.vlTaxaCambioFechamento = 5.25m;
 			Console.WriteLine("Fechamento do cliente em R$: " + fechamento.vlFechamentoTotalEmReais.ToString("N2", cultura));
+
+			// A file stored in and read back from M-Files (the local stand-in of its web service).
+			TcpListener porta = new TcpListener(IPAddress.Loopback, 0);
+			porta.Start();
+			int numeroPorta = ((IPEndPoint)porta.LocalEndpoint).Port;
+			porta.Stop();
+			using (MfwsServer servidor = new MfwsServer())
+			{
+				servidor.Start(numeroPorta);
+				MfwsClient cliente = new MfwsClient(servidor.Endpoint + "REST");
+				Resource recurso = cliente.Resource("objects/{0}/{1}", 0, 7);
+				recurso.Post<MMFLArquivo>(new MMFLArquivo { ID = 7, Nome = "Contrato.docx", GUID = "{1A2B-3C}" });
+				MMFLArquivo arquivo = recurso.Get<MMFLArquivo>();
+				Console.WriteLine("Arquivo no M-Files: " + arquivo.Nome + " (" + arquivo.AccessLink + ")");
+			}
 
 			return 0;
 		}
