@@ -1133,7 +1133,9 @@ namespace TORMETO.LawOffice.Messages
                 case FrequenciaLancamento.DuasVezesAoAno:
                     while (dtInicial.Date <= dtFinal.Date)
                     {
-                        dtInicial = dtInicial.AddMonths(intervalo);
+                        // Each date is taken from dtLancamento, as ObtemData does, so a month-end
+                        // clamp does not build up.
+                        dtInicial = mLancamentoRecorrente.dtLancamento.AddMonths(intervalo * (nrSerie + 1));
                         nrSerie++;
                     }
                     break;
@@ -1142,7 +1144,7 @@ namespace TORMETO.LawOffice.Messages
                 case FrequenciaLancamento.AnosAlternados:
                     while (dtInicial.Date <= dtFinal.Date)
                     {
-                        dtInicial = dtInicial.AddYears(intervalo);
+                        dtInicial = mLancamentoRecorrente.dtLancamento.AddYears(intervalo * (nrSerie + 1));
                         nrSerie++;
                     }
                     break;

@@ -89,6 +89,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 		[Theory]
 		[InlineData(FrequenciaLancamento.Semanal, "2025-01-01", "2025-01-15", 3)]
 		[InlineData(FrequenciaLancamento.Mensalmente, "2025-01-31", "2025-03-31", 3)]
+		[InlineData(FrequenciaLancamento.Mensalmente, "2025-01-31", "2025-03-30", 2)]
 		[InlineData(FrequenciaLancamento.Anualmente, "2025-01-01", "2026-12-31", 2)]
 		[InlineData(FrequenciaLancamento.DuasVezesAoMes, "2025-01-01", "2025-02-10", 3)]
 		[InlineData(FrequenciaLancamento.DuasVezesAoMes, "2025-01-20", "2025-02-06", 2)]
