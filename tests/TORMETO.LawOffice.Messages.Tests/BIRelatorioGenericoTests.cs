@@ -38,19 +38,13 @@ namespace TORMETO.LawOffice.Messages.Tests
 		[InlineData(">", 6, 7, false)]
 		public void ConditionComparesTheRowsTypedValues(string operador, int col1, int col2, bool esperado)
 		{
-			CultureInfo anterior = CultureInfo.CurrentCulture;
-			System.Threading.Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
-			try
+			using (new CulturaTemporaria(CultureInfo.InvariantCulture))
 			{
 				Type[] tipos = { typeof(decimal), typeof(decimal), typeof(int), typeof(int), typeof(DateTime), typeof(DateTime), typeof(string), typeof(string) };
 				MLinhaResultadoRelGenerico linha = Linha("1234.50", "1000", "5", "7", "2024-03-01", "2024-02-01", "abc", "abd");
 				MColunaCondicaoParaFormatacaoRelGenerico condicao = new MColunaCondicaoParaFormatacaoRelGenerico { Operador = operador };
 
 				Assert.Equal(esperado, condicao.AplicaCondicao(Coluna(col1, tipos[col1]), Coluna(col2, tipos[col2]), linha));
-			}
-			finally
-			{
-				System.Threading.Thread.CurrentThread.CurrentCulture = anterior;
 			}
 		}
 

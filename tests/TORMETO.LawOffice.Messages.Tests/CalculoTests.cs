@@ -63,9 +63,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 		[Fact]
 		public void JurosTextDescribesBothKindsOnTwoLines()
 		{
-			CultureInfo anterior = CultureInfo.CurrentCulture;
-			CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
-			try
+			using (new CulturaTemporaria(CultureInfo.InvariantCulture))
 			{
 				MJurosCalculo juros = new MJurosCalculo();
 				juros.JurosCompensatorios = new MItemJuros() { Taxa = 1m };
@@ -76,10 +74,6 @@ namespace TORMETO.LawOffice.Messages.Tests
 				juros.JurosCompensatorios = null;
 				Assert.Equal("Juros moratórios composto de 12.00% ao ano", juros.ToString());
 				Assert.Equal("", new MJurosCalculo().ToString());
-			}
-			finally
-			{
-				CultureInfo.CurrentCulture = anterior;
 			}
 		}
 
@@ -96,19 +90,13 @@ namespace TORMETO.LawOffice.Messages.Tests
 		[Fact]
 		public void MultaEHonorariosTextShowsFineOnlyWhenSetAndFeeAsPercentOrAmount()
 		{
-			CultureInfo anterior = CultureInfo.CurrentCulture;
-			CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
-			try
+			using (new CulturaTemporaria(CultureInfo.InvariantCulture))
 			{
 				MMultaEHonorarios multa = new MMultaEHonorarios() { ValorMulta = 2m, ValorHonorario = 10m };
 				Assert.Equal("Acréscimo de 2.00% referente a multa.\r\nHonorários advocatícios de 10.00%", multa.ToString());
 
 				MMultaEHonorarios semMulta = new MMultaEHonorarios() { ValorHonorario = 1500m, isHonorarioEhPercentual = false };
 				Assert.Equal("Honorários advocatícios de " + 1500m.ToString("C"), semMulta.ToString());
-			}
-			finally
-			{
-				CultureInfo.CurrentCulture = anterior;
 			}
 		}
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using TORMETO.LawOffice.Messages;
 using Xunit;
 
@@ -13,24 +12,10 @@ namespace TORMETO.LawOffice.Messages.Tests
 			return new MProcessoValorDadoComplementar { dsValor = dsValor };
 		}
 
-		private static void EmPtBR(Action acao)
-		{
-			CultureInfo cultura = CultureInfo.CurrentCulture;
-			CultureInfo.CurrentCulture = new CultureInfo("pt-BR");
-			try
-			{
-				acao();
-			}
-			finally
-			{
-				CultureInfo.CurrentCulture = cultura;
-			}
-		}
-
 		[Fact]
 		public void ListOfDecimalValuesIsJoinedInEnUsForm()
 		{
-			EmPtBR(() =>
+			using (new CulturaTemporaria("pt-BR"))
 			{
 				MParamDadoComplementar param = new MParamDadoComplementar { nrTipoCampo = TipoDadoComplementar.NumericoDecimal };
 
@@ -38,7 +23,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 
 				Assert.Equal("1234.5, 2", texto);
 				Assert.Equal("", param.ExtrairValor(new List<MProcessoValorDadoComplementar>()));
-			});
+			}
 		}
 
 		[Theory]
@@ -53,18 +38,18 @@ namespace TORMETO.LawOffice.Messages.Tests
 		[InlineData(TipoDadoComplementar.CaixaTexto, null, "")]
 		public void SingleValueIsReadByFieldType(TipoDadoComplementar tipo, string dsValor, string texto)
 		{
-			EmPtBR(() =>
+			using (new CulturaTemporaria("pt-BR"))
 			{
 				MParamDadoComplementar param = new MParamDadoComplementar { nrTipoCampo = tipo };
 
 				Assert.Equal(texto, param.ExtrairValor(Valor(dsValor)));
-			});
+			}
 		}
 
 		[Fact]
 		public void TypedExtractorsAndGetValue()
 		{
-			EmPtBR(() =>
+			using (new CulturaTemporaria("pt-BR"))
 			{
 				MParamDadoComplementar param = new MParamDadoComplementar();
 
@@ -75,7 +60,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 				Assert.Equal(TipoDadoComplementar.DataHora, MParamDadoComplementar.GetValue<TipoDadoComplementar>("datahora"));
 				Assert.Equal((int?)12, MParamDadoComplementar.GetValue<int?>("12"));
 				Assert.Null(MParamDadoComplementar.GetValue<int?>(DBNull.Value));
-			});
+			}
 		}
 
 		[Theory]
@@ -85,7 +70,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 		[InlineData(TipoDadoComplementar.NumericoDecimal, null)]
 		public void EmployeeValueIsFormattedByFieldType(TipoDadoComplementar tipo, string dsValor)
 		{
-			EmPtBR(() =>
+			using (new CulturaTemporaria("pt-BR"))
 			{
 				MFuncionarioValorFormatadoDadoComplementar valor = new MFuncionarioValorFormatadoDadoComplementar { nrTipoCampo = tipo, dsValor = dsValor };
 
@@ -94,7 +79,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 					: tipo == TipoDadoComplementar.NumericoDecimal ? (object)2.5m
 					: dsValor;
 				Assert.Equal(esperado, valor.dsValorFormatado);
-			});
+			}
 		}
 	}
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using TORMETO.LawOffice.Messages;
 using Xunit;
 
@@ -25,9 +24,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 		[Fact]
 		public void PhonesAndAddressAreFormatted()
 		{
-			CultureInfo cultura = CultureInfo.CurrentCulture;
-			CultureInfo.CurrentCulture = new CultureInfo("pt-BR");
-			try
+			using (new CulturaTemporaria("pt-BR"))
 			{
 				MEscritorio escritorio = new MEscritorio { nrDDD = 11, nrTelefone = 12345678, nrExtensao = 22, dsEndereco = "Av. Paulista, 1000", dsBairro = "Bela Vista", dsCEP = " 01310100 ", dsCidade = "São Paulo", dsEstado = "SP" };
 				MTelefoneFuncionario telefone = new MTelefoneFuncionario { nrTelefone = 912345678 };
@@ -41,10 +38,6 @@ namespace TORMETO.LawOffice.Messages.Tests
 				Assert.Equal("Av. Paulista, 1000, Bela Vista\r\nCEP: 01310-100 - São Paulo, SP", escritorio.dsEnderecoFormatado);
 				escritorio.dsCEP = "0131";
 				Assert.Equal("Av. Paulista, 1000, Bela Vista\r\nCEP: 0131 - São Paulo, SP", escritorio.dsEnderecoFormatado);
-			}
-			finally
-			{
-				CultureInfo.CurrentCulture = cultura;
 			}
 		}
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Text;
 using TORMETO.LawOffice.Messages;
@@ -157,9 +156,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 		[Fact]
 		public void AppendIfNotNullWritesOneLinePerValueWithoutLineBreaks()
 		{
-			CultureInfo anterior = CultureInfo.CurrentCulture;
-			CultureInfo.CurrentCulture = new CultureInfo("pt-BR");
-			try
+			using (new CulturaTemporaria("pt-BR"))
 			{
 				StringBuilder texto = new StringBuilder();
 				texto.AppendIfNotNull("Nulo=", null);
@@ -170,10 +167,6 @@ namespace TORMETO.LawOffice.Messages.Tests
 
 				string nl = Environment.NewLine;
 				Assert.Equal("Texto=a|b|c|d|e" + nl + "Aliquota=1234.5" + nl + "Valor=1234,5" + nl + "Data=20240305" + nl, texto.ToString());
-			}
-			finally
-			{
-				CultureInfo.CurrentCulture = anterior;
 			}
 		}
 

@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.Linq;
 using TORMETO.Framework;
 using TORMETO.LawOffice.Messages;
@@ -10,16 +9,11 @@ namespace TORMETO.LawOffice.Messages.Tests
 {
 	public class FaturamentoTests : IDisposable
 	{
-		private readonly CultureInfo _cultura = CultureInfo.CurrentCulture;
-
-		public FaturamentoTests()
-		{
-			CultureInfo.CurrentCulture = new CultureInfo("pt-BR");
-		}
+		private readonly CulturaTemporaria _cultura = new CulturaTemporaria("pt-BR");
 
 		public void Dispose()
 		{
-			CultureInfo.CurrentCulture = _cultura;
+			_cultura.Dispose();
 		}
 
 		private const string XmlAdiantamentos =

@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.Linq;
 using TORMETO.Framework.Windows.Forms;
 using TORMETO.LawOffice.Messages;
@@ -9,16 +8,11 @@ namespace TORMETO.LawOffice.Messages.Tests
 {
 	public class FechamentoClienteTests : IDisposable
 	{
-		private readonly CultureInfo _cultura = CultureInfo.CurrentCulture;
-
-		public FechamentoClienteTests()
-		{
-			CultureInfo.CurrentCulture = new CultureInfo("pt-BR");
-		}
+		private readonly CulturaTemporaria _cultura = new CulturaTemporaria("pt-BR");
 
 		public void Dispose()
 		{
-			CultureInfo.CurrentCulture = _cultura;
+			_cultura.Dispose();
 		}
 
 		private static string Sigla(Moeda moeda)

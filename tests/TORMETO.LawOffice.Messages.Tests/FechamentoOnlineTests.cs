@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Xml.Serialization;
 using TORMETO.Framework.Windows.Forms;
@@ -12,16 +11,11 @@ namespace TORMETO.LawOffice.Messages.Tests
 {
 	public class FechamentoOnlineTests : IDisposable
 	{
-		private readonly CultureInfo _cultura = CultureInfo.CurrentCulture;
-
-		public FechamentoOnlineTests()
-		{
-			CultureInfo.CurrentCulture = new CultureInfo("pt-BR");
-		}
+		private readonly CulturaTemporaria _cultura = new CulturaTemporaria("pt-BR");
 
 		public void Dispose()
 		{
-			CultureInfo.CurrentCulture = _cultura;
+			_cultura.Dispose();
 		}
 
 		[Fact]

@@ -54,9 +54,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 		[Fact]
 		public void ParserFallsBackToTheDefaultOrMinValue()
 		{
-			CultureInfo anterior = CultureInfo.CurrentCulture;
-			CultureInfo.CurrentCulture = new CultureInfo("pt-BR");
-			try
+			using (new CulturaTemporaria("pt-BR"))
 			{
 				Assert.Equal(12, Parser.IntParse("12"));
 				Assert.Equal(int.MinValue, Parser.IntParse("doze"));
@@ -66,10 +64,6 @@ namespace TORMETO.LawOffice.Messages.Tests
 				Assert.Equal(0m, Parser.DecimalParse("x", 0m));
 				Assert.Equal(new DateTime(2024, 3, 5), Parser.DateTimeParse("05/03/2024"));
 				Assert.Equal(DateTime.MinValue, Parser.DateTimeParse("ontem"));
-			}
-			finally
-			{
-				CultureInfo.CurrentCulture = anterior;
 			}
 		}
 

@@ -80,10 +80,8 @@ namespace TORMETO.LawOffice.Messages.Tests
 		[Fact]
 		public void FolderNumberFollowsThePatternOrTheDefault()
 		{
-			CultureInfo cultura = CultureInfo.CurrentCulture;
-			try
+			using (new CulturaTemporaria(CultureInfo.InvariantCulture))
 			{
-				CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
 				MIntegracaoCustomizacaoNrProcesso customizacao = new MIntegracaoCustomizacaoNrProcesso();
 
 				MPasta pasta = new MPasta { nrPasta = 7, dsAssunto = "Trabalhista" };
@@ -93,10 +91,6 @@ namespace TORMETO.LawOffice.Messages.Tests
 				Assert.Equal("0007 Trabalhista", MIntegracaoCustomizacaoNrProcesso.FormataNumeroPasta(null, 7, "Trabalhista"));
 				customizacao.dsFormatacaoNumeroPasta = null;
 				Assert.Null(customizacao.FormataNumeroPasta(7, "Trabalhista", null));
-			}
-			finally
-			{
-				CultureInfo.CurrentCulture = cultura;
 			}
 		}
 

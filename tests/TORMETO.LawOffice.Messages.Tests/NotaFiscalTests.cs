@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using TORMETO.LawOffice;
 using TORMETO.LawOffice.Messages;
@@ -28,9 +27,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 		[Fact]
 		public void BatchTextHasHeaderTotalsAndOneBlockPerRps()
 		{
-			CultureInfo anterior = CultureInfo.CurrentCulture;
-			CultureInfo.CurrentCulture = new CultureInfo("pt-BR");
-			try
+			using (new CulturaTemporaria("pt-BR"))
 			{
 				RPSTX2TS segundo = Rps(2, new DateTime(2024, 3, 5, 14, 30, 0), 300m, 20m, 280m);
 				segundo.AliquotaISS = 2.5m;
@@ -55,10 +52,6 @@ namespace TORMETO.LawOffice.Messages.Tests
 				Assert.Contains("ValorServicos=300", linhas);
 				Assert.Contains("RazaoSocialTomador=Silva e Souza Advogados", linhas);
 				Assert.DoesNotContain(linhas, l => l.StartsWith("AliquotaPIS="));
-			}
-			finally
-			{
-				CultureInfo.CurrentCulture = anterior;
 			}
 		}
 

@@ -59,13 +59,10 @@ namespace TORMETO.LawOffice.Messages.Tests
 				}
 			};
 
-			CultureInfo anterior = CultureInfo.CurrentCulture;
-			CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
-			try
+			using (new CulturaTemporaria(CultureInfo.InvariantCulture))
 			{
 				Assert.Equal("2,000.00", pedido.ValorDeferidoPelaUltimaDecisao);
 			}
-			finally { CultureInfo.CurrentCulture = anterior; }
 			Assert.Equal("Dolar Americano", pedido.nrMoedaDeferidoPelaUltimaDecisao);
 		}
 

@@ -8,14 +8,6 @@ namespace TORMETO.LawOffice.Messages.Tests
 {
 	public class RegraCobrancaTests
 	{
-		static void ComCultura(CultureInfo cultura, Action acao)
-		{
-			CultureInfo anterior = CultureInfo.CurrentCulture;
-			CultureInfo.CurrentCulture = cultura;
-			try { acao(); }
-			finally { CultureInfo.CurrentCulture = anterior; }
-		}
-
 		[Fact]
 		public void GetRegraDeCobrancaBaseCopiesTheHeaderOfAFixedValueRule()
 		{
@@ -105,7 +97,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 			if (valor != null)
 				info.vlValorRegra = decimal.Parse(valor, CultureInfo.InvariantCulture);
 
-			ComCultura(CultureInfo.InvariantCulture, () => Assert.Equal(esperado, info.dsValores));
+			using (new CulturaTemporaria(CultureInfo.InvariantCulture)) { Assert.Equal(esperado, info.dsValores); }
 		}
 
 		[Theory]
@@ -137,12 +129,12 @@ namespace TORMETO.LawOffice.Messages.Tests
 		[Fact]
 		public void ValueTextIsBlankForHourlyOrUnsetRules()
 		{
-			ComCultura(CultureInfo.InvariantCulture, () =>
+			using (new CulturaTemporaria(CultureInfo.InvariantCulture))
 			{
 				Assert.Equal("1,500.00", new MRegraDeCobrancaBase { nrTipo = TipoDeRegraDeCobranca.ValorFixo, vlValorOuPercentual = 1500m }.vlValorOuPercentualText);
 				Assert.Equal("", new MRegraDeCobrancaBase { nrTipo = TipoDeRegraDeCobranca.PorHoraTrabalhada, vlValorOuPercentual = 1500m }.vlValorOuPercentualText);
 				Assert.Equal("", new MRegraDeCobrancaBase { nrTipo = TipoDeRegraDeCobranca.ValorFixo }.vlValorOuPercentualText);
-			});
+			}
 		}
 
 		[Theory]
@@ -162,7 +154,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 		{
 			MRegraDeCobranca regra = new MRegraDeCobranca { dsTabelaPreco = "Tabela A", nrTipo = TipoDeRegraDeCobranca.PorHoraTrabalhada, vlValorOuPercentual = 80m };
 
-			ComCultura(CultureInfo.InvariantCulture, () => Assert.Equal("80.00", regra.vlValorOuPercentualOuTabelaPrecoText));
+			using (new CulturaTemporaria(CultureInfo.InvariantCulture)) { Assert.Equal("80.00", regra.vlValorOuPercentualOuTabelaPrecoText); }
 		}
 
 		[Theory]

@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.Linq;
 using TORMETO.LawOffice.Messages;
 using Xunit;
@@ -10,15 +9,9 @@ namespace TORMETO.LawOffice.Messages.Tests
 	{
 		private static T EmPortugues<T>(Func<T> texto)
 		{
-			CultureInfo anterior = CultureInfo.CurrentCulture;
-			CultureInfo.CurrentCulture = new CultureInfo("pt-BR");
-			try
+			using (new CulturaTemporaria("pt-BR"))
 			{
 				return texto();
-			}
-			finally
-			{
-				CultureInfo.CurrentCulture = anterior;
 			}
 		}
 

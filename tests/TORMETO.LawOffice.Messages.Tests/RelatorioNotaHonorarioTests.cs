@@ -125,9 +125,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 		[Fact]
 		public void UnsetHourBankLimitsShowZero()
 		{
-			System.Globalization.CultureInfo anterior = System.Globalization.CultureInfo.CurrentCulture;
-			System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
-			try
+			using (new CulturaTemporaria(System.Globalization.CultureInfo.InvariantCulture))
 			{
 				MRptNHGrupo grupo = new MRptNHGrupo();
 				grupo.BancoDeHoras.vlValorMinimo = decimal.MinValue;
@@ -135,10 +133,6 @@ namespace TORMETO.LawOffice.Messages.Tests
 
 				Assert.EndsWith("0.00", grupo.dsValorLimiteMinimoBH);
 				Assert.EndsWith("1,500.00", grupo.dsValorLimiteMaximoBH);
-			}
-			finally
-			{
-				System.Threading.Thread.CurrentThread.CurrentCulture = anterior;
 			}
 		}
 	}

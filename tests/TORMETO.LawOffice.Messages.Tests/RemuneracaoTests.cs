@@ -29,14 +29,11 @@ namespace TORMETO.LawOffice.Messages.Tests
 				}
 			};
 
-			CultureInfo anterior = CultureInfo.CurrentCulture;
-			CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
-			try
+			using (new CulturaTemporaria(CultureInfo.InvariantCulture))
 			{
 				Assert.Equal("US$ 1,234.50", funcionario.dsValorFixo);
 				Assert.Equal("US$ 80.00", funcionario.dsValorHoraTrabalhada);
 			}
-			finally { CultureInfo.CurrentCulture = anterior; }
 			Assert.Empty(funcionario.RemuneracaoCliente);
 			Assert.Equal(new[] { 10m, 5m }, Array.ConvertAll(funcionario.RemuneracaoProcesso, r => r.vlPercentualOuValor));
 			Assert.Equal("Sim", funcionario.dsParticipacao);
@@ -47,10 +44,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 		{
 			MFuncionarioRemuneracao funcionario = new MFuncionarioRemuneracao { remuneracao = new[] { Remuneracao(FormaDeRemuneracao.ValorFixoPorHora, Moeda.Real, 150m) } };
 
-			CultureInfo anterior = CultureInfo.CurrentCulture;
-			CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
-			try { Assert.Equal("R$ 150.00", funcionario.dsValorHoraTrabalhada); }
-			finally { CultureInfo.CurrentCulture = anterior; }
+			using (new CulturaTemporaria(CultureInfo.InvariantCulture)) { Assert.Equal("R$ 150.00", funcionario.dsValorHoraTrabalhada); }
 		}
 
 		[Fact]
