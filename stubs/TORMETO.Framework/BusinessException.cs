@@ -7,7 +7,5 @@ namespace TORMETO.Framework
 	public class BusinessException : Exception
 	{
 		public BusinessException(string message) : base(message) { }
-
-		public BusinessException(string message, Exception innerException) : base(message, innerException) { }
 	}
 }

@@ -7,6 +7,5 @@ namespace TORMETO.Framework
 	{
 		public const int Int = int.MinValue;
 		public static readonly decimal Decimal = decimal.MinValue;
-		public static readonly DateTime DateTime = System.DateTime.MinValue;
 	}
 }

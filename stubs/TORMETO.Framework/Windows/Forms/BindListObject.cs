@@ -7,17 +7,6 @@ namespace TORMETO.Framework.Windows.Forms
 {
 	public class BindListObject
 	{
-		public BindListObject() { }
-
-		public BindListObject(object value, string text)
-		{
-			Value = value;
-			Text = text;
-		}
-
-		public object Value { get; set; }
-		public string Text { get; set; }
-
 		/// <summary>The display text of an enum member: its [Description] where it has one, else its own name.</summary>
 		public static string Translate(Type enumType, string memberName)
 		{
@@ -32,11 +21,6 @@ namespace TORMETO.Framework.Windows.Forms
 			}
 			DescriptionAttribute description = (DescriptionAttribute)Attribute.GetCustomAttribute(field, typeof(DescriptionAttribute));
 			return description == null ? memberName : description.Description;
-		}
-
-		public override string ToString()
-		{
-			return Text;
 		}
 	}
 }
