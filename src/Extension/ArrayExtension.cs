@@ -11,7 +11,7 @@ namespace TORMETO.LawOffice.Messages.Extension
         /// </summary>
         public static IEnumerable<T> GetNonNullValues<T>(this T[] items) where T : class
         {
-            return items == null ? Enumerable.Empty<T>() : items.Where(item => item != null);
+            return items.EmptyIfNull().Where(item => item != null);
         }
     }
 }
