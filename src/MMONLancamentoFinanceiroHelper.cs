@@ -1151,23 +1151,8 @@ namespace TORMETO.LawOffice.Messages
                 case FrequenciaLancamento.DuasVezesAoMes:
                     while (dtInicial.Date <= dtFinal.Date)
                     {
-                        // Each month stepped adds two occurrences, a start-of-month one and a
-                        // mid-month one. The check after the loop takes back the one that falls
-                        // past dtFinal.
-                        dtInicial = dtInicial.AddMonths(1);
-                        nrSerie += 2;
-                    }
-                    if (dtInicial.Date > dtFinal.Date)
-                    {
-                        // DuasVezesAoMes counts two occurrences per month stepped. If the first
-                        // date past dtFinal is more than 15 days away, the mid-month occurrence of
-                        // the last counted month also falls after dtFinal and is taken back.
-                        // Example: start 1 Jan, dtFinal 10 Feb gives 4 after the loop, and 1 Mar
-                        // is 19 days past, so 3.
-                        if (dtInicial.Subtract(dtFinal).Days > 15)
-                        {
-                            nrSerie--;
-                        }
+                        dtInicial = ObtemData(nrSerie + 1, mLancamentoRecorrente);
+                        nrSerie++;
                     }
                     break;
             }

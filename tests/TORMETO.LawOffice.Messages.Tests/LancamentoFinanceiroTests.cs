@@ -93,6 +93,8 @@ namespace TORMETO.LawOffice.Messages.Tests
 		[InlineData(FrequenciaLancamento.Anualmente, "2025-01-01", "2026-12-31", 2)]
 		[InlineData(FrequenciaLancamento.DuasVezesAoMes, "2025-01-01", "2025-02-10", 3)]
 		[InlineData(FrequenciaLancamento.DuasVezesAoMes, "2025-01-20", "2025-02-06", 2)]
+		[InlineData(FrequenciaLancamento.DuasVezesAoMes, "2024-01-01", "2024-01-16", 2)]
+		[InlineData(FrequenciaLancamento.DuasVezesAoMes, "2024-01-31", "2024-03-30", 4)]
 		[InlineData(FrequenciaLancamento.UnicaVez, "2025-01-01", "2025-06-01", 1)]
 		[InlineData(FrequenciaLancamento.Diaria, "2025-01-01", "2025-01-01", 1)]
 		[InlineData(FrequenciaLancamento.Diaria, "2025-01-02", "2025-01-01", int.MinValue)]
