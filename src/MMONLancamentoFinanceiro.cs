@@ -312,14 +312,13 @@ namespace TORMETO.LawOffice.Messages
         }
 
         // A net value left at the sentinel falls back to the gross amount. For example, a net of
-        // decimal.MinValue with a gross of 500.00 gives 500.00. Assignments are ignored, so
-        // serialisers and binders can write to it without effect.
+        // decimal.MinValue with a gross of 500.00 gives 500.00. Assignments write the net value.
         [XmlIgnore]
         [NoAutoDataLayerFill]
         public decimal vlValorLiquidoNaoNulo
         {
             get { return vlValorLiquido == decimal.MinValue ? vlValorLancamento : vlValorLiquido; }
-            set { }
+            set { vlValorLiquido = value; }
         }
 
 		[NoAutoDataLayerFill]

@@ -104,6 +104,22 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void GenericMergeOfFinancialEntriesSumsTheNetValues()
+		{
+			DateTime dia = new DateTime(2024, 3, 5);
+			MMONLancamentoFinanceiro[] entrada =
+			{
+				new MMONLancamentoFinanceiro { cdAgrupamento = 7, dtLancamento = dia, vlValorLancamento = 100, vlValorLiquido = 90 },
+				new MMONLancamentoFinanceiro { cdAgrupamento = 7, dtLancamento = dia, vlValorLancamento = 50 },
+			};
+
+			MMONLancamentoFinanceiro grupo = MMONLancamentoFinanceiroHelper.Agrupar<MMONLancamentoFinanceiro>(entrada, null).Single();
+
+			Assert.Equal(150, grupo.vlValorLancamento);
+			Assert.Equal(140, grupo.vlValorLiquidoNaoNulo);
+		}
+
+		[Fact]
 		public void AgruparGenericActionMergesTheCallersGroups()
 		{
 			MMONLancamentoRealizadoHistorico[] entrada = Historicos().Take(3).ToArray();
