@@ -38,6 +38,7 @@ namespace TORMETO.LawOffice.Messages {
         /// series that do NOT use them. Otherwise it lists the positive series that do use them.
         /// </summary>
         public bool VerificaSePossuiAlocacoesNasCategorias(IEnumerable<int> cdsCategoriasLancamento) {
+            nrSeriesFiltradosDevemSumir = false;
             if((cdsCategoriasLancamento != null) && (AlocacoesCentroCusto != null) && (AlocacoesCentroCusto.Length > 0)) {
                 foreach(MFINLancamentoFinanceiroAlocacao alocacao in AlocacoesCentroCusto) {
                     // Series-wide allocations have a negative series number. A single match among
@@ -49,8 +50,6 @@ namespace TORMETO.LawOffice.Messages {
                     }
                 }
 
-                // The flag is never reset here. A true value left from an earlier call keeps this
-                // branch selected, and makes the method return true.
                 if(nrSeriesFiltradosDevemSumir) {
                     List<int> nrSeries = new List<int>();
                     var grupos = from aloc in AlocacoesCentroCusto group aloc by aloc.nrSerie;
@@ -81,8 +80,8 @@ namespace TORMETO.LawOffice.Messages {
                 }
             }
 
-            // A null category list or no allocations leaves the filter properties untouched, so
-            // the result depends on values set earlier.
+            // A null category list or no allocations leaves nrSeriesFiltrados untouched, so the
+            // result depends on its value set earlier.
             if(nrSeriesFiltradosDevemSumir || (nrSeriesFiltrados != null && nrSeriesFiltrados.Length > 0))
                 return true;
 

@@ -112,6 +112,18 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void CheckingOtherCategoriesDoesNotKeepThePreviousAnswer()
+		{
+			MMONLancamentoContaPagarReceber2 conta = new MMONLancamentoContaPagarReceber2();
+			int[] categorias = { 5, 6, 5, 6 };
+			conta.AlocacoesCentroCusto = new[] { -1, 1, 2, 2 }.Select((s, i) => new MFINLancamentoFinanceiroAlocacao { nrSerie = s, cdCategoriaLancamento = categorias[i] }).ToArray();
+			Assert.True(conta.VerificaSePossuiAlocacoesNasCategorias(new[] { 5 }));
+
+			Assert.False(conta.VerificaSePossuiAlocacoesNasCategorias(new[] { 9 }));
+			Assert.False(conta.nrSeriesFiltradosDevemSumir);
+		}
+
+		[Fact]
 		public void ConversionToVersion3CarriesTheEntry()
 		{
 			MMONLancamentoContaPagarReceber2 conta = new MMONLancamentoContaPagarReceber2 { cdLancamentoFinanceiro = 11, vlValorLancamento = 55, dsObservacao = "obs", cdCategoriaLancamento = 4, nrModalidade = ModalidadeDeLancamentoFinanceiro.ContasAPagar };
