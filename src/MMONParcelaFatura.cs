@@ -654,11 +654,11 @@ namespace TORMETO.LawOffice.Messages
                             }
                             while (_parcelaAMenor != null);
 
-                            // The net amount becomes the sum of the chain's nets, and the stored
-                            // net-in-billed-currency is cleared so the getter derives it again.
+                            // The net amount becomes the sum of the chain's nets, already in the
+                            // billed currency, so it is kept as the net-in-billed-currency too.
                             _parcelas[i].vlValorLancamentoPago = valorLiquidoAMenor;
                             _parcelas[i].vlValorLiquido = valorLiquidoAMenor;
-                            _parcelas[i].vlValorLiquidoNaMoedaFaturada = decimal.MinValue;
+                            _parcelas[i].vlValorLiquidoNaMoedaFaturada = valorLiquidoAMenor;
                         }
                     }
 

@@ -76,6 +76,21 @@ namespace TORMETO.LawOffice.Messages.Tests
 			Assert.Equal(100, linha.vlValorLiquido);
 		}
 
+		[Fact]
+		public void FoldedForeignInstalmentKeepsTheChainNetInTheBilledCurrency()
+		{
+			MMONParcelaFatura[] parcelas =
+			{
+				Parcela(1, 800, 400, true, 2, Moeda.DolarAmericano, 4),
+				Parcela(2, 400, decimal.MinValue, false, int.MinValue, Moeda.DolarAmericano, 4),
+			};
+
+			MMONParcelaFatura2 linha = MMONParcelaFatura.AgruparPagamentosAMenor(parcelas, new[] { PagamentoAMenor(2) }, 4)[0];
+
+			Assert.Equal(100, linha.vlValorLiquidoNaMoedaFaturada);
+			using (new CulturaTemporaria("pt-BR")) { Assert.Equal("US$100,00", linha.dsValorLiquidoNaMoedaFaturada); }
+		}
+
 		[Theory]
 		[InlineData(Moeda.Real, 500, 450, 0, 500, 450)]
 		[InlineData(Moeda.DolarAmericano, 520, 260, 5.2, 100, 50)]
