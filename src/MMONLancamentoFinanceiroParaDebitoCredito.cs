@@ -156,7 +156,7 @@ namespace TORMETO.LawOffice.Messages
         /// <summary> 
         /// <para>Valor do lançamento financeiro.</para> 
         ///</summary>
-        public new virtual decimal vlValorLancamento
+        public override decimal vlValorLancamento
         {
             get 
             {

@@ -84,6 +84,15 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void AllocationAmountInReaisIsItsShare()
+		{
+			MMONLancamentoFinanceiroAlocacaoParaContaFinanceira alocacao = new MMONLancamentoFinanceiroAlocacaoParaContaFinanceira { nrModalidade = ModalidadeDeLancamentoFinanceiro.ContasAPagar };
+			alocacao.vlValorLancamento = 40;
+
+			Assert.Equal(40, alocacao.vlValorLancamentoEmReais);
+		}
+
+		[Fact]
 		public void LedgerViewsSignByTheirOwnSide()
 		{
 			MMONLancamentoContaFinanceiraContabil conta = new MMONLancamentoContaFinanceiraContabil { nrModalidade = ModalidadeDeLancamentoFinanceiro.Transferencia, cdContaFinanceiraOrigem = 3, cdContaFinanceiraReferencia = 3, vlValorLancamento = 50 };
