@@ -251,9 +251,7 @@ namespace TORMETO.LawOffice.Messages
 				}
 				else
 				{
-					// Reads the raw adjusted field, not the vlFechamentoRealAjustado property, so
-					// an unset adjustment starts the sum at decimal.MinValue.
-					decimal result = _vlFechamentoRealAjustado;
+					decimal result = vlFechamentoRealAjustado;
 					if (Valores != null && Valores.Length > 0)
 					{
 						if (Valores != null && Valores.Length > 0)
@@ -543,8 +541,7 @@ namespace TORMETO.LawOffice.Messages
 						{
 							for (int i = 0; i < Valores.Length; i++)
 							{
-								// Same conversion rule as vlFechamentoTotalEmReais for version 2,
-								// but starting from the adjusted Real property with its fallback.
+								// Same conversion rule as vlFechamentoTotalEmReais for version 2.
 								if (Valores[i].nrTipoDeValorFechamento != TipoDeValorFechamento.Adiantamentos &&
 									Valores[i].vlFechamento > 0 && Valores[i].vlTaxaCambio > 0)
 								{

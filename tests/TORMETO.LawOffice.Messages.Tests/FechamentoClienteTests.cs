@@ -106,6 +106,17 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void Version2ClosingWithoutAdjustmentTotalsFromTheRealAmount()
+		{
+			MMONFechamentoCliente f = new MMONFechamentoCliente();
+			f.nrVersao = 2;
+			f.vlFechamentoReal = 500m;
+			f.Valores = new[] { Valor(Moeda.DolarAmericano, TipoDeValorFechamento.HonorariosEDespesa, 100m, 5m) };
+
+			Assert.Equal(1000m, f.vlFechamentoTotalEmReais);
+		}
+
+		[Fact]
 		public void Version2ClosingWithNothingPositiveShowsZeroInReais()
 		{
 			MMONFechamentoCliente f = new MMONFechamentoCliente();
