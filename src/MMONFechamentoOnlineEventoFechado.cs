@@ -285,7 +285,7 @@ namespace TORMETO.LawOffice.Messages
                     // base 300.00 and 90 minutes give 300 * 1.5 = 450.00.
                     decimal vlCalculado = vlBaseAjustado * (decimal.Divide((decimal)nrPlanilhaMinutosAjustado, 60));
                     // The field is written back so that code reading _vlValorAjustado directly,
-                    // such as dsValorAjustado or getVlValorAjustado, sees the recomputed value
+                    // such as getVlValorAjustado, sees the recomputed value
                     // after this getter has run once.
                     _vlValorAjustado = vlCalculado != _vlValorAjustado ? vlCalculado : _vlValorAjustado;
                     // Rounding to two places happens only on the way out; the stored field keeps
@@ -669,12 +669,9 @@ namespace TORMETO.LawOffice.Messages
         {
             get
             {
-                // This formats the raw field, not the property. Hourly entries show the recomputed
-                // value only after vlValorAjustado has been read, and an unset value prints the
-                // MinValue sentinel.
                 return string.Format("{0}{1:#,##0.00}", 
                     BindListObject.Translate(typeof(MoedaSigla), nrMoedaAjustado.ToString()), 
-                    this._vlValorAjustado);
+                    this.vlValorAjustado);
             }
         }
 

@@ -126,6 +126,14 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void ClosedHourlyAdjustedValueTextNeedsNoEarlierRead()
+		{
+			MMONFechamentoOnlineEventoFechado fechado = new MMONFechamentoOnlineEventoFechado { nrTipoDeFechamentoOnline = TipoDeFechamentoOnline.PorHoraTrabalhada, vlBaseAjustado = 300m, nrPlanilhaMinutosAjustado = 90 };
+
+			Assert.Equal("R$450,00", fechado.dsValorAjustado);
+		}
+
+		[Fact]
 		public void PreClosingKeepsStoredValueWhenNotHourly()
 		{
 			MMONFechamentoOnlinePreFechamento pre = new MMONFechamentoOnlinePreFechamento();
