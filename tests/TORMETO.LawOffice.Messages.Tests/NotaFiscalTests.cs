@@ -38,7 +38,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 
 				string[] linhas = Linhas(arquivo.ToString());
 
-				Assert.Equal(new[] { "formato=tx2", "padrao=TecnoNFSe", "NomeCidade=Curitiba", "", "INCLUIR", "NumeroLote=77", "IdLote=77", "QuantidadeRps=2", "CodigoCidadeRemetente=4106902" }, linhas.Take(9).ToArray());
+				Assert.Equal(new[] { "formato=tx2", "padrao=TecnoNFSe", "NomeCidade=Curitiba", "", "INCLUIR", "NumeroLote=5", "IdLote=77", "QuantidadeRps=2", "CodigoCidadeRemetente=4106902" }, linhas.Take(9).ToArray());
 				Assert.Contains("DataInicio=" + new DateTime(2024, 3, 1, 9, 0, 0).ToString(), linhas);
 				Assert.Contains("DataFim=" + new DateTime(2024, 3, 5, 14, 30, 0).ToString(), linhas);
 				Assert.Contains("ValorTotalServicos=400", linhas);
@@ -53,6 +53,18 @@ namespace TORMETO.LawOffice.Messages.Tests
 				Assert.Contains("RazaoSocialTomador=Silva e Souza Advogados", linhas);
 				Assert.DoesNotContain(linhas, l => l.StartsWith("AliquotaPIS="));
 			}
+		}
+
+		[Fact]
+		public void BatchTextWritesTheBatchNumberApartFromTheBatchId()
+		{
+			ArquivoTX2TS arquivo = new ArquivoTX2TS() { IdLote = "LT-0042", NumeroLote = 42 };
+			arquivo.RPSs = new List<RPSTX2TS>() { Rps(1, new DateTime(2024, 3, 1), 100m, 0m, 100m) };
+
+			string[] linhas = Linhas(arquivo.ToString());
+
+			Assert.Contains("NumeroLote=42", linhas);
+			Assert.Contains("IdLote=LT-0042", linhas);
 		}
 
 		[Fact]

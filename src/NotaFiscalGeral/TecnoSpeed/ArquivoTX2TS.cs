@@ -114,9 +114,7 @@ namespace TORMETO.LawOffice.Messages.NotaFiscalGeral.TecnoSpeed
             // The blank line separates the format header from the INCLUIR block.
             str.AppendLine();
             str.AppendLine("INCLUIR");
-            // NumeroLote is written from IdLote, so both keys carry the same value and the
-            // NumeroLote property is never output.
-            str.AppendIfNotNull("NumeroLote=", IdLote);
+            str.AppendIfNotNull("NumeroLote=", NumeroLote);
             str.AppendIfNotNull("IdLote=", IdLote);
             str.AppendIfNotNull("CPFCNPJRemetente=", CpfCnpjRemetente);
             str.AppendIfNotNull("InscricaoMunicipalRemetente=", InscricaoMunicipalRemetente);
