@@ -152,8 +152,8 @@ namespace TORMETO.LawOffice.Messages
 			{
 				DateTimeFormatInfo formato = new CultureInfo("pt-BR", false).DateTimeFormat;
 				// The long pt-BR date starts with the weekday followed by a comma. Taking the part
-				// after the first comma drops the weekday and keeps its leading space.
-				return (this.dsCidadeEscritorio + ", " + this.DataDaFatura.ToString("D", formato).Split(',')[1]);
+				// after the first comma drops the weekday; its leading space is trimmed.
+				return (this.dsCidadeEscritorio + ", " + this.DataDaFatura.ToString("D", formato).Split(',')[1].TrimStart());
 			}
 
 		}

@@ -224,16 +224,16 @@ namespace TORMETO.LawOffice.Messages
             // pega o indice da ,
             int iIndice = dataLonga.IndexOf(",");
 
-            // Keeps everything after the first comma, including the leading space. In cultures
+            // Keeps everything after the first comma, less the leading space. In cultures
             // whose "D" pattern puts the weekday first, this drops only the weekday. A pattern
             // with no comma, or with the comma at index 0, gives an empty string, so the caller
             // prints only "City, ".
             if (iIndice > 0)
             {
-                // Example: "terça-feira, 5 de março de 2013" becomes " 5 de março de 2013". A
-                // second comma in the pattern survives, so "Tuesday, March 5, 2013" becomes "
-                // March 5, 2013".
-                return dataLonga.Substring(iIndice + 1);
+                // Example: "terça-feira, 5 de março de 2013" becomes "5 de março de 2013". A
+                // second comma in the pattern survives, so "Tuesday, March 5, 2013" becomes
+                // "March 5, 2013".
+                return dataLonga.Substring(iIndice + 1).TrimStart();
             }
 
             return "";

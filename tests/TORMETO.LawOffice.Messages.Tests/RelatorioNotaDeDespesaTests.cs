@@ -60,12 +60,21 @@ namespace TORMETO.LawOffice.Messages.Tests
 			nota.Fatura = new MMONFechamentoCliente { dtFechamento = new DateTime(2013, 3, 5) };
 
 			Assert.Equal("0000000042/" + DateTime.Now.ToString("yy"), nota.nrSequencialDaNotaDeDespesasFormatado);
-			Assert.Equal("Recife,  5 de março de 2013", nota.DataDaFaturaText);
-			Assert.Equal("Recife,  March 5, 2013", nota.DataDaFaturaComCultura(new System.Globalization.CultureInfo("en-US")));
+			Assert.Equal("Recife, 5 de março de 2013", nota.DataDaFaturaText);
+			Assert.Equal("Recife, March 5, 2013", nota.DataDaFaturaComCultura(new System.Globalization.CultureInfo("en-US")));
 			nota.DataDaFatura = new DateTime(2014, 1, 2);
-			Assert.Equal("Recife,  2 de janeiro de 2014", nota.DataDaFaturaText);
+			Assert.Equal("Recife, 2 de janeiro de 2014", nota.DataDaFaturaText);
 			Assert.Equal("R$", nota.SiglaMoedaFaturamento);
 			Assert.Equal("pt-BR", nota.IdiomaRegionSettingsFaturamento);
+		}
+
+		[Fact]
+		public void DateTextsHaveOneSpaceAfterTheCity()
+		{
+			MRptNotaDeDespesa nota = new MRptNotaDeDespesa { dsCidadeEscritorio = "Rio de Janeiro", DataDaFatura = new DateTime(2024, 1, 15) };
+
+			Assert.Equal("Rio de Janeiro, 15 de janeiro de 2024", nota.DataDaFaturaText);
+			Assert.Equal("Rio de Janeiro, 15 de janeiro de 2024", nota.DataDaFaturaComCultura(new System.Globalization.CultureInfo("pt-BR")));
 		}
 
 		[Fact]

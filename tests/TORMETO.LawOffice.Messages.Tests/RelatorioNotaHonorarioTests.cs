@@ -58,7 +58,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 			nota.DataDaFatura = new DateTime(2013, 3, 5);
 			Assert.Equal("R$", nota.SiglaMoedaFaturamento);
 			Assert.Equal("pt-BR", nota.IdiomaRegionSettingsFaturamento);
-			Assert.Equal("São Paulo,  5 de março de 2013", nota.DataDaFaturaText);
+			Assert.Equal("São Paulo, 5 de março de 2013", nota.DataDaFaturaText);
 
 			nota.vlHorasLancadasDolar = -1;
 			nota.vlFixoMensalDolarCliente = 80;
@@ -69,8 +69,8 @@ namespace TORMETO.LawOffice.Messages.Tests
 			Assert.Equal(237m, nota.vlTotalGeralDolar);
 			Assert.Equal("US$", nota.SiglaMoedaFaturamento);
 			Assert.Equal("en-US", nota.IdiomaRegionSettingsFaturamento);
-			Assert.Equal("São Paulo,  March 5, 2013", nota.DataDaFaturaText);
-			Assert.Equal("São Paulo,  5 de março de 2013", nota.DataDaFaturaComCultura(new System.Globalization.CultureInfo("pt-BR")));
+			Assert.Equal("São Paulo, March 5, 2013", nota.DataDaFaturaText);
+			Assert.Equal("São Paulo, 5 de março de 2013", nota.DataDaFaturaComCultura(new System.Globalization.CultureInfo("pt-BR")));
 		}
 
 		[Theory]
