@@ -9,8 +9,8 @@ namespace TORMETO.LawOffice.Messages
         /// Sentinel for "no currency".
         /// </summary>
         None = int.MinValue,
-        Real = 1,
-        DolarAmericano = 2,
-        Euro = 3
+        [System.ComponentModel.Description("pt-BR")] Real = 1,
+        [System.ComponentModel.Description("en-US")] DolarAmericano = 2,
+        [System.ComponentModel.Description("fr-FR")] Euro = 3
     }
 }

@@ -74,6 +74,16 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Theory]
+		[InlineData(Moeda.Real, "pt-BR")]
+		[InlineData(Moeda.DolarAmericano, "en-US")]
+		[InlineData(Moeda.Euro, "fr-FR")]
+		public void VersionTwoCultureIsTheCultureNameOfTheBillingCurrency(Moeda moeda, string cultura)
+		{
+			Assert.Equal(cultura, new MRptNotaHonorario { nrVersao = 2, nrMoedaFaturamento = moeda }.IdiomaRegionSettingsFaturamento);
+			Assert.Equal(cultura, new MRptNotaDeDespesa { nrVersao = 2, nrMoedaFaturamento = moeda }.IdiomaRegionSettingsFaturamento);
+		}
+
+		[Theory]
 		[InlineData("Atenção||Pagar até sexta", "Atenção", "Pagar até sexta")]
 		[InlineData("Sem separador", null, "Sem separador")]
 		[InlineData("a||b||c", null, "a||b||c")]
