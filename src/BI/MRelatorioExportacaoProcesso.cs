@@ -337,6 +337,7 @@ namespace TORMETO.LawOffice.Messages.BI
                 // The array length equals the total counted above. For example, 3 processes and 2
                 // parties give 5 slots, with the parties at index 3 and 4.
                 MColunaExportacaoProcesso[] result = new MColunaExportacaoProcesso[qtdeItens];
+                qtdeItens = 0;
                 if (_listProcessos != null && _listProcessos.Length > 0)
                 {
                     _listProcessos.CopyTo(result, 0);

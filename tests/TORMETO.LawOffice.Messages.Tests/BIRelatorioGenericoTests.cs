@@ -131,6 +131,15 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void ExportArrayWithoutCaseColumnsStartsAtTheFirstSlot()
+		{
+			MColunaExportacaoProcesso ativo = Col("Ativo"), passivo = Col("Passivo"), prazo = Col("DataPrazo");
+			MRelatorioExportacaoProcesso exportacao = new MRelatorioExportacaoProcesso { listPartes = new[] { ativo, passivo }, listAgenda = new[] { prazo } };
+
+			Assert.Equal(new[] { ativo, passivo, prazo }, exportacao.retornaArray());
+		}
+
+		[Fact]
 		public void EmptyExportHasNoGroups()
 		{
 			MRelatorioExportacaoProcesso vazia = new MRelatorioExportacaoProcesso();
