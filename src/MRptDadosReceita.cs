@@ -1,4 +1,5 @@
 using System;
+using TORMETO.Framework;
 
 namespace TORMETO.LawOffice.Messages
 {
@@ -44,16 +45,15 @@ namespace TORMETO.LawOffice.Messages
         public int cdProcesso { get { return _cdProcesso; } set { _cdProcesso = value; } }
         
         /// <summary>
-        /// Computed here and never filled by the data layer. Example: 1000 - 50 + 20 = 970. If
-        /// discount or surcharge is still MinValue while revenue is set, the subtraction leaves the
-        /// decimal range and throws OverflowException.
+        /// Computed here and never filled by the data layer. Example: 1000 - 50 + 20 = 970. A
+        /// discount or surcharge still at MinValue (no apportionment row) counts as 0.
         /// </summary>
         [TORMETO.Framework.Data.AutoDataLayer.MessageAttributes.NoAutoDataLayerFillAttribute()]
         public decimal vlReceitaFinal
         {
             get
             {
-                return _vlReceita - _vlDesconto + _vlAgravo;
+                return _vlReceita - _vlDesconto.ZeroIfMinValue() + _vlAgravo.ZeroIfMinValue();
             }
         }
 

@@ -47,5 +47,11 @@ namespace TORMETO.LawOffice.Messages.Tests
 		{
 			Assert.Equal(1150m, new MRptDadosReceita { vlReceita = 1000, vlDesconto = 50, vlAgravo = 200 }.vlReceitaFinal);
 		}
+
+		[Fact]
+		public void RevenueWithoutDiscountOrSurchargeRowIsTheRevenue()
+		{
+			Assert.Equal(2500.75m, new MRptDadosReceita { vlReceita = 2500.75m }.vlReceitaFinal);
+		}
 	}
 }
