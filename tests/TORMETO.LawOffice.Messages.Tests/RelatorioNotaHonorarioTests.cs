@@ -58,7 +58,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 			nota.DataDaFatura = new DateTime(2013, 3, 5);
 			Assert.Equal("R$", nota.SiglaMoedaFaturamento);
 			Assert.Equal("pt-BR", nota.IdiomaRegionSettingsFaturamento);
-			Assert.Equal("São Paulo,  5 de março de 2013", nota.DataDaFaturaText);
+			Assert.Equal("São Paulo, 5 de março de 2013", nota.DataDaFaturaText);
 
 			nota.vlHorasLancadasDolar = -1;
 			nota.vlFixoMensalDolarCliente = 80;
@@ -69,8 +69,18 @@ namespace TORMETO.LawOffice.Messages.Tests
 			Assert.Equal(237m, nota.vlTotalGeralDolar);
 			Assert.Equal("US$", nota.SiglaMoedaFaturamento);
 			Assert.Equal("en-US", nota.IdiomaRegionSettingsFaturamento);
-			Assert.Equal("São Paulo,  March 5, 2013", nota.DataDaFaturaText);
-			Assert.Equal("São Paulo,  5 de março de 2013", nota.DataDaFaturaComCultura(new System.Globalization.CultureInfo("pt-BR")));
+			Assert.Equal("São Paulo, March 5, 2013", nota.DataDaFaturaText);
+			Assert.Equal("São Paulo, 5 de março de 2013", nota.DataDaFaturaComCultura(new System.Globalization.CultureInfo("pt-BR")));
+		}
+
+		[Theory]
+		[InlineData(Moeda.Real, "pt-BR")]
+		[InlineData(Moeda.DolarAmericano, "en-US")]
+		[InlineData(Moeda.Euro, "fr-FR")]
+		public void VersionTwoCultureIsTheCultureNameOfTheBillingCurrency(Moeda moeda, string cultura)
+		{
+			Assert.Equal(cultura, new MRptNotaHonorario { nrVersao = 2, nrMoedaFaturamento = moeda }.IdiomaRegionSettingsFaturamento);
+			Assert.Equal(cultura, new MRptNotaDeDespesa { nrVersao = 2, nrMoedaFaturamento = moeda }.IdiomaRegionSettingsFaturamento);
 		}
 
 		[Theory]
