@@ -72,11 +72,7 @@ public static class Extensions
             d = o => { };
             foreach (PropertyDescriptor property in TypeDescriptor.GetProperties(_this))
             {
-                if (!property.CanResetValue(_this))
-                {
-                    continue;
-                }
-                d += property.ResetValue;
+                d += o => { if (property.CanResetValue(o)) property.ResetValue(o); };
             }
             _typesInitializers.Add(_this.GetType(), d);
         }

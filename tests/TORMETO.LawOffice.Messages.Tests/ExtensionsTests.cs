@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using TORMETO.LawOffice.Messages;
 using TORMETO.LawOffice.Messages.Comum;
+using TORMETO.LawOffice.Messages.Modulo.FIN;
 using Xunit;
 
 namespace TORMETO.LawOffice.Messages.Tests
@@ -27,6 +28,19 @@ namespace TORMETO.LawOffice.Messages.Tests
 			historico.nrStatus = StatusDeAtendimentoDeSolicitacaoDeCompra.Aprovada;
 			historico.ResetDefaultValues();
 			Assert.Equal(StatusDeAtendimentoDeSolicitacaoDeCompra.None, historico.nrStatus);
+		}
+
+		[Fact]
+		public void ResetRestoresTheDefaultsOfEachObjectOfAType()
+		{
+			MFINRegraCobrancaEventoBase primeira = new MFINRegraCobrancaEventoBase { nrTipoEvento = TipoEventoDeCobranca.PorPrazo };
+			MFINRegraCobrancaEventoBase segunda = new MFINRegraCobrancaEventoBase { nrRegraVencimento = TipoRegraCobrancaEventual.NaInclusao };
+
+			primeira.ResetDefaultValues();
+			segunda.ResetDefaultValues();
+
+			Assert.Equal(TipoEventoDeCobranca.None, primeira.nrTipoEvento);
+			Assert.Equal(TipoRegraCobrancaEventual.None, segunda.nrRegraVencimento);
 		}
 
 		[Fact]
