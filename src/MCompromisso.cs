@@ -1161,8 +1161,8 @@ namespace TORMETO.LawOffice.Messages
 
 		public static DataVerificaExcecao[] ObtemDatasDasOcorrencias(IMCompromisso m, DateTime[] dates, DateTime inicioPeriodo, DateTime fimPeriodo)
 		{
-			// Returns null when the series produces no dates in the window. Array.BinarySearch
-			// matches exact DateTime values, time of day included.
+			// Returns an empty array when the series produces no dates in the window.
+			// Array.BinarySearch matches exact DateTime values, time of day included.
 			DataVerificaExcecao[] array = MCompromisso.ObtemDatasDasOcorrencias(m, inicioPeriodo, fimPeriodo);
 			if (array != null && array.Length != 0)
 			{
@@ -1176,7 +1176,7 @@ namespace TORMETO.LawOffice.Messages
 				}
 				return (DataVerificaExcecao[])arrayList.ToArray(typeof(DataVerificaExcecao));
 			}
-			return null;
+			return new DataVerificaExcecao[0];
 		}
 
 		public DataVerificaExcecao[] ObtemDatasDasOcorrencias(DateTime inicio, DateTime fim)

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using TORMETO.LawOffice.Messages;
+using TORMETO.LawOffice.Messages.Integracao;
 using Xunit;
 
 namespace TORMETO.LawOffice.Messages.Tests
@@ -133,7 +134,17 @@ namespace TORMETO.LawOffice.Messages.Tests
 			MCompromisso[] ocorrencias = MCompromisso.ListaOcorrencias(m, dates, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
 
 			Assert.Equal(new[] { new DateTime(2024, 3, 6), new DateTime(2024, 3, 13) }, ocorrencias.Select(o => o.dtCompromisso));
-			Assert.Null(MCompromisso.ObtemDatasDasOcorrencias(m, dates, new DateTime(2024, 4, 1), new DateTime(2024, 4, 30)));
+			Assert.Empty(MCompromisso.ObtemDatasDasOcorrencias(m, dates, new DateTime(2024, 4, 1), new DateTime(2024, 4, 30)));
+		}
+
+		[Fact]
+		public void DatesFormInAWindowBeforeTheSeriesListsNone()
+		{
+			MCompromisso m = SerieSemanal();
+			DateTime[] dates = { new DateTime(2024, 1, 8), new DateTime(2024, 3, 6) };
+
+			Assert.Empty(MCompromisso.ListaOcorrencias(m, dates, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31)));
+			Assert.Empty(MCompromissoSyncOutlook.ListaOcorrencias(new MCompromissoSyncOutlook { Recorrente = m.Recorrente }, dates, new DateTime(2024, 1, 1), new DateTime(2024, 1, 31)));
 		}
 
 		[Fact]
