@@ -82,11 +82,12 @@ namespace TORMETO.LawOffice.Messages.IntegracaoSapiens
 		public double vlLiquidoNota { get { return (double)Math.Round((decimal)_vlLiquidoNota, 2); } set { _vlLiquidoNota = value; } }
 
 		/// <summary>
-		/// This property has no setter and only mirrors vlLiquidoNota as already rounded.
+		/// This property only mirrors vlLiquidoNota as already rounded. Its setter does nothing and
+		/// is there because XmlSerializer writes only read-write properties.
 		/// </summary>
 		[XmlElement("VLRFIN")]
 		[Description("Valor liquido da nota de honorarios para o financeiro")]
-		public double vlLiquidoFinanceiroNota { get { return vlLiquidoNota; } }
+		public double vlLiquidoFinanceiroNota { get { return vlLiquidoNota; } set { } }
 
 		[XmlElement("NUMNFS")]
 		public string NumeroNFSe { get; set; }
@@ -199,10 +200,11 @@ namespace TORMETO.LawOffice.Messages.IntegracaoSapiens
 		public double vlLiquidoLancamento { get { return (double)Math.Round((decimal)_vlLiquidoLancamento, 2); } set { _vlLiquidoLancamento = value; } }
 
 		/// <summary>
-		/// This property is read-only and mirrors the rounded vlLiquidoLancamento.
+		/// This property mirrors the rounded vlLiquidoLancamento. Its setter does nothing and is
+		/// there because XmlSerializer writes only read-write properties.
 		/// </summary>
 		[XmlElement("VLRFIN")]
 		[Description("Valor do item valido para o financeiro")]
-		public double vlLiquidoFinanceiro { get { return vlLiquidoLancamento; } }
+		public double vlLiquidoFinanceiro { get { return vlLiquidoLancamento; } set { } }
 	}
 }

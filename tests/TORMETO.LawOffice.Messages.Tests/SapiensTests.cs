@@ -60,6 +60,21 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void FeeNoteAndItemWriteTheirNetValueForFinance()
+		{
+			SapiensNotaHonorarios nota = new SapiensNotaHonorarios
+			{
+				vlLiquidoNota = 1350.4,
+				itensNota = new List<SapiensItemNotaHonorarios> { new SapiensItemNotaHonorarios { vlLiquidoLancamento = 300 } }
+			};
+
+			XElement xml = Serializa(nota);
+
+			Assert.Equal("1350.4", (string)xml.Element("VLRFIN"));
+			Assert.Equal("300", (string)xml.Element("ItensTransacao").Element("VLRFIN"));
+		}
+
+		[Fact]
 		public void PaymentTransactionIsWrittenWithItsItems()
 		{
 			SapiensTransacaoHonorarios transacao = new SapiensTransacaoHonorarios
