@@ -223,9 +223,8 @@ namespace TORMETO.LawOffice.Messages
         }
 
         /// <summary>
-        /// Area code and extension are left out when they are int.MinValue, but the number itself
-        /// is always formatted. An unset number therefore prints int.MinValue through the
-        /// "####-####" mask instead of an empty string.
+        /// Area code, number and extension are each left out when they are int.MinValue, so a
+        /// record with no phone data formats to "".
         /// </summary>
         [NoAutoDataLayerFill]
         public string dsTelefoneFormatado
@@ -233,12 +232,12 @@ namespace TORMETO.LawOffice.Messages
             get
             {
                 // Example: DDD 11, number 12345678 and no extension give "(11) 1234-5678".
-                return (_nrDDD != int.MinValue ? "(" + _nrDDD.ToString() + ") " : "") + _nrTelefone.ToString("####-####") + (_nrExtensao != int.MinValue ? " - " + _nrExtensao.ToString() : "");
+                return (_nrDDD != int.MinValue ? "(" + _nrDDD.ToString() + ") " : "") + (_nrTelefone != int.MinValue ? _nrTelefone.ToString("####-####") : "") + (_nrExtensao != int.MinValue ? " - " + _nrExtensao.ToString() : "");
             }
         }
         /// <summary>
-        /// Fax variant of the phone format. Unlike the phone, an unset fax number yields an empty
-        /// string, so a record with no fax data formats to "".
+        /// Fax variant of the phone format. An unset fax number yields an empty string, so a
+        /// record with no fax data formats to "".
         /// </summary>
         [NoAutoDataLayerFill]
         public string dsTelefoneFaxFormatado

@@ -41,6 +41,12 @@ namespace TORMETO.LawOffice.Messages.Tests
 			}
 		}
 
+		[Fact]
+		public void OfficeWithoutPhoneFormatsNoPhone()
+		{
+			Assert.Equal("", new MEscritorio().dsTelefoneFormatado);
+		}
+
 		[Theory]
 		[InlineData(307199, true, "299 KB")]
 		[InlineData(307200, false, "300 KB")]
