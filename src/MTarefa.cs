@@ -245,11 +245,11 @@ namespace TORMETO.LawOffice.Messages
 		public String Vinculada {
 			get {
 				
-				// A linked case takes priority over a linked client. This branch reads the stored
-				// field, so it shows the loaded number even after Formata has run.
+				// A linked case takes priority over a linked client. This branch shows the number
+				// Formata produced, when it has run.
 				if (_cdProcesso != int.MinValue)
 				{
-					return "Caso: " + _nrInternoProcesso;
+					return "Caso: " + nrInternoProcesso;
 				}
 				else if (_cdCliente != int.MinValue)
 				{

@@ -1,5 +1,6 @@
 using System;
 using TORMETO.LawOffice.Messages;
+using TORMETO.LawOffice.Messages.Integracao;
 using Xunit;
 
 namespace TORMETO.LawOffice.Messages.Tests
@@ -27,6 +28,17 @@ namespace TORMETO.LawOffice.Messages.Tests
 			tarefa.cdProcesso = 8;
 			Assert.Equal("Caso: 2024/000042", tarefa.Vinculada);
 			Assert.Equal("", new MTarefa().Vinculada);
+		}
+
+		[Fact]
+		public void LinkedTextShowsTheFormattedCaseNumber()
+		{
+			MTarefa tarefa = new MTarefa { cdProcesso = 77, nrInternoProcesso = "2024/0077", dsProcInfoCustomizado = "12||7||3||Título||X||5||Cível||G1" };
+
+			tarefa.Formata(new MIntegracaoCustomizacaoNrProcesso { dsFormatacaoNumeroProcessoInterno = "[cccc].[nnnn]" });
+
+			Assert.Equal("0012.2024/0077", tarefa.nrInternoProcesso);
+			Assert.Equal("Caso: 0012.2024/0077", tarefa.Vinculada);
 		}
 
 		[Fact]
