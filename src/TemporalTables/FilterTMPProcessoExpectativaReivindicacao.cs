@@ -1,3 +1,4 @@
+using TORMETO.LawOffice.Messages.TemporalTables.Interfaces;
 using System;
 
 namespace TORMETO.LawOffice.Messages.TemporalTables

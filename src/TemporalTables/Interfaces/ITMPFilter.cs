@@ -1,6 +1,6 @@
 using System;
 
-namespace TORMETO.LawOffice.Messages.TemporalTables
+namespace TORMETO.LawOffice.Messages.TemporalTables.Interfaces
 {
     /// <summary>
     /// A filter for reading the change history of a temporal table.
