@@ -16,7 +16,7 @@ namespace TORMETO.LawOffice.Messages.WORD
             /// <summary>
             /// Caminho do XML pré-estruturado dos grupos. ex: [GrupoPadrao]->[Processo]
             /// </summary>
-            static readonly string XmlUrl = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Word\\estrutura.xml");
+            static readonly string XmlUrl = AppDomain.CurrentDomain.BaseDirectory + "Word\\estrutura.xml";
 
             /// <summary>
             /// Created lazily by Instancia; stays null until the first access, so a missing or

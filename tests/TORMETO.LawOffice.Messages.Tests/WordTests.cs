@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using TORMETO.LawOffice.Messages.Attributes;
 using TORMETO.LawOffice.Messages.WORD;
@@ -54,36 +55,53 @@ namespace TORMETO.LawOffice.Messages.Tests
 		[Fact]
 		public void CatalogueNestsCaseUnderContractUnderClient()
 		{
-			GrupoWord caso = GrupoWordFonte.Instancia.PegaGrupoWORDPorTag("Caso");
+			NoDominioDoPrograma(() =>
+			{
+				GrupoWord caso = GrupoWordFonte.Instancia.PegaGrupoWORDPorTag("Caso");
 
-			Assert.Equal("Caso", caso.Nome);
-			Assert.Equal("Contrato", caso.Parent.Tag);
-			Assert.Equal("Cliente", caso.Parent.Parent.Tag);
-			Assert.Null(caso.Parent.Parent.Parent);
-			Assert.True(caso.HasChildren());
-			Assert.Contains(caso.Campos, c => c.Tag == "Titulo" && c.dsNome == "Título");
-			Assert.False(GrupoWordFonte.Instancia.PegaGrupoWORDPorTag("TelefoneDaParte").HasChildren());
-			Assert.Null(GrupoWordFonte.Instancia.PegaGrupoWORDPorTag("caso"));
+				Assert.Equal("Caso", caso.Nome);
+				Assert.Equal("Contrato", caso.Parent.Tag);
+				Assert.Equal("Cliente", caso.Parent.Parent.Tag);
+				Assert.Null(caso.Parent.Parent.Parent);
+				Assert.True(caso.HasChildren());
+				Assert.Contains(caso.Campos, c => c.Tag == "Titulo" && c.dsNome == "Título");
+				Assert.False(GrupoWordFonte.Instancia.PegaGrupoWORDPorTag("TelefoneDaParte").HasChildren());
+				Assert.Null(GrupoWordFonte.Instancia.PegaGrupoWORDPorTag("caso"));
+			});
 		}
 
 		[Fact]
 		public void CatalogueHoldsEveryWordTableWithItsColumns()
 		{
-			var tabelas = typeof(IWRDMessage).Assembly.GetTypes()
-				.Select(t => new { Tipo = t, Tabela = (WordTableAttribute)t.GetCustomAttributes(typeof(WordTableAttribute), false).FirstOrDefault() })
-				.Where(x => x.Tabela != null).ToList();
-			var grupos = GrupoWordFonte.Instancia.PegaGruposCriados();
-
-			Assert.Equal(tabelas.Count, grupos.Count);
-			foreach (var x in tabelas)
+			NoDominioDoPrograma(() =>
 			{
-				GrupoWord grupo = GrupoWordFonte.Instancia.PegaGrupoWORDPorTag(x.Tabela.dsTag);
-				Assert.Equal(x.Tabela.dsName, grupo.Nome);
-				string tagDoPai = x.Tabela.ParentType == null ? null : ((WordTableAttribute)x.Tabela.ParentType.GetCustomAttributes(typeof(WordTableAttribute), false)[0]).dsTag;
-				Assert.Equal(tagDoPai, grupo.Parent == null ? null : grupo.Parent.Tag);
-				string[] tags = x.Tipo.GetProperties().SelectMany(p => p.GetCustomAttributes(typeof(WordColumnAttribute), true)).Select(a => ((WordColumnAttribute)a).dsTag).ToArray();
-				Assert.Equal(tags, grupo.Campos.Select(c => c.Tag).ToArray());
-			}
+				var tabelas = typeof(IWRDMessage).Assembly.GetTypes()
+					.Select(t => new { Tipo = t, Tabela = (WordTableAttribute)t.GetCustomAttributes(typeof(WordTableAttribute), false).FirstOrDefault() })
+					.Where(x => x.Tabela != null).ToList();
+				var grupos = GrupoWordFonte.Instancia.PegaGruposCriados();
+
+				Assert.Equal(tabelas.Count, grupos.Count);
+				foreach (var x in tabelas)
+				{
+					GrupoWord grupo = GrupoWordFonte.Instancia.PegaGrupoWORDPorTag(x.Tabela.dsTag);
+					Assert.Equal(x.Tabela.dsName, grupo.Nome);
+					string tagDoPai = x.Tabela.ParentType == null ? null : ((WordTableAttribute)x.Tabela.ParentType.GetCustomAttributes(typeof(WordTableAttribute), false)[0]).dsTag;
+					Assert.Equal(tagDoPai, grupo.Parent == null ? null : grupo.Parent.Tag);
+					string[] tags = x.Tipo.GetProperties().SelectMany(p => p.GetCustomAttributes(typeof(WordColumnAttribute), true)).Select(a => ((WordColumnAttribute)a).dsTag).ToArray();
+					Assert.Equal(tags, grupo.Campos.Select(c => c.Tag).ToArray());
+				}
+			});
+		}
+
+		// The catalogue is read from Word\estrutura.xml under the base directory, which ends in a
+		// separator in a program's own domain; under Mono the test runner's domain gives its base
+		// without one, so the catalogue tests run in a domain set up as a program's.
+		static void NoDominioDoPrograma(CrossAppDomainDelegate teste)
+		{
+			AppDomainSetup setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar };
+			AppDomain dominio = AppDomain.CreateDomain("Programa", null, setup);
+			try { dominio.DoCallBack(teste); }
+			finally { AppDomain.Unload(dominio); }
 		}
 
 		[Theory]
