@@ -1087,27 +1087,6 @@ namespace TORMETO.LawOffice.Messages
                 case FrequenciaLancamento.ACada4Semanas:
                     intervalo = 7 * 4;
                     break;
-                case FrequenciaLancamento.Mensalmente:
-                    intervalo = 1;
-                    break;
-                case FrequenciaLancamento.MesesAlternados:
-                    intervalo = 2;
-                    break;
-                case FrequenciaLancamento.ACada3Meses:
-                    intervalo = 3;
-                    break;
-                case FrequenciaLancamento.ACada4Meses:
-                    intervalo = 4;
-                    break;
-                case FrequenciaLancamento.DuasVezesAoAno:
-                    intervalo = 6;
-                    break;
-                case FrequenciaLancamento.Anualmente:
-                    intervalo = 1;
-                    break;
-                case FrequenciaLancamento.AnosAlternados:
-                    intervalo = 2;
-                    break;
             }
             switch (mLancamentoRecorrente.nrFrequencia)
             {
@@ -1131,26 +1110,13 @@ namespace TORMETO.LawOffice.Messages
                 case FrequenciaLancamento.ACada3Meses:
                 case FrequenciaLancamento.ACada4Meses:
                 case FrequenciaLancamento.DuasVezesAoAno:
-                    while (dtInicial.Date <= dtFinal.Date)
-                    {
-                        // Each date is taken from dtLancamento, as ObtemData does, so a month-end
-                        // clamp does not build up.
-                        dtInicial = mLancamentoRecorrente.dtLancamento.AddMonths(intervalo * (nrSerie + 1));
-                        nrSerie++;
-                    }
-                    break;
-
                 case FrequenciaLancamento.Anualmente:
                 case FrequenciaLancamento.AnosAlternados:
-                    while (dtInicial.Date <= dtFinal.Date)
-                    {
-                        dtInicial = mLancamentoRecorrente.dtLancamento.AddYears(intervalo * (nrSerie + 1));
-                        nrSerie++;
-                    }
-                    break;
                 case FrequenciaLancamento.DuasVezesAoMes:
                     while (dtInicial.Date <= dtFinal.Date)
                     {
+                        // Each date is the one ObtemData places, taken from dtLancamento, so a
+                        // month-end clamp does not build up.
                         dtInicial = ObtemData(nrSerie + 1, mLancamentoRecorrente);
                         nrSerie++;
                     }
