@@ -140,7 +140,7 @@ namespace TORMETO.LawOffice.Messages.BI
                 obj2 = ValueToCompare;
             }
 
-            // If only one side is null, the "=" and "!=" branches call ToString on it and throw.
+            // If only one side is null, the "=" and "!=" branches treat the two sides as different.
             if (obj1 == null && obj2 == null)
             {
                 return false;
@@ -196,7 +196,7 @@ namespace TORMETO.LawOffice.Messages.BI
                 {
                     // Strings and mixed types compare by their ToString text, so a decimal 1 and
                     // an int 1 are equal here.
-                    return obj1.ToString() != obj2.ToString();
+                    return (obj1 == null ? null : obj1.ToString()) != (obj2 == null ? null : obj2.ToString());
                 }
             }
             else // "="
@@ -215,7 +215,7 @@ namespace TORMETO.LawOffice.Messages.BI
                 }
                 else
                 {
-                    return obj1.ToString() == obj2.ToString();
+                    return (obj1 == null ? null : obj1.ToString()) == (obj2 == null ? null : obj2.ToString());
                 }
             }
 

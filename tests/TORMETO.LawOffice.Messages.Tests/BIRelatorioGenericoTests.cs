@@ -61,6 +61,15 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void EmptyCellDiffersFromAFixedValue()
+		{
+			MLinhaResultadoRelGenerico linha = Linha("abc", null);
+
+			Assert.False(new MColunaCondicaoParaFormatacaoRelGenerico { Operador = "=", ValueToCompare = "abc" }.AplicaCondicao(Coluna(1, typeof(string)), null, linha));
+			Assert.True(new MColunaCondicaoParaFormatacaoRelGenerico { Operador = "!=", ValueToCompare = "abc" }.AplicaCondicao(Coluna(1, typeof(string)), null, linha));
+		}
+
+		[Fact]
 		public void SubGroupSplitsRowsByForeignKeyAndCountsVisibleColumns()
 		{
 			MLinhaResultadoRelGenerico a = new MLinhaResultadoRelGenerico { FK = 1 };
