@@ -9,11 +9,9 @@ namespace TORMETO.LawOffice.Messages.Helpers
         public static Image ByteArrayToImage(byte[] byteArrayIn)
         {
             // GDI+ expects the stream to stay open for as long as the Image is used. Here the
-            // stream is disposed as soon as the method returns.
-            using (MemoryStream ms = new MemoryStream(byteArrayIn))
-            {
-                return Image.FromStream(ms);
-            }
+            // stream is left open; it holds only managed memory.
+            MemoryStream ms = new MemoryStream(byteArrayIn);
+            return Image.FromStream(ms);
         }
 
         public static byte[] ImageToByteArray(Image imageIn)
