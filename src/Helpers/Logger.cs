@@ -25,7 +25,7 @@ namespace TORMETO.LawOffice.Messages.Helpers
         {
             // The message is passed to string.Format, so literal braces in it must be doubled when
             // args are given.
-            string formattedMessage = string.Format("{0:yyyy-MM-dd HH:mm:ss} :: {1} - [{2}] {3}", DateTime.Now, logSeverity, key, string.Format(message, args));
+            string formattedMessage = string.Format("{0:yyyy-MM-dd HH:mm:ss} :: {1} - [{2}] {3}", DateTime.Now, logSeverity, key, (args != null && args.Length > 0) ? string.Format(message, args) : message);
             Console.WriteLine(formattedMessage);
             Trace.WriteLine(formattedMessage);
 

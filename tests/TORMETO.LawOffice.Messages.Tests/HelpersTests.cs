@@ -170,6 +170,24 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void LoggerKeepsBracesOfAMessageWithoutArgs()
+		{
+			TextWriter anterior = Console.Out;
+			StringWriter saida = new StringWriter();
+			Console.SetOut(saida);
+			try
+			{
+				Logger.e("chave", "{\"cdProcesso\": 5}");
+			}
+			finally
+			{
+				Console.SetOut(anterior);
+			}
+
+			Assert.EndsWith(" :: Error - [chave] {\"cdProcesso\": 5}", saida.ToString().TrimEnd());
+		}
+
+		[Fact]
 		public void LogDataDictionaryPrefixesIndexedKeysAndFormatsValues()
 		{
 			LogDataDictionary log = new LogDataDictionary();
