@@ -42,7 +42,17 @@ namespace TORMETO.LawOffice.Messages.Integracao
 
         public bool CompareValueFrom(object source)
         {
-            // Null on either side is never a match, whatever the operator.
+            if(Operator == FilterOperator.IsNull)
+            {
+                return source == null;
+            }
+
+            if(Operator == FilterOperator.NotIsNull)
+            {
+                return source != null;
+            }
+
+            // For the remaining operators, null on either side is never a match.
             if(Value == null || source == null)
             {
                 return false;

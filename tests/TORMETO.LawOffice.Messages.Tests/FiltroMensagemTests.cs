@@ -45,6 +45,14 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void NullOperatorsTestTheSourceAlone()
+		{
+			Assert.True(new FilterMessageFieldMatchParam { Operator = FilterOperator.IsNull }.CompareValueFrom(null));
+			Assert.False(new FilterMessageFieldMatchParam { Operator = FilterOperator.IsNull, Value = "a" }.CompareValueFrom("b"));
+			Assert.True(new FilterMessageFieldMatchParam { Operator = FilterOperator.NotIsNull }.CompareValueFrom("b"));
+		}
+
+		[Fact]
 		public void UnsupportedOperatorThrowsAndNullValueNeverMatches()
 		{
 			FilterMessageFieldMatch<string> tipado = new FilterMessageFieldMatch<string> { Value = "a", Operator = FilterOperator.GreaterThan };
