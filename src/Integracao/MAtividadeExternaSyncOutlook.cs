@@ -530,7 +530,7 @@ namespace TORMETO.LawOffice.Messages.Integracao
                 dsTituloProcesso = this.dsNumeroExternoInterno,
                 dtDataHoraInicio = this.dtHora,
                 dtDataHoraFim = this.dtLimiteComHorario,
-                nrLembreteMinutos = this.dtLembrete.Minute,
+                nrLembreteMinutos = (this.dtLembrete == DateTime.MinValue) ? 0 : (int)(this.dtHora - this.dtLembrete).TotalMinutes,
                 nrRV = this.nrRV,
                 nrTipo = TipoDeLembrete.AtividadeExterna,
                 dtLembrete = this.dtLembrete,
