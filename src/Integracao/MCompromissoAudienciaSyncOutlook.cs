@@ -327,7 +327,8 @@ namespace TORMETO.LawOffice.Messages.Integracao
         #region IGetAgendaItemDetalhe
         /// <summary>
         /// Maps the hearing to the common agenda detail with no end time and no appointment type.
-        /// The reminder minutes are the minute component of dtLembrete, so 09:45 gives 45. The
+        /// The reminder minutes are the interval from dtLembrete to the hearing start, so 09:45 for
+        /// a 10:30 hearing gives 45, and an unset dtLembrete gives 0. The
         /// title fields are filled only when a billing title is linked.
         /// </summary>
         public MAgendaItemDetalhe GetAgendaItemDetalhe(bool isParticipante)
@@ -347,7 +348,7 @@ namespace TORMETO.LawOffice.Messages.Integracao
                 dsTituloProcesso = dsNumeroExternoInterno,
                 dtDataHoraInicio = dtHora,
                 dtDataHoraFim = DateTime.MinValue,
-                nrLembreteMinutos = dtLembrete.Minute,
+                nrLembreteMinutos = (dtLembrete == DateTime.MinValue) ? 0 : (int)(dtHora - dtLembrete).TotalMinutes,
                 nrRV = nrRV,
                 nrTipo = TipoDeLembrete.CompromissoAudiencia,
                 dtLembrete = dtLembrete,

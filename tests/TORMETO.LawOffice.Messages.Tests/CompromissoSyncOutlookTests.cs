@@ -111,6 +111,16 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void ReminderMinutesAreTheLeadBeforeTheStart()
+		{
+			MAtividadeExternaSyncOutlook atividade = new MAtividadeExternaSyncOutlook { dtAtividade = new DateTime(2024, 6, 3), hrAtividade = new DateTime(1, 1, 1, 14, 30, 0), dtLembrete = new DateTime(2024, 6, 3, 12, 30, 0) };
+			MCompromissoAudienciaSyncOutlook audiencia = new MCompromissoAudienciaSyncOutlook { dtAtividade = new DateTime(2024, 6, 3), hrAtividade = new DateTime(1, 1, 1, 9, 15, 0), dtLembrete = new DateTime(2024, 6, 2, 9, 15, 0) };
+
+			Assert.Equal(120, atividade.GetAgendaItemDetalhe(false).nrLembreteMinutos);
+			Assert.Equal(1440, audiencia.GetAgendaItemDetalhe(false).nrLembreteMinutos);
+		}
+
+		[Fact]
 		public void DeadlineGivesItsAgendaDetail()
 		{
 			MPrazoPublicacaoSyncOutlook prazo = new MPrazoPublicacaoSyncOutlook
