@@ -138,8 +138,8 @@ namespace TORMETO.LawOffice.Messages.Integracao
         }
         /// <summary>
         /// Deadlines carry no court, so cdForo is int.MinValue; dates, type and reminder come from
-        /// the inherited appointment fields. The reminder minutes are the minute component of
-        /// hrLembrete.
+        /// the inherited appointment fields. The reminder minutes are the minutes from hrLembrete
+        /// to hrInicio.
         /// </summary>
         public MAgendaItemDetalhe GetAgendaItemDetalhe(bool isParticipante)
         {
@@ -158,7 +158,7 @@ namespace TORMETO.LawOffice.Messages.Integracao
                 dsTituloProcesso = this.nrInternoProcessoEdsExternoProcesso,
                 dtDataHoraInicio = this.hrInicio,
                 dtDataHoraFim = this.hrFim,
-                nrLembreteMinutos = this.hrLembrete.Minute,
+                nrLembreteMinutos = this.hrLembrete == DateTime.MinValue ? 0 : (int)(this.hrInicio - this.hrLembrete).TotalMinutes,
                 nrRV = this.nrRV,
                 nrTipo = TipoDeLembrete.PrazoPublicacao,
                 dtLembrete = this.hrLembrete,

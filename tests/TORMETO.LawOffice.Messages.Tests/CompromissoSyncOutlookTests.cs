@@ -147,7 +147,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 			Assert.Equal("Contestação", detalhe.dsDescricao);
 			Assert.Equal("55 - X-1", detalhe.dsTituloProcesso);
 			Assert.Equal(new DateTime(2024, 6, 10, 18, 0, 0), detalhe.dtDataHoraFim);
-			Assert.Equal(20, detalhe.nrLembreteMinutos);
+			Assert.Equal(1420, detalhe.nrLembreteMinutos);
 			Assert.Equal(TipoDeCompromisso.Prazo, detalhe.nrTipoCompromisso);
 			Assert.Equal(TipoDeLembrete.PrazoPublicacao, detalhe.nrTipo);
 			Assert.Equal("C4", prazo.dsRV);
