@@ -763,7 +763,8 @@ namespace TORMETO.LawOffice.Messages{
     /// Composite key of group and process, so a process is listed at most once per group. The inner
     /// join drops links to processes missing from MProcessoBase.
     /// </summary>
-    [AutoDataLayer.MessageAttributes.DefaultTableName("TGrupoProcessoCobrancaProcesso"),
+    [Serializable,
+    AutoDataLayer.MessageAttributes.DefaultTableName("TGrupoProcessoCobrancaProcesso"),
     AutoDataLayer.MessageAttributes.Join(typeof(MGrupoProcessoCobrancaProcesso), "cdProcesso", JoinType.Inner, typeof(MProcessoBase), "cdProcesso")]
     public class MGrupoProcessoCobrancaProcesso : IMessage
     {
