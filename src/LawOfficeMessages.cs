@@ -907,8 +907,8 @@ namespace TORMETO.LawOffice.Messages {
 			{
 				MyPairKeyValue<T, U> myPair = (MyPairKeyValue<T, U>)obj;
 				// Key is compared first, so Value is only checked when the keys match.
-				if (myPair.Key.Equals(this.Key))
-					if (myPair.Value.Equals(this.Value))
+				if (object.Equals(myPair.Key, this.Key))
+					if (object.Equals(myPair.Value, this.Value))
 						return true;
 			}
 			return false;
