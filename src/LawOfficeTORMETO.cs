@@ -52,6 +52,7 @@ namespace TORMETO.LawOffice.Messages {
 
     [Serializable]
     [DefaultTableName("TCliente")]
+    [Join(typeof(MClienteContaGrupo), "cdGrupo", TORMETO.Framework.Data.JoinType.LeftOuter, typeof(MGrupo), "cdGrupo")]
     public class MClienteContaGrupo : IMessage {
         private int _cdCliente = int.MinValue;
         [PrimaryKey]
