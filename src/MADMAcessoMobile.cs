@@ -50,6 +50,6 @@ namespace TORMETO.LawOffice.Messages
         /// so it cannot be used as a query field.
         /// </summary>
         [NoAutoDataLayerFill()]
-        public bool Ativo { get { return this.DataExclusao != DateTime.MinValue; } }
+        public bool Ativo { get { return this.DataExclusao == DateTime.MinValue; } }
     }
 }
