@@ -6,7 +6,7 @@ namespace TORMETO.LawOffice.Messages
 {
     [Serializable]
     [DefaultTableName("TADMRamoAtividade")]
-    [Join(typeof(MADMRamoAtividade), "cdRamoAtividadePai", TORMETO.Framework.Data.JoinType.Inner, typeof(_MADMRamoAtividade), "cdRamoAtividade")]
+    [Join(typeof(MADMRamoAtividade), "cdRamoAtividadePai", TORMETO.Framework.Data.JoinType.Left, typeof(_MADMRamoAtividade), "cdRamoAtividade")]
     public class MADMRamoAtividade : TORMETO.Framework.IMessage
     {
         [PrimaryKey]
