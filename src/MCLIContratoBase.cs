@@ -388,9 +388,9 @@ namespace TORMETO.LawOffice.Messages
         [NoAutoDataLayerFill]
         public string dsModeloNotaConfiguracao 
         { 
-            // The getter reads through ModeloNotaHonorario and throws if that reference was not
-            // loaded. The setter stores into a field the getter never reads.
-            get { return ModeloNotaHonorario.dsModeloNotaConfiguracao; }
+            // The getter reads through ModeloNotaHonorario when that reference was loaded, and
+            // otherwise returns the value stored by the setter.
+            get { return ModeloNotaHonorario != null ? ModeloNotaHonorario.dsModeloNotaConfiguracao : _dsModeloNotaConfiguracao; }
             set { _dsModeloNotaConfiguracao = value; }
         }
     }
