@@ -6,9 +6,9 @@ using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 namespace TORMETO.LawOffice.Messages
 {
     /// <summary>
-    /// Each join pulls a display column into a DataReference property below. The adjustment account
-    /// and adjustment employee joins are Inner, so a row whose adjustment columns have no match
-    /// drops out of the result, while the other three joins are Left and keep the row.
+    /// Each join pulls a display column into a DataReference property below. All five joins are
+    /// Left, so a row whose columns have no match stays in the result and the display property
+    /// is left null.
     /// </summary>
     [Serializable, JoinAttribute(typeof(MCXALiberacao), "cdSituacaoLiberacao",
                                                         TORMETO.Framework.Data.JoinType.Left,
@@ -17,13 +17,13 @@ namespace TORMETO.LawOffice.Messages
                                                         TORMETO.Framework.Data.JoinType.Left,
                                                         typeof(MMONContaFinanceira), "cdContaFinanceira")]
     [JoinAttribute(typeof(MCXALiberacao), "cdContaFinanceiraAjuste",
-                                                        TORMETO.Framework.Data.JoinType.Inner,
+                                                        TORMETO.Framework.Data.JoinType.Left,
                                                         typeof(_MMONContaFinanceira), "cdContaFinanceira")]
     [JoinAttribute(typeof(MCXALiberacao), "cdFuncionarioFavorecido",
                                                         TORMETO.Framework.Data.JoinType.Left,
                                                         typeof(MFuncionarioSimples), "cdFuncionario")]
     [JoinAttribute(typeof(MCXALiberacao), "cdFuncionarioAjuste",
-                                                        TORMETO.Framework.Data.JoinType.Inner,
+                                                        TORMETO.Framework.Data.JoinType.Left,
                                                         typeof(_MFuncionarioBase), "cdFuncionario")]
     public class MCXALiberacao : MCXALiberacaoBase
     {
