@@ -90,7 +90,7 @@ namespace TORMETO.LawOffice.Messages
 		/// <summary>
 		/// Author name taken through the join on cdAutor; it is null when no employee matches.
 		/// </summary>
-		[DataReference(typeof(MFuncionarioBase), "dsNome")]
+		[DataReference(typeof(MConsultaProcessosFuncionario), "dsNome")]
 		public string dsNomeAutor
 		{
 			get
