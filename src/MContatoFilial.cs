@@ -170,8 +170,8 @@ namespace TORMETO.LawOffice.Messages
             }
         }
         /// <summary>
-        /// Builds text such as "(11) 12345678 ramal 20". nrTelefone is not checked for the unset
-        /// value, so a missing number prints as the Int32.MinValue digits.
+        /// Builds text such as "(11) 12345678 ramal 20". nrTelefone is left out when it holds the
+        /// unset value.
         /// </summary>
         [NoAutoDataLayerFill()]
         public string TelefoneComDDD
@@ -182,11 +182,11 @@ namespace TORMETO.LawOffice.Messages
                 // The parentheses are added only when a DDD is informed. Otherwise the bare number
                 // is used.
                 if (this.nrDDD != Int32.MinValue)
-                    tel = "(" + this.nrDDD.ToString() + ") " + this.nrTelefone.ToString();
+                    tel = "(" + this.nrDDD.ToString() + ") " + (this.nrTelefone != Int32.MinValue ? this.nrTelefone.ToString() : "");
                 else
-                    tel = this.nrTelefone.ToString();
+                    tel = (this.nrTelefone != Int32.MinValue ? this.nrTelefone.ToString() : "");
                 if (this.nrRamal != Int32.MinValue)
-                    tel = tel + " ramal " + this.nrRamal.ToString();
+                    tel = tel.Trim() + " ramal " + this.nrRamal.ToString();
                 return tel.Trim();
             }
         }
