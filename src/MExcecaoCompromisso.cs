@@ -86,6 +86,7 @@ namespace TORMETO.LawOffice.Messages
             set => _dsFuncionario = value;
         }
 
+        [PrimaryKey]
         public int cdCompromisso
         {
             get => _cdCompromisso;
