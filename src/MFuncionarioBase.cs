@@ -28,9 +28,9 @@ namespace TORMETO.LawOffice.Messages
         private bool _flAdmin = false;
         /// <summary>
         /// Only the dtDemissao setter changes this flag. A record whose dtDemissao is never
-        /// assigned keeps false and reports Inativo.
+        /// assigned keeps true and reports Ativo.
         /// </summary>
-        private bool _ativo = false;
+        private bool _ativo = true;
 	    private int _nrUsuarioCopia = -2147483648;
         private string _dsNomeDasAreas;
         private VinculoEmpregaticio _nrVinculoEmpregaticio = VinculoEmpregaticio.None;
