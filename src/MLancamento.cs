@@ -14,8 +14,8 @@ namespace TORMETO.LawOffice.Messages
     [DefaultTableName("TLancamento")]
     [Join(typeof(MLancamento), "cdContaDebito", JoinType.LeftJoin, typeof(MConta), "cdConta")]
     [Join(typeof(MLancamento), "cdContaCredito", JoinType.LeftJoin, typeof(_MConta), "cdConta")]
-    [Join(typeof(MConta), "cdFuncionario", JoinType.InnerJoin, typeof(MFuncionarioBase), "cdFuncionario")]
-    [Join(typeof(_MConta), "cdFuncionario", JoinType.InnerJoin, typeof(_MFuncionarioBase), "cdFuncionario")]
+    [Join(typeof(MConta), "cdFuncionario", JoinType.LeftJoin, typeof(MFuncionarioBase), "cdFuncionario")]
+    [Join(typeof(_MConta), "cdFuncionario", JoinType.LeftJoin, typeof(_MFuncionarioBase), "cdFuncionario")]
 
     [XmlInclude(typeof(MDespesa))]
 
