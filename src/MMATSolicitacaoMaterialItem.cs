@@ -19,6 +19,7 @@ namespace TORMETO.LawOffice.Messages
 	[JoinAttribute( typeof( MMATMaterialBase ), "cdMaterialGrupo", JoinType.Inner, typeof( MMATMaterialGrupo ), "cdMaterialGrupo" )]
 	[JoinAttribute( typeof( MMATSolicitacaoMaterialItem ), "cdSolicitacaoMaterial", JoinType.Inner, typeof( MMATSolicitacaoMaterial ), "cdSolicitacaoMaterial" )]
 	[JoinAttribute( typeof( MMATSolicitacaoMaterialItem ), "cdMaterial", JoinType.Left, typeof( MMATAlmoxarifadoMaterial ), "cdMaterial" )]
+	[JoinAttribute( typeof( MMATSolicitacaoMaterialItem ), "cdSituacaoItemSolicitacao", JoinType.Left, typeof( MMATSituacaoItemSolicitacao ), "cdSituacaoItemSolicitacao" )]
     [DefaultTableName("TMATSolicitacaoMaterialItem")]
 	public class MMATSolicitacaoMaterialItem : IMessage
     {
