@@ -117,9 +117,9 @@ namespace TORMETO.LawOffice.Messages
 			{
 				if (this.nrVersao < 3)
 					return base.vlValorLiquidoNaoNulo;
-				// From version 3 a paid row uses the paid allocation amount, which may still be
-				// Decimal.MinValue when nothing was paid.
-				return inPago ? vlFinAlocacaoPago : vlFinAlocacao;
+				// From version 3 a paid row uses the paid allocation amount, falling back to the
+				// allocation while no paid amount is recorded (Decimal.MinValue).
+				return inPago && vlFinAlocacaoPago != Decimal.MinValue ? vlFinAlocacaoPago : vlFinAlocacao;
 			}
 			set
 			{

@@ -84,6 +84,14 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void PaidExpenseWithoutRecordedPaymentIsSignedOnItsAllocation()
+		{
+			MMONDespesaPorLancamento despesa = new MMONDespesaPorLancamento { nrVersao = 3, inPago = true, cdContaFinanceiraOrigem = 1, vlFinAlocacao = 100 };
+
+			Assert.Equal(-100, despesa.vlValorLancamentoComSinal);
+		}
+
+		[Fact]
 		public void AllocationAmountInReaisIsItsShare()
 		{
 			MMONLancamentoFinanceiroAlocacaoParaContaFinanceira alocacao = new MMONLancamentoFinanceiroAlocacaoParaContaFinanceira { nrModalidade = ModalidadeDeLancamentoFinanceiro.ContasAPagar };
