@@ -96,9 +96,9 @@ namespace TORMETO.LawOffice.Messages {
         }
 
 		[NoAutoDataLayerFill]
-		public decimal vlValorMinimoReais { get { return this.nrMoeda == Moeda.Real ? this.vlValorMinimo : Math.Round(this.vlValorMinimo * this.vlTaxaCambio, 2); } }
+		public decimal vlValorMinimoReais { get { return this.nrMoeda == Moeda.Real || this.vlValorMinimo == Decimal.MinValue ? this.vlValorMinimo : Math.Round(this.vlValorMinimo * this.vlTaxaCambio, 2); } }
 
 		[NoAutoDataLayerFill]
-		public decimal vlValorMaximoReais { get { return this.nrMoeda == Moeda.Real ? this.vlValorMaximo : Math.Round(this.vlValorMaximo * this.vlTaxaCambio, 2); } }
+		public decimal vlValorMaximoReais { get { return this.nrMoeda == Moeda.Real || this.vlValorMaximo == Decimal.MinValue ? this.vlValorMaximo : Math.Round(this.vlValorMaximo * this.vlTaxaCambio, 2); } }
 	}
 }

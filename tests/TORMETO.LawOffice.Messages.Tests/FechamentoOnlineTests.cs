@@ -238,6 +238,15 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void ForeignDiscountWithoutLimitsKeepsThemUnset()
+		{
+			MMONFechamentoDesconto desconto = new MMONFechamentoDesconto { nrMoeda = Moeda.DolarAmericano, vlTaxaCambio = 5m };
+
+			Assert.Equal(decimal.MinValue, desconto.vlValorMinimoReais);
+			Assert.Equal(decimal.MinValue, desconto.vlValorMaximoReais);
+		}
+
+		[Fact]
 		public void ContractSummaryInBillingCurrency()
 		{
 			MFATFaturamentoResumoContrato resumo = new MFATFaturamentoResumoContrato();
