@@ -92,9 +92,14 @@ namespace TORMETO.LawOffice.Messages
     {
       MMONFechamentoOnLineValoresCollection copy = new MMONFechamentoOnLineValoresCollection();
       copy.innerHash = (Hashtable)this.innerHash.Clone();
-      // The per-type sub-tables are shared with the original, so later changes through either
-      // object affect both.
+      // The per-type sub-tables are copied as well, so later changes through either object stay
+      // separate.
       copy.innerHash2 = (Hashtable)this.innerHash2.Clone();
+      foreach (DictionaryEntry entry in this.innerHash2)
+      {
+        if (entry.Value is Hashtable)
+          copy.innerHash2[entry.Key] = ((Hashtable)entry.Value).Clone();
+      }
       return copy;
     }
     #region ICloneable Members
