@@ -227,8 +227,8 @@ namespace TORMETO.LawOffice.Messages
         }
 
         /// <summary>
-        /// Both currencies format the same decimal with the current culture. Only the US$ format
-        /// string gives thousands-comma and decimal-point grouping.
+        /// Both currencies format the same decimal with the same pattern, and the current culture
+        /// supplies the thousands and decimal separators.
         /// </summary>
         [NoAutoDataLayerFill]
         public string vlValorText
@@ -240,9 +240,8 @@ namespace TORMETO.LawOffice.Messages
                     return ("US$" + this._vlValor.ToString("#,##0.00"));
                 }
                 // In a .NET custom format, "." is the decimal point and "," is the group
-                // separator. This pattern therefore does not produce Brazilian-style output on its
-                // own.
-                return ("R$" + this._vlValor.ToString("#.##0,00"));
+                // separator. The current culture supplies the actual separator characters.
+                return ("R$" + this._vlValor.ToString("#,##0.00"));
             }
         }
 

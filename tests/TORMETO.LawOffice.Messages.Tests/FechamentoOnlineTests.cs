@@ -100,6 +100,14 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void RealEntryTextGroupsThousandsAndShowsCents()
+		{
+			MMONFechamentoOnline fechamento = new MMONFechamentoOnline { nrMoeda = Moeda.Real, vlValor = 1234.56m };
+
+			Assert.Equal("R$1.234,56", fechamento.vlValorText);
+		}
+
+		[Fact]
 		public void HourlyValueIsAdjustedRateTimesAdjustedMinutes()
 		{
 			MMONFechamentoOnlineHonorario honorario = new MMONFechamentoOnlineHonorario();
