@@ -310,8 +310,10 @@ namespace TORMETO.LawOffice.Messages
         {
             get
             {
-                // Applies the rate regardless of currency or of vlValor being the decimal.MinValue
-                // marker.
+                // Applies the rate regardless of currency; an unset vlValor (decimal.MinValue
+                // marker) gives 0.
+                if (this.vlValor == decimal.MinValue)
+                    return 0.0M;
                 return this.vlValor * this.vlTaxaCambioAtual;
             }
         }

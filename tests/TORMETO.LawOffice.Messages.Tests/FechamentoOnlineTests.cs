@@ -185,11 +185,13 @@ namespace TORMETO.LawOffice.Messages.Tests
 		{
 			MMONFechamentoOnlineEvento evento = new MMONFechamentoOnlineEvento();
 			evento.nrMoeda = Moeda.DolarAmericano;
+			evento.vlTaxaCambioAtual = 5m;
 			MMONFechamentoOnlineEventoRateio rateio = new MMONFechamentoOnlineEventoRateio();
 			rateio.nrMoeda = Moeda.DolarAmericano;
 
 			Assert.Equal(0m, evento.ObterValorEmReais(5m));
 			Assert.Equal(0m, evento.ObterValorEmReais());
+			Assert.Equal(0m, evento.vlValorComCambio);
 			Assert.Equal(0m, rateio.ObterValorEmReais(5m));
 		}
 
