@@ -19,7 +19,7 @@ namespace TORMETO.LawOffice.Messages
 		private string _dsCategoriaFuncionarioAjustado;
 		private bool _inUsaRegrasDeCobrancaDoCliente;
 		private DateTime _dtInicioValorAjustado = DateTime.MinValue;
-		private Moeda _nrMoedaAjustado = Moeda.Real;
+		private Moeda _nrMoedaAjustado = Moeda.None;
 		private string _dsPastaAssunto;
 		private string _nrTipoTarefaTraduzido;
 		private string _nrTipoProcessoTraduzido;
@@ -149,8 +149,8 @@ namespace TORMETO.LawOffice.Messages
 		{
 			get
 			{
-				// The field starts as Real, so this fallback to nrMoeda applies only after None is
-				// assigned explicitly.
+				// The field starts as None, so until an adjusted currency is set this falls back
+				// to nrMoeda.
 				if (this._nrMoedaAjustado == Moeda.None)
 					return this.nrMoeda;
 				return this._nrMoedaAjustado;
