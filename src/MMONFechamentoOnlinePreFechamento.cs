@@ -128,8 +128,7 @@ namespace TORMETO.LawOffice.Messages
 			get
 			{
 				// Only hourly closings recompute the value from rate and minutes, storing the
-				// rounded result; other types return the stored field, which is Decimal.MinValue
-				// if never set.
+				// rounded result; other types return the stored field, or vlValor if never set.
 				if (nrTipoDeFechamentoOnline == TipoDeFechamentoOnline.PorHoraTrabalhada)
 				{
 					decimal newVlrLan = this.vlBaseAjustado * (Decimal.Divide(this.nrPlanilhaMinutosAjustado, 60));
@@ -139,7 +138,7 @@ namespace TORMETO.LawOffice.Messages
 					return this._vlValorAjustado;
 				}
 				else
-					return _vlValorAjustado;
+					return _vlValorAjustado == Decimal.MinValue ? vlValor : _vlValorAjustado;
 			}
 			set
 			{
@@ -297,8 +296,7 @@ namespace TORMETO.LawOffice.Messages
 			get
 			{
 				// Multiplies the adjusted value in its currency by the current exchange rate, e.g.
-				// 450.00 * 5.2 = 2340.00. For non-hourly entries an unset value is
-				// Decimal.MinValue, and this product would overflow.
+				// 450.00 * 5.2 = 2340.00. For non-hourly entries an unset value reads as vlValor.
 				return vlValorAjustado * vlTaxaCambioAtual;
 			}
 		}

@@ -154,6 +154,15 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void PreClosingNotAdjustedIsWorthItsValue()
+		{
+			MMONFechamentoOnlinePreFechamento pre = new MMONFechamentoOnlinePreFechamento { nrTipoDeFechamentoOnline = TipoDeFechamentoOnline.Despesa, vlValor = 100m, vlTaxaCambioAtual = 5.2m };
+
+			Assert.Equal(100m, pre.vlValorAjustado);
+			Assert.Equal(520m, pre.vlValorAjustadoComCambio);
+		}
+
+		[Fact]
 		public void ClosedHourlyEntryWithoutRateIsWorthZero()
 		{
 			MMONFechamentoOnlineEventoFechado fechado = new MMONFechamentoOnlineEventoFechado();
