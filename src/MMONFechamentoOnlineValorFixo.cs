@@ -366,9 +366,9 @@ namespace TORMETO.LawOffice.Messages
         {//##PropriedadeRegiao_dsVerificacaoUnicidadeEventoDataClienteProcesso_Start
             get
             {
-                // With no base closing (int.MinValue) this entry gets no key and returns an empty
-                // string. The month, client and case are then not combined at all.
-                if (cdFechamentoBase == int.MinValue)
+                // With a base closing set (not int.MinValue) this entry gets no key and returns an
+                // empty string. The month, client and case are then not combined at all.
+                if (cdFechamentoBase != int.MinValue)
                     return "";
                 // This calls the same static builder as MMONFechamentoOnlineDataClienteProcesso. A
                 // monthly fixed fee and a stored row for the same month, client and case then give

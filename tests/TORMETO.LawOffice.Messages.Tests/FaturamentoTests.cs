@@ -111,12 +111,14 @@ namespace TORMETO.LawOffice.Messages.Tests
 			MMONFechamentoOnlineDataFechamentoBase porBase = new MMONFechamentoOnlineDataFechamentoBase();
 			porBase.dtInicioValor = new DateTime(2014, 3, 17);
 			porBase.cdFechamentoBase = 7;
+			MMONFechamentoOnlineValorFixoMensal mensal = new MMONFechamentoOnlineValorFixoMensal { dtInicioValor = new DateTime(2014, 3, 3), cdCliente = 5, cdProcesso = 9 };
 			string mes = new DateTime(2014, 3, 1).ToString();
 
 			Assert.Equal(mes + "-5-9", porCliente.dsVerificacaoUnicidadeEventoDataClienteProcesso);
 			Assert.Equal(porCliente.dsVerificacaoUnicidadeEventoDataClienteProcesso, MMONFechamentoOnlineDataClienteProcesso.ObtemCombinacao(new DateTime(2014, 3, 3, 8, 0, 0), 5, 9));
 			Assert.Equal(mes + "-5--2147483648", MMONFechamentoOnlineDataClienteProcesso.ObtemCombinacao(new DateTime(2014, 3, 3), 5, int.MinValue));
 			Assert.Equal(mes + "-7", porBase.dsVerificacaoUnicidadeEventoDataFechamentoBase);
+			Assert.Equal(mes + "-5-9", mensal.dsVerificacaoUnicidadeEventoDataClienteProcesso);
 		}
 
 		[Theory]
