@@ -78,7 +78,7 @@ namespace TORMETO.LawOffice.Messages
 			set{_nrDDD = value;}
 		}
 		
-		private int _nrDDI;
+		private int _nrDDI = Int32.MinValue;
 		public int nrDDI
 		{
 			get{return _nrDDI; }
