@@ -189,6 +189,8 @@ namespace TORMETO.LawOffice.Messages
 			{
 				if ((TORMETO.LawOffice.Messages.Moeda.Real != this._nrMoeda) && (TORMETO.LawOffice.Messages.Moeda.None != this._nrMoeda))
 				{
+					if (this.vlValorLiquido == Decimal.MinValue)
+						return Decimal.MinValue;
 					return this.vlValorLiquido / ((this.vlTaxaCambio == Decimal.MinValue) ? 1.0M : this.vlTaxaCambio);
 				}
 				return 0.0M;
