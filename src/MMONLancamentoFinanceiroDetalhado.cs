@@ -117,15 +117,18 @@ namespace TORMETO.LawOffice.Messages
 
         /// <summary>
         /// Net charge on top of the paid amount: fine plus interest plus adjustment, minus
-        /// discount. Example: 10 + 5 + 2 - 3 = 14. If two or more of these are still
-        /// decimal.MinValue, the sum throws OverflowException.
+        /// discount. Example: 10 + 5 + 2 - 3 = 14. Any of these still at decimal.MinValue
+        /// counts as zero.
         /// </summary>
         [NoAutoDataLayerFill]
         public decimal vlValorJurosMultaDesconto
         {
             get
             {
-                return (vlValorMulta + vlValorJuros + vlValorAjuste) - vlDesconto;
+                return ((vlValorMulta == decimal.MinValue ? 0m : vlValorMulta)
+                    + (vlValorJuros == decimal.MinValue ? 0m : vlValorJuros)
+                    + (vlValorAjuste == decimal.MinValue ? 0m : vlValorAjuste))
+                    - (vlDesconto == decimal.MinValue ? 0m : vlDesconto);
             }
         }
         #endregion

@@ -31,6 +31,16 @@ namespace TORMETO.LawOffice.Messages.Tests
 			Assert.Null(new MFINLancamentoFinanceiroEdicao().ObtemDetalhe(1));
 		}
 
+		[Fact]
+		public void ChargesWithoutAPaidRowCountUnsetAmountsAsZero()
+		{
+			MMONLancamentoFinanceiroDetalhado semPagamento = new MMONLancamentoFinanceiroDetalhado();
+			MMONLancamentoFinanceiroDetalhado comMulta = new MMONLancamentoFinanceiroDetalhado { vlValorMulta = 10m, vlDesconto = 3m };
+
+			Assert.Equal(0m, semPagamento.vlValorJurosMultaDesconto);
+			Assert.Equal(7m, comMulta.vlValorJurosMultaDesconto);
+		}
+
 		static MLancamento Lancamento()
 		{
 			return new MLancamento
