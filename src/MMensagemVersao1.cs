@@ -24,13 +24,13 @@ namespace TORMETO.LawOffice.Messages
 		private bool _inMostraAlerta = false;
 
 		/// <summary>
-		/// Identity is the database key alone. Two unsaved messages both hold int.MinValue and so
-		/// count as equal, and they share a hash code.
+		/// Identity is the database key alone. An unsaved message (key int.MinValue) is equal
+		/// only to itself.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
 			MMensagemVersao1 other = obj as MMensagemVersao1;
-			return other != null && cdMensagem == other.cdMensagem;
+			return other != null && (cdMensagem == int.MinValue ? ReferenceEquals(this, other) : cdMensagem == other.cdMensagem);
 		}
 
 		/// <summary>
@@ -39,7 +39,7 @@ namespace TORMETO.LawOffice.Messages
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return cdMensagem.GetHashCode();
+			return cdMensagem == int.MinValue ? base.GetHashCode() : cdMensagem.GetHashCode();
 		}
 
 		/// <summary>
