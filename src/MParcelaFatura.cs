@@ -12,7 +12,8 @@ namespace TORMETO.LawOffice.Messages
 	[Serializable, DefaultTableName("TParcelaFatura"),		
 	Join(typeof(MParcelaFatura), "cdFatura", JoinType.Inner, typeof(MFatura), "cdFatura"),
 	Join(typeof(MFatura), "cdCliente", JoinType.LeftOuter , typeof(MCliente), "cdCliente"),
-    Join(typeof(MParcelaFatura), "cdDetalheArquivoConciliacaoBancaria", JoinType.LeftOuter, typeof(MDetalheArquivoConciliacaoBancaria), "cdDetalheArquivoConciliacaoBancaria")]
+    Join(typeof(MParcelaFatura), "cdDetalheArquivoConciliacaoBancaria", JoinType.LeftOuter, typeof(MDetalheArquivoConciliacaoBancaria), "cdDetalheArquivoConciliacaoBancaria"),
+    Join(typeof(MDetalheArquivoConciliacaoBancaria), "cdArquivoConciliacaoBancaria", JoinType.LeftOuter, typeof(MArquivoConciliacaoBancaria), "cdArquivoConciliacaoBancaria")]
     public class MParcelaFatura : TORMETO.Framework.IMessage
     {
         #region Private Member Variables
