@@ -235,7 +235,7 @@ namespace TORMETO.LawOffice.Messages
     {
       // Fee = hourly rate / 60 * minutes. Example: rate 120 and 90 minutes gives 2 * 90 = 180, in
       // nrMoedaDaCategoria.
-      get { return (_vlHoraPorTrabalhada / 60) * (nrQtdMinutos); }
+      get { return _vlHoraPorTrabalhada == -1 ? 0 : (_vlHoraPorTrabalhada / 60) * (nrQtdMinutos); }
     }
 
     [ColumnAttributes("nrMoedaDaCategoria", typeof (Moeda), false)]

@@ -64,8 +64,10 @@ namespace TORMETO.LawOffice.Messages.Tests
 		public void FeeIsTheHourlyRateOverSixtyTimesTheMinutes()
 		{
 			MPlanilhaHoras horas = new MPlanilhaHoras { vlHoraPorTrabalhada = 120m, nrQtdMinutos = 90 };
+			MPlanilhaHoras semTaxa = new MPlanilhaHoras { nrQtdMinutos = 90 };
 
 			Assert.Equal(180m, horas.vlHonorarios);
+			Assert.Equal(0m, semTaxa.vlHonorarios);
 		}
 
 		[Theory]
