@@ -7,9 +7,9 @@ using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 namespace TORMETO.LawOffice.Messages
 {
     /// <summary>
-    /// One staff timesheet payout line for a month close. Employee and access-account joins are
-    /// outer, while process and client joins are inner, so lines without both a process and a
-    /// client are excluded from joined reads.
+    /// One staff timesheet payout line for a month close. Employee, access-account, process and
+    /// client joins are all outer, so lines without a process or a client are still included in
+    /// joined reads.
     /// </summary>
     [Serializable]
 	[DefaultTableName( "TRegistroFechamentoPlanilhaHoras" )]
@@ -20,10 +20,10 @@ namespace TORMETO.LawOffice.Messages
         "cdFuncionario", JoinType.LeftOuter,
         typeof(MContaDeAcesso), "cdFuncionario")]
 	[Join( typeof( MRegistroFechamentoPlanilhaHoras ),
-        "cdProcesso", JoinType.Inner,
+        "cdProcesso", JoinType.LeftOuter,
         typeof( MProcesso ), "cdProcesso" )]
 	[Join( typeof( MRegistroFechamentoPlanilhaHoras ),
-        "cdCliente", JoinType.Inner,
+        "cdCliente", JoinType.LeftOuter,
         typeof( MCliente ), "cdCliente" )]
 	public class MRegistroFechamentoPlanilhaHoras: IMessage
 	{
