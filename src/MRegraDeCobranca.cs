@@ -52,7 +52,7 @@ namespace TORMETO.LawOffice.Messages
             set { _cdGrupoDeProcessosParaCobrancaJoin = value; }
         }
 
-        [DataReference(typeof(MProcesso), "cdProcesso")]
+        [DataReference(typeof(MProcessoBase), "cdProcesso")]
         public int cdProcessoJoin
         {
             get { return _cdProcessoJoin; }
