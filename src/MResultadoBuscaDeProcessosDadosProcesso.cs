@@ -6,8 +6,9 @@ using TORMETO.Framework.Data.AutoDataLayer.MessageAttributes;
 namespace TORMETO.LawOffice.Messages
 {
     /// <summary>
-    /// This class has no Serializable attribute, unlike most messages here.
+    /// This class is marked Serializable, like most messages here.
     /// </summary>
+    [Serializable]
     public class MResultadoBuscaDeProcessosDadosProcesso : IMessage
     {
         #region ATRIBUTOS
@@ -69,6 +70,7 @@ namespace TORMETO.LawOffice.Messages
     /// <summary>
     /// A plain result row with no key or table. All its fields start as null.
     /// </summary>
+    [Serializable]
     public class MResultadoBuscaDeProcessosDadosAnexo : IMessage
     {
         #region ATRIBUTOS
