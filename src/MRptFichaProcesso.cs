@@ -113,9 +113,10 @@ namespace TORMETO.LawOffice.Messages
     }
 
     /// <summary>
-    /// One schedule item on the case sheet; not marked Serializable, so serializing a sheet that
-    /// holds these fails.
+    /// One schedule item on the case sheet; marked Serializable, so a sheet that holds these
+    /// can be serialized.
     /// </summary>
+    [Serializable]
     public class MRptDadosAgendaProcesso
     {
         private string _Tipo;
@@ -179,9 +180,10 @@ namespace TORMETO.LawOffice.Messages
     }
 
     /// <summary>
-    /// One party of the case with its lawyer and phone, already as display text; not marked
+    /// One party of the case with its lawyer and phone, already as display text; marked
     /// Serializable.
     /// </summary>
+    [Serializable]
     public class MRptDadosPartesProcesso
     {
         private string _Nome;
