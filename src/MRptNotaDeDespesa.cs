@@ -264,8 +264,8 @@ namespace TORMETO.LawOffice.Messages
 				return _vlValorDespesasEmReais;
 			#endregion
 
-			// With no items the field keeps decimal.MinValue, and that sentinel is what gets
-			// returned.
+			// With no items the total is zero.
+			_vlValorDespesasEmReais = 0;
 			if (DespesasAdiantamentosDoCliente != null && DespesasAdiantamentosDoCliente.Length > 0)
 			{
 				_vlValorDespesasEmReais = 0;
@@ -324,8 +324,8 @@ namespace TORMETO.LawOffice.Messages
 				return _vlValorAdiantamentosEmReais;
 			#endregion
 
-			// With no items the field keeps decimal.MinValue, and that sentinel is what gets
-			// returned.
+			// With no items the total is zero.
+			_vlValorAdiantamentosEmReais = 0;
 			if ((DespesasAdiantamentosDoCliente != null && DespesasAdiantamentosDoCliente.Length > 0))
 			{
 				_vlValorAdiantamentosEmReais = 0;

@@ -50,7 +50,8 @@ namespace TORMETO.LawOffice.Messages.Tests
 			Assert.Equal(100m + 51.234m + 60m, nota.vlTotalDespesasEmReais(false));
 			Assert.Equal(100m + 51.234m + 60m, nota.vlTotalDespesasEmMoedaSaida(true));
 			Assert.Equal(0m, nota.vlTotalDespesasNaMoedaSaida());
-			Assert.Equal(decimal.MinValue, new MRptNotaDeDespesa().vlTotalDespesasEmReais(true));
+			Assert.Equal(0m, new MRptNotaDeDespesa().vlTotalDespesasEmReais(true));
+			Assert.Equal(0m, new MRptNotaDeDespesa().vlTotalAdiantamentosEmMoedaSaida(true));
 		}
 
 		[Fact]
