@@ -14,7 +14,7 @@ namespace TORMETO.LawOffice.Messages
     [JoinAttribute(typeof(TORMETO.LawOffice.Messages.Modulo.FIN.MFINLancamentoFinanceiroAlocacao), "cdCentroDeCusto", JoinType.LeftOuterJoin, typeof(TORMETO.LawOffice.Messages.Modulo.GER.MGERCentroCusto), "cdCentroCusto")]
     [JoinAttribute(typeof(MMONLancamentoFinanceiro), "cdCategoriaLancamento", JoinType.LeftOuterJoin, typeof(MMONCategoriaLancamento), "cdCategoriaLancamento")]
     [JoinAttribute(typeof(MMONCategoriaLancamento), "cdCategoriaLancamentoPai", JoinType.LeftOuterJoin, typeof(_MMONCategoriaLancamento2), "cdCategoriaLancamento")]
-    [JoinAttribute(typeof(TORMETO.LawOffice.Messages.Modulo.FIN.MFINLancamentoFinanceiroAlocacao), "cdCategoriaLancamento", JoinType.InnerJoin, typeof(_MMONCategoriaLancamento1Ajustado), "cdCategoriaLancamento")]
+    [JoinAttribute(typeof(TORMETO.LawOffice.Messages.Modulo.FIN.MFINLancamentoFinanceiroAlocacao), "cdCategoriaLancamento", JoinType.LeftOuterJoin, typeof(_MMONCategoriaLancamento1Ajustado), "cdCategoriaLancamento")]
     [JoinAttribute(typeof(_MMONCategoriaLancamento1Ajustado), "cdCategoriaLancamentoPai", JoinType.LeftOuterJoin, typeof(_MMONCategoriaLancamento2Ajustado), "cdCategoriaLancamento")]
     public class MRptTransacoesPorCategoriaEAlocacao : MRptTransacoesPorCategoriaBase
     {
