@@ -720,9 +720,9 @@ namespace TORMETO.LawOffice.Messages
 		{
 			get
 			{
-				// Only negative values, including the int.MinValue default, count as having no
-				// period. Any non-negative value goes on to be split as yyyymm.
-				if (this.CompetenciaNota < 0)
+				// Values with fewer than six digits, including the int.MinValue default, count as
+				// having no period. Any other value goes on to be split as yyyymm.
+				if (this.CompetenciaNota < 100000)
 				{
 					return "";}
 				else
@@ -902,7 +902,7 @@ namespace TORMETO.LawOffice.Messages
 			{
 				// The int.MinValue default is negative, so a cancellation period that was never
 				// filled shows as "".
-				if (this.CompetenciaNotaCancelamento < 0)
+				if (this.CompetenciaNotaCancelamento < 100000)
 				{
 					return "";}
 				else

@@ -281,6 +281,14 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void BillingStageRowsShowNoPeriodForZeroOrShortValues()
+		{
+			MSTAGERELFaturamento linha = new MSTAGERELFaturamento { CompetenciaNota = 0, CompetenciaNotaCancelamento = 2024 };
+
+			Assert.Equal(new[] { "", "" }, new[] { linha.dsCompetencia, linha.dsCompetenciaCancelamento });
+		}
+
+		[Fact]
 		public void BillingByContractStageRowGivesItsTreatedTexts()
 		{
 			MSTAGERELFaturamentoPorContrato linha = new MSTAGERELFaturamentoPorContrato { NumeroPagador = 11, NumeroCliente = 12, NumeroNota = 13, NFSe = 14, CompetenciaNota = 202403, CompetenciaNotaCancelamento = 202312, DataFaturamento = Dia(1), DataEmissao = Dia(2), DataUltimoPagamento = Dia(3), DataVencimento = Dia(4), DataCancelamento = Dia(5), ValorBruto = 1.5m, Adiantamento = 2.5m, Desconto = 3.5m, ValorLiquido = 4.5m, ValorLiquidoEmReal = 5.5m, COFINS = 6.5m, CSLL = 7.5m, PIS = 8.5m, IR = 9.5m, ValorTotalParcela = 10.5m, ValorLancamentosMoedaOriginal = 11.5m, ValorLancamentoEmReal = 12.5m };
