@@ -537,10 +537,9 @@ namespace TORMETO.LawOffice.Messages
 			get
 			{
                // Period values are read as yyyyMM digits, e.g. 202403 becomes "03/2024". The
-               // Int32.MinValue default and any negative value give "". Zero or any non-negative
-               // value with fewer than six digits makes Substring throw, so only six-digit periods
-               // are safe here.
-               if(this.CompetenciaNota < 0)
+               // Int32.MinValue default, any negative value, zero or any value with fewer than six
+               // digits give "".
+               if(this.CompetenciaNota < 100000)
                {
                   return "";
                }
@@ -627,8 +626,8 @@ namespace TORMETO.LawOffice.Messages
 			get
 			{
                // Same yyyyMM to MM/YYYY rule as dsCompetencia, applied to the cancellation period.
-               // Negative or unset gives "", and a short non-negative value throws in Substring.
-               if(this.CompetenciaNotaCancelamento < 0)
+               // Negative, unset, zero or any value with fewer than six digits gives "".
+               if(this.CompetenciaNotaCancelamento < 100000)
                {
                   return "";
                }

@@ -284,8 +284,9 @@ namespace TORMETO.LawOffice.Messages.Tests
 		public void BillingStageRowsShowNoPeriodForZeroOrShortValues()
 		{
 			MSTAGERELFaturamento linha = new MSTAGERELFaturamento { CompetenciaNota = 0, CompetenciaNotaCancelamento = 2024 };
+			MSTAGERELFaturamentoPorContrato porContrato = new MSTAGERELFaturamentoPorContrato { CompetenciaNota = 0, CompetenciaNotaCancelamento = 2024 };
 
-			Assert.Equal(new[] { "", "" }, new[] { linha.dsCompetencia, linha.dsCompetenciaCancelamento });
+			Assert.Equal(new[] { "", "", "", "" }, new[] { linha.dsCompetencia, linha.dsCompetenciaCancelamento, porContrato.dsCompetencia, porContrato.dsCompetenciaCancelamento });
 		}
 
 		[Fact]
