@@ -269,7 +269,7 @@ namespace TORMETO.LawOffice.Messages
 
         /// <summary>
         /// Charger type 2 takes its origin from the print text, and types 1 and 3 from the phone
-        /// copy number. A null dsOrigemImpressao on type 2 throws. An unset phone number prints as
+        /// copy number. A null dsOrigemImpressao on type 2 returns null. An unset phone number prints as
         /// "-2147483648".
         /// </summary>
         [NoAutoDataLayerFillAttribute()]
@@ -279,7 +279,7 @@ namespace TORMETO.LawOffice.Messages
             {
                 if (this._cdTipoTarifador == 2)
                 {
-                    return this.dsOrigemImpressao.ToString(); 
+                    return this.dsOrigemImpressao; 
                 }
                 else if (this._cdTipoTarifador == 1
                     || this._cdTipoTarifador == 3)
