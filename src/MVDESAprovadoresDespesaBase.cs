@@ -33,7 +33,7 @@ namespace TORMETO.LawOffice.Messages
         private TipoFormaLancamento _nrTipoPagamento = TipoFormaLancamento.None;
         private int _cdEscritorio = System.Int32.MinValue;
         private int _qtKMRodado = System.Int32.MinValue;
-        private decimal _vlKmRodado = System.Int32.MinValue;
+        private decimal _vlKmRodado = System.Decimal.MinValue;
         private SituacaoLancamentoDespesa _nrSituacao = SituacaoLancamentoDespesa.None;
         private int _cdFuncionarioIndicado = System.Int32.MinValue;
         private bool _inAprovadorFuncionarioIndicado;
