@@ -801,6 +801,7 @@ namespace TORMETO.LawOffice.Messages
 		private string _dsPapel;
 
         
+        [PrimaryKey]
         public int cdProcesso
         {
             get
@@ -813,6 +814,7 @@ namespace TORMETO.LawOffice.Messages
             }
         }
         
+        [PrimaryKey]
         public int cdParte
         {
             get
