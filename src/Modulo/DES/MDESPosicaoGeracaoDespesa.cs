@@ -67,10 +67,9 @@ namespace TORMETO.LawOffice.Messages.Modulo.DES
         /// <summary>
         /// dsNome
         /// </summary>
-        [ColumnAttributes("dsNome", typeof(int), false)]
+        [ColumnAttributes("dsNome", typeof(string), false)]
         public string dsNome
         {
-            // The attribute declares typeof(int), while the property and its field are strings.
             get { return _dsNome; }
             set { _dsNome = value; }
         }
