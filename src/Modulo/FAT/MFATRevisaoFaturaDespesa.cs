@@ -685,13 +685,13 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
 
 
         /// <summary>
-        /// The label follows inFaturavel, not inReembolsavel, so the shown text changes only with
-        /// the billable flag.
+        /// The label follows inReembolsavel, so the shown text changes only with
+        /// the reimbursable flag.
         /// </summary>
         [NoAutoDataLayerFill]
         public string inReembolsavelText
         {
-            get { return (this.inFaturavel) ? "Reembolsável" : "Não Reembolsável"; }
+            get { return (this.inReembolsavel) ? "Reembolsável" : "Não Reembolsável"; }
         }
         #endregion
         #endregion
