@@ -638,6 +638,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
                     || inAlteraHoraFaturadaValue 
                     || inAlteraMoedaValue 
                     || inAlteraProfissionalValue
+                    || inAlteraSolicitanteValue
                     || inAlteraValorHoraValue;
             }
         }
