@@ -72,15 +72,15 @@ namespace TORMETO.LawOffice.Messages.Modulo.GER
     }
 
     [Serializable()]
+    [Join(typeof(MGERCentroCustoReceitaBase), "cdArea", JoinType.left, typeof(MArea), "cdArea")]
     public class MGERCentroCustoReceitaArea : MGERCentroCustoReceitaBase
     {
         #region Attributes && Properties
 
         /// <summary>
-        /// This subtype reads MArea's "dsArea" column, whereas MGERCentroCustoReceita reads
-        /// "dsNome".
+        /// This subtype reads MArea's "dsNome" column, as MGERCentroCustoReceita does.
         /// </summary>
-        [DataReference(typeof(MArea), "dsArea")]
+        [DataReference(typeof(MArea), "dsNome")]
         public string dsArea { get; set; }
 
         #endregion
