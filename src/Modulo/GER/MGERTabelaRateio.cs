@@ -95,10 +95,11 @@ namespace TORMETO.LawOffice.Messages.Modulo.GER
 
     /// <summary>
     /// The inner join on cdArea leaves out allocations whose area is missing. dsTabelaRateio
-    /// references MGERTabelaRateio, but no join to it is declared here.
+    /// references MGERTabelaRateio through the join on cdTabelaRateio.
     /// </summary>
     [Serializable]
     [Join(typeof(MGERTabelaRateioAlocacao), "cdArea", JoinType.inner, typeof(MArea), "cdArea")]
+    [Join(typeof(MGERTabelaRateioAlocacao), "cdTabelaRateio", JoinType.inner, typeof(MGERTabelaRateio), "cdTabelaRateio")]
     public class MGERTabelaRateioAlocacao : MGERTabelaRateioAlocacaoBase
     {
         [DataReference(typeof(MGERTabelaRateio), "dsTabelaRateio")]
