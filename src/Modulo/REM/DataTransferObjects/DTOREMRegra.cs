@@ -34,6 +34,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.REM.DataTransferObjects
     /// <summary>
     /// Has no XmlInclude-free path: the base already lists it, so it serializes polymorphically.
     /// </summary>
+    [Serializable]
     public class DTORegraAditivos : DTORegra
     {
         public double Valor { get; set; }
