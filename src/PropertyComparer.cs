@@ -68,9 +68,10 @@ namespace TORMETO.LawOffice.Messages
         /// <returns>HashCode do objeto</returns>
         public int GetHashCode(T obj)
         {
-            // Must match Equals, since Distinct groups by hash first. A null property value throws
-            // here, even though Equals accepts nulls.
-            return getValueFunc(obj, _propertyName).GetHashCode();
+            // Must match Equals, since Distinct groups by hash first. A null property value hashes
+            // to zero, as Equals treats nulls as equal.
+            object curVal = getValueFunc(obj, _propertyName);
+            return curVal == null ? 0 : curVal.GetHashCode();
         }
     }
 }

@@ -141,6 +141,18 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void PropertyComparerGroupsNullValuesInDistinct()
+		{
+			MCodigoBeneficioISS[] codigos = new[] {
+				new MCodigoBeneficioISS() { ID = 1, Codigo = "A" },
+				new MCodigoBeneficioISS() { ID = 2 },
+				new MCodigoBeneficioISS() { ID = 3 }
+			};
+
+			Assert.Equal(new[] { 1, 2 }, codigos.Distinct(new PropertyComparer<MCodigoBeneficioISS>("Codigo")).Select(c => c.ID).ToArray());
+		}
+
+		[Fact]
 		public void ListaProcessoComparerKeepsOneRowPerCase()
 		{
 			MRelListaProcesso[] linhas = new[] {
