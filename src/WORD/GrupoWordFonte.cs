@@ -57,8 +57,8 @@ namespace TORMETO.LawOffice.Messages.WORD
                 foreach (GrupoWord grupo in PegaGruposCriados())
                 {
                     // A group without a "tag" attribute keeps whatever Tag GrupoWord starts with;
-                    // if that is null, this Equals call throws.
-                    if (grupo.Tag.Equals(nome)) return grupo;
+                    // if that is null, the group is skipped.
+                    if (grupo.Tag != null && grupo.Tag.Equals(nome)) return grupo;
                 }
                 return null;
             }
