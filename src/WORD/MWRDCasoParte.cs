@@ -10,8 +10,8 @@ namespace TORMETO.LawOffice.Messages.WORD
     /// Partes que fazem parte do Caso.
     /// </summary>
     [Serializable, Join(typeof(MWRDCasoParte), "cdParte", JoinType.Inner, typeof(MWRDParte), "cdParte")]
-    [Join(typeof(MWRDCasoParte), "cdParte", JoinType.Inner, typeof(MWRDPartePessoaJuridica), "cdPartePessoaJuridica")]
-    [Join(typeof(MWRDCasoParte), "cdParte", JoinType.Inner, typeof(MWRDPartePessoaFisica),  "cdPartePessoaFisica")]
+    [Join(typeof(MWRDCasoParte), "cdParte", JoinType.Left, typeof(MWRDPartePessoaJuridica), "cdPartePessoaJuridica")]
+    [Join(typeof(MWRDCasoParte), "cdParte", JoinType.Left, typeof(MWRDPartePessoaFisica),  "cdPartePessoaFisica")]
     [WordTable(dsName = "Parte", dsTag = "Parte", ParentType = typeof(MWRDCaso), geraFiltro = true)]
     [DefaultTableName("TProcessoParte")]
     public class MWRDCasoParte : IWRDMessage
@@ -21,8 +21,8 @@ namespace TORMETO.LawOffice.Messages.WORD
         /// </summary>
         private int _cdProcesso;
         /// <summary>
-        /// Join key for three inner joins: MWRDParte by cdParte, MWRDPartePessoaJuridica by
-        /// cdPartePessoaJuridica and MWRDPartePessoaFisica by cdPartePessoaFisica.
+        /// Join key for three joins: an inner join to MWRDParte by cdParte, and left joins to
+        /// MWRDPartePessoaJuridica by cdPartePessoaJuridica and MWRDPartePessoaFisica by cdPartePessoaFisica.
         /// </summary>
         private int _cdParte;
         private Polo _tipo;
