@@ -14,8 +14,8 @@ namespace TORMETO.LawOffice.Messages.WORD
     [DefaultTableName("TCliente")]
     [Join(typeof(MWRDCliente),   "cdCliente",         JoinType.Inner, typeof(MWRDGerenteContaCliente), "cdCliente")]
     [Join(typeof(MWRDGerenteContaCliente), "cdFuncionario", JoinType.Inner, typeof(MWRDGerenteDeConta), "cdFuncionario")]
-    [Join(typeof(MWRDCliente), "cdCliente", JoinType.Inner, typeof(MWRDPessoaFisica), "cdClientePessoaFisica")]
-    [Join(typeof(MWRDCliente), "cdCliente", JoinType.Inner, typeof(MWRDPessoaJuridica),  "cdClientePessoaJuridica")]
+    [Join(typeof(MWRDCliente), "cdCliente", JoinType.Left, typeof(MWRDPessoaFisica), "cdClientePessoaFisica")]
+    [Join(typeof(MWRDCliente), "cdCliente", JoinType.Left, typeof(MWRDPessoaJuridica),  "cdClientePessoaJuridica")]
     [Join(typeof(MWRDCliente), "cdRamoAtividade", JoinType.Inner, typeof(MWRDRamoAtividade), "cdRamoAtividade" )]
     public class MWRDCliente : IWRDMessage
     {
