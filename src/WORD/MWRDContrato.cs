@@ -17,6 +17,7 @@ namespace TORMETO.LawOffice.Messages.WORD
     [JoinAttribute(typeof(MWRDContrato), "cdEmpresaFaturamento", JoinType.Inner, typeof(MWRDEmpresa), "cdEmpresa")]
     [JoinAttribute(typeof(MWRDEmpresa), "cdFilial", JoinType.Inner, typeof(MWRDEmissorDeFaturamento), "cdFilial")]
     [JoinAttribute(typeof(MWRDContrato), "cdModeloNotaConfiguracao", JoinType.Inner, typeof(MWRDModeloNotaHonorarios), "cdModeloNotaConfiguracao")]
+    [JoinAttribute(typeof(MWRDContrato), "cdModeloNotaConfiguracaoDespesa", JoinType.Left, typeof(MWRDModeloNotaDespesas), "cdModeloNotaConfiguracao")]
     [JoinAttribute(typeof(MWRDContrato), "cdFuncionarioResponsavel", JoinType.Inner, typeof(MWRDResponsavelDoContrato), "cdFuncionario")]
     public class MWRDContrato : IWRDMessage
     {
@@ -56,7 +57,7 @@ namespace TORMETO.LawOffice.Messages.WORD
             set { _numero = value; }
         }
         /// <summary>
-        /// There is no join on this key, yet ModeloNotaDespesas reads from MWRDModeloNotaDespesas.
+        /// Join key to MWRDModeloNotaDespesas through cdModeloNotaConfiguracao.
         /// </summary>
         public int cdModeloNotaConfiguracaoDespesa
         {
