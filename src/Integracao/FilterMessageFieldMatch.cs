@@ -47,7 +47,18 @@ namespace TORMETO.LawOffice.Messages.Integracao
 
         public bool CompareValueFrom(object source)
         {
-            // A null on either side never matches, even under NotEqual.
+            if(Operator == FilterOperator.IsNull)
+            {
+                return source == null;
+            }
+
+            if(Operator == FilterOperator.NotIsNull)
+            {
+                return source != null;
+            }
+
+            // For the remaining operators, a null on either side never matches, even under
+            // NotEqual.
             if(Value == null || source == null)
             {
                 return false;

@@ -50,6 +50,9 @@ namespace TORMETO.LawOffice.Messages.Tests
 			Assert.True(new FilterMessageFieldMatchParam { Operator = FilterOperator.IsNull }.CompareValueFrom(null));
 			Assert.False(new FilterMessageFieldMatchParam { Operator = FilterOperator.IsNull, Value = "a" }.CompareValueFrom("b"));
 			Assert.True(new FilterMessageFieldMatchParam { Operator = FilterOperator.NotIsNull }.CompareValueFrom("b"));
+			Assert.True(new FilterMessageFieldMatch<string> { Operator = FilterOperator.IsNull }.CompareValueFrom(null));
+			Assert.False(new FilterMessageFieldMatch<int> { Operator = FilterOperator.IsNull, Value = 1 }.CompareValueFrom(2));
+			Assert.True(new FilterMessageFieldMatch<int> { Operator = FilterOperator.NotIsNull }.CompareValueFrom(2));
 		}
 
 		[Fact]
