@@ -63,13 +63,13 @@ namespace TORMETO.LawOffice.Messages
 		[NoAutoDataLayerFill()]
 		public decimal vlValorMinimoReais
 		{
-			get { return nrMoedaBancoDeHoras == Moeda.Real ? vlValorMinimo : Math.Round(vlValorMinimo * vlTaxaCambioAtual, 2); }
+			get { return nrMoedaBancoDeHoras == Moeda.Real || vlValorMinimo == decimal.MinValue ? vlValorMinimo : Math.Round(vlValorMinimo * vlTaxaCambioAtual, 2); }
 		}
 
 		[NoAutoDataLayerFill()]
 		public decimal vlValorMaximoReais
 		{
-			get { return nrMoedaBancoDeHoras == Moeda.Real ? vlValorMaximo : Math.Round(vlValorMaximo * vlTaxaCambioAtual, 2); }
+			get { return nrMoedaBancoDeHoras == Moeda.Real || vlValorMaximo == decimal.MinValue ? vlValorMaximo : Math.Round(vlValorMaximo * vlTaxaCambioAtual, 2); }
 		}		
 	}
 }

@@ -260,9 +260,12 @@ namespace TORMETO.LawOffice.Messages.Tests
 		public void ForeignDiscountWithoutLimitsKeepsThemUnset()
 		{
 			MMONFechamentoDesconto desconto = new MMONFechamentoDesconto { nrMoeda = Moeda.DolarAmericano, vlTaxaCambio = 5m };
+			MMONFechamentoOnlineDesconto online = new MMONFechamentoOnlineDesconto { nrMoedaBancoDeHoras = Moeda.DolarAmericano, vlTaxaCambioAtual = 5m };
 
 			Assert.Equal(decimal.MinValue, desconto.vlValorMinimoReais);
 			Assert.Equal(decimal.MinValue, desconto.vlValorMaximoReais);
+			Assert.Equal(decimal.MinValue, online.vlValorMinimoReais);
+			Assert.Equal(decimal.MinValue, online.vlValorMaximoReais);
 		}
 
 		[Fact]
