@@ -457,7 +457,7 @@ namespace TORMETO.LawOffice.Messages {
 		[NoAutoDataLayerFill]
 		public string dsCompetencia {
 			get {
-				if(CompetenciaNota < 0)
+				if(CompetenciaNota < 100000)
 					return "";
 				// Digits 0-3 are the year and digits 4-5 are the month, so the value needs at
 				// least six digits.
@@ -497,7 +497,7 @@ namespace TORMETO.LawOffice.Messages {
 		[NoAutoDataLayerFill]
 		public string dsCompetenciaCancelamento {
 			get {
-				if(CompetenciaNotaCancelamento < 0)
+				if(CompetenciaNotaCancelamento < 100000)
 					return "";
 				string _dsCompetencia = CompetenciaNotaCancelamento.ToString();
 				return _dsCompetencia.Substring(4, 2) + "/" + _dsCompetencia.Substring(0, 4);
