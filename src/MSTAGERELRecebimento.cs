@@ -860,14 +860,13 @@ namespace TORMETO.LawOffice.Messages
         {
             get
             {
-                // Zero (the field's default, as it has no int.MinValue sentinel) and any negative
-                // value give an empty string rather than a month.
-                if (CompetenciaEmissao <= 0)
+                // Zero (the field's default, as it has no int.MinValue sentinel), any negative
+                // value and any value with fewer than six digits give an empty string rather than
+                // a month.
+                if (CompetenciaEmissao < 100000)
                     return "";
-                // Assumes a yyyyMM integer, e.g. 202403 gives "202403", then "2024" and "03",
-                // shown as "03/2024". A positive value with fewer than six digits makes Substring
-                // throw ArgumentOutOfRangeException, so callers must store the full year and
-                // month.
+                // Reads a yyyyMM integer, e.g. 202403 gives "202403", then "2024" and "03",
+                // shown as "03/2024".
                 string competenciaEmissao = CompetenciaEmissao.ToString();
                 string ano = competenciaEmissao.Substring(0, 4);
                 string mes = competenciaEmissao.Substring(4, 2);

@@ -649,18 +649,16 @@ namespace TORMETO.LawOffice.Messages
         }
 
         /// <summary>
-        /// Turns a yyyyMM competence into "MM/yyyy", for example 202403 becomes "03/2024". Zero or
-        /// negative gives an empty string.
+        /// Turns a yyyyMM competence into "MM/yyyy", for example 202403 becomes "03/2024". Zero,
+        /// negative or fewer than six digits gives an empty string.
         /// </summary>
         [NoAutoDataLayerFill]
         public string dsCompetencia
         {
             get
             {
-                if (CompetenciaEmissao <= 0)
+                if (CompetenciaEmissao < 100000)
                     return "";
-                // Assumes exactly six digits. A five-digit value such as 20243 would render
-                // wrongly, and anything under four digits makes Substring throw.
                 string vrCompetencia = CompetenciaEmissao.ToString();
                 string ano = vrCompetencia.Substring(0, 4);
                 return vrCompetencia.Substring(4, 2) + @"/" + ano;
