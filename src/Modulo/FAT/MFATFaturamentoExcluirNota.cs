@@ -270,10 +270,9 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT
         {
             get
             {
-                // Unlike the formatter in the accounting record, this one does not check for six
-                // digits; a value shorter than six throws ArgumentOutOfRangeException from
-                // Substring. 202403 gives "03 / 2024".
-                if (nrAnoMesCompetencia != int.MinValue)
+                // Like the formatter in the accounting record, a value with fewer than six digits,
+                // int.MinValue included, gives null. 202403 gives "03 / 2024".
+                if (nrAnoMesCompetencia >= 100000)
                 {
                     string wMesComp = nrAnoMesCompetencia.ToString();
                     return wMesComp.Substring(4, 2) + " / " + wMesComp.Substring(0, 4);
