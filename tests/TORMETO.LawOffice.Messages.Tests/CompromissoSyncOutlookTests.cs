@@ -111,6 +111,16 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void ReminderMinutesAreTheLeadBeforeTheStart()
+		{
+			MAtividadeExternaSyncOutlook atividade = new MAtividadeExternaSyncOutlook { dtAtividade = new DateTime(2024, 6, 3), hrAtividade = new DateTime(1, 1, 1, 14, 30, 0), dtLembrete = new DateTime(2024, 6, 3, 12, 30, 0) };
+			MCompromissoAudienciaSyncOutlook audiencia = new MCompromissoAudienciaSyncOutlook { dtAtividade = new DateTime(2024, 6, 3), hrAtividade = new DateTime(1, 1, 1, 9, 15, 0), dtLembrete = new DateTime(2024, 6, 2, 9, 15, 0) };
+
+			Assert.Equal(120, atividade.GetAgendaItemDetalhe(false).nrLembreteMinutos);
+			Assert.Equal(1440, audiencia.GetAgendaItemDetalhe(false).nrLembreteMinutos);
+		}
+
+		[Fact]
 		public void DeadlineGivesItsAgendaDetail()
 		{
 			MPrazoPublicacaoSyncOutlook prazo = new MPrazoPublicacaoSyncOutlook
@@ -137,7 +147,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 			Assert.Equal("Contestação", detalhe.dsDescricao);
 			Assert.Equal("55 - X-1", detalhe.dsTituloProcesso);
 			Assert.Equal(new DateTime(2024, 6, 10, 18, 0, 0), detalhe.dtDataHoraFim);
-			Assert.Equal(20, detalhe.nrLembreteMinutos);
+			Assert.Equal(1420, detalhe.nrLembreteMinutos);
 			Assert.Equal(TipoDeCompromisso.Prazo, detalhe.nrTipoCompromisso);
 			Assert.Equal(TipoDeLembrete.PrazoPublicacao, detalhe.nrTipo);
 			Assert.Equal("C4", prazo.dsRV);

@@ -100,6 +100,14 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void RealEntryTextGroupsThousandsAndShowsCents()
+		{
+			MMONFechamentoOnline fechamento = new MMONFechamentoOnline { nrMoeda = Moeda.Real, vlValor = 1234.56m };
+
+			Assert.Equal("R$1.234,56", fechamento.vlValorText);
+		}
+
+		[Fact]
 		public void HourlyValueIsAdjustedRateTimesAdjustedMinutes()
 		{
 			MMONFechamentoOnlineHonorario honorario = new MMONFechamentoOnlineHonorario();
@@ -146,6 +154,15 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void PreClosingNotAdjustedIsWorthItsValue()
+		{
+			MMONFechamentoOnlinePreFechamento pre = new MMONFechamentoOnlinePreFechamento { nrTipoDeFechamentoOnline = TipoDeFechamentoOnline.Despesa, vlValor = 100m, vlTaxaCambioAtual = 5.2m };
+
+			Assert.Equal(100m, pre.vlValorAjustado);
+			Assert.Equal(520m, pre.vlValorAjustadoComCambio);
+		}
+
+		[Fact]
 		public void ClosedHourlyEntryWithoutRateIsWorthZero()
 		{
 			MMONFechamentoOnlineEventoFechado fechado = new MMONFechamentoOnlineEventoFechado();
@@ -177,11 +194,13 @@ namespace TORMETO.LawOffice.Messages.Tests
 		{
 			MMONFechamentoOnlineEvento evento = new MMONFechamentoOnlineEvento();
 			evento.nrMoeda = Moeda.DolarAmericano;
+			evento.vlTaxaCambioAtual = 5m;
 			MMONFechamentoOnlineEventoRateio rateio = new MMONFechamentoOnlineEventoRateio();
 			rateio.nrMoeda = Moeda.DolarAmericano;
 
 			Assert.Equal(0m, evento.ObterValorEmReais(5m));
 			Assert.Equal(0m, evento.ObterValorEmReais());
+			Assert.Equal(0m, evento.vlValorComCambio);
 			Assert.Equal(0m, rateio.ObterValorEmReais(5m));
 		}
 
@@ -235,6 +254,18 @@ namespace TORMETO.LawOffice.Messages.Tests
 			Assert.Equal(maximo, online.vlValorMaximoReais);
 			Assert.Equal(minimo, desconto.vlValorMinimoReais);
 			Assert.Equal(maximo, desconto.vlValorMaximoReais);
+		}
+
+		[Fact]
+		public void ForeignDiscountWithoutLimitsKeepsThemUnset()
+		{
+			MMONFechamentoDesconto desconto = new MMONFechamentoDesconto { nrMoeda = Moeda.DolarAmericano, vlTaxaCambio = 5m };
+			MMONFechamentoOnlineDesconto online = new MMONFechamentoOnlineDesconto { nrMoedaBancoDeHoras = Moeda.DolarAmericano, vlTaxaCambioAtual = 5m };
+
+			Assert.Equal(decimal.MinValue, desconto.vlValorMinimoReais);
+			Assert.Equal(decimal.MinValue, desconto.vlValorMaximoReais);
+			Assert.Equal(decimal.MinValue, online.vlValorMinimoReais);
+			Assert.Equal(decimal.MinValue, online.vlValorMaximoReais);
 		}
 
 		[Fact]
