@@ -48,7 +48,6 @@ namespace TORMETO.LawOffice.Messages
         decimal _vlDesconto;
         decimal _vlAgravo;
 
-        // #1735
         private int _nrSequencialDaNotaDeHonorarios;
 
         string _ClienteSacadoAjustado;
@@ -141,8 +140,6 @@ namespace TORMETO.LawOffice.Messages
 
         #endregion
 
-        // #1735
-
         #region nrSequencialDaNotaDeHonorarios
 
         public int nrSequencialDaNotaDeHonorarios
@@ -163,7 +160,7 @@ namespace TORMETO.LawOffice.Messages
                 // Any positive dollar amount in the object or its groups switches the date to
                 // en-US; zero or negative keeps pt-BR. This also means every fee total is
                 // evaluated each time the date text is read.
-                DateTimeFormatInfo thisFormat = new CultureInfo(vlTotalGeralDolar > 0 ? "en-US" : "pt-BR", false) //#1759
+                DateTimeFormatInfo thisFormat = new CultureInfo(vlTotalGeralDolar > 0 ? "en-US" : "pt-BR", false)
                                                                                       .DateTimeFormat;
 
                 // Reads _infoEscritorio.dsCidade, so infoEscritorio must be set before this
@@ -182,7 +179,6 @@ namespace TORMETO.LawOffice.Messages
         /// </summary>
         public string DataDaFaturaComCultura(CultureInfo cultura)
         {
-            // #1613
             // Foi necessário passar a m a n d a r o texto hardcoded já formatado para apenas
             // exibir no assembler. O formato sempre era pt-BR pq não tínhamos uma informação
             // de causa e então o framework não reconhecida a cultura que o outro cliente pediu
@@ -218,7 +214,6 @@ namespace TORMETO.LawOffice.Messages
         /// </summary>
         /// <param name="dataLonga"></param>
         /// <returns>data por extenso</returns>
-        /// <remarks>#1633</remarks>
         public static string retornaDataSemDiaSemana(string dataLonga)
         {
             // pega o indice da ,
