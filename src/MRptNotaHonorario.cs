@@ -166,9 +166,8 @@ namespace TORMETO.LawOffice.Messages
                 // Reads _infoEscritorio.dsCidade, so infoEscritorio must be set before this
                 // property is read. The result is the city, a comma, then whatever
                 // retornaDataSemDiaSemana keeps of the long date.
-                string aux1 = this._infoEscritorio.dsCidade + ", " +
-                              retornaDataSemDiaSemana(this._DataDaFatura.ToString("D", thisFormat));
-                return aux1;
+                return this._infoEscritorio.dsCidade + ", " +
+                       retornaDataSemDiaSemana(this._DataDaFatura.ToString("D", thisFormat));
             }
         }
 
@@ -200,9 +199,8 @@ namespace TORMETO.LawOffice.Messages
             {
                 DateTimeFormatInfo thisFormat = new CultureInfo("pt-BR", false)
                                                                                       .DateTimeFormat;
-                string aux1 = this._infoEscritorio.dsCidade + ", " +
-                              retornaDataSemDiaSemana(DateTime.Now.ToString("D", thisFormat));
-                return aux1;
+                return this._infoEscritorio.dsCidade + ", " +
+                       retornaDataSemDiaSemana(DateTime.Now.ToString("D", thisFormat));
             }
         }
 
