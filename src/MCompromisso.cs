@@ -1314,7 +1314,7 @@ namespace TORMETO.LawOffice.Messages
 						if (num >= 7)
 						{
 							num = 0;
-							dateTime3 = dateTime3.AddDays((double)((recorrente.nrACada - 1) * 7));
+							dateTime3 = dateTime3.AddDays((recorrente.nrACada - 1) * 7);
 						}
 						dateTime3 = dateTime3.AddDays(1.0);
 					}
@@ -1418,10 +1418,9 @@ namespace TORMETO.LawOffice.Messages
 		public MAnexoCompromisso[] ObtemDadosAnexoParaCompromisso(MAnexoCompromisso[] anexosACopiar, MExcecaoCompromisso excecaoAtual)
 		{
 			List<MAnexoCompromisso> list = new List<MAnexoCompromisso>();
-			MAnexoCompromisso[] array = anexosACopiar;
-			for (int i = 0; i < array.Length; i++)
+			for (int i = 0; i < anexosACopiar.Length; i++)
 			{
-				MAnexoCompromisso mAnexoCompromisso = array[i];
+				MAnexoCompromisso mAnexoCompromisso = anexosACopiar[i];
 				if (mAnexoCompromisso.dtSerie == DateTime.MinValue || mAnexoCompromisso.dtSerie == excecaoAtual.dtSerie)
 				{
 					MAnexoCompromisso mAnexoCompromisso2 = new MAnexoCompromisso();

@@ -148,7 +148,7 @@ namespace TORMETO.LawOffice.Messages
 				try
 				{
 					// Formatting failures show as "00:00" instead of throwing into the display.
-					return MMONFechamentoOnLineHelper.FormataHorario((int)this.nrPlanilhaMinutosAjustado);
+					return MMONFechamentoOnLineHelper.FormataHorario(this.nrPlanilhaMinutosAjustado);
 				}
 				catch
 				{

@@ -183,7 +183,7 @@ namespace TORMETO.LawOffice.Messages
 			{
 				try
 				{
-					return MMONFechamentoOnLineHelper.FormataHorario((int)this.nrPlanilhaMinutosAjustado);
+					return MMONFechamentoOnLineHelper.FormataHorario(this.nrPlanilhaMinutosAjustado);
 				}
 				catch
 				{

@@ -254,7 +254,7 @@ namespace TORMETO.LawOffice.Messages
 				// Calcula a porcentagem de cada item de agrupamento do total
 				foreach( MMONLancamentoEdicaoOcorrencia edic in _Grupo )
 				{
-					edic.nrPorcentagem = ( (decimal)edic.vlValorLancamento / (decimal)this.vlValorLancamento ) * 100;
+					edic.nrPorcentagem = ( edic.vlValorLancamento / this.vlValorLancamento ) * 100;
 				}
 			}
 		}
