@@ -10,7 +10,7 @@ namespace TORMETO.LawOffice.Messages
     /// </summary>
     public enum TipoItemAgenda
     {
-        None = -2147483648,
+        None = int.MinValue,
         /// <summary>
         /// The first four values are powers of two but 9, 10 and 11 are not, so these are plain
         /// codes. Combining them with bitwise operators gives no meaningful result.
@@ -45,7 +45,7 @@ namespace TORMETO.LawOffice.Messages
         /// comes from whatever fallback the caller uses.
         /// </summary>
         [System.ComponentModel.Description("Nenhum")]
-        None = -2147483648,
+        None = int.MinValue,
         [System.ComponentModel.Description("Compromisso Pessoal")]
         CompromissoPessoal = 1,
         [System.ComponentModel.Description("Compromisso Trabalho")]
@@ -68,7 +68,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoDeNotificacao
     {
-        None = -2147483648,
+        None = int.MinValue,
         DesviosDeAndamento = 1,
         SemFormaCobranca = 2,
         AusenciaDadosNoProcesso = 3,
@@ -79,7 +79,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TarifadorPendencias
     {
-        None = -2147483648,
+        None = int.MinValue,
         Data = 1,
         Hora = 2,
         Origem = 3,
@@ -88,7 +88,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoDadoComplementar
     {
-        None = -2147483648,
+        None = int.MinValue,
 
         /// <summary>
         /// Tipo Caixa de Texto
@@ -164,14 +164,14 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoCalculoTabela
     {
-        None = -2147483648,
+        None = int.MinValue,
         Fator = 1,
         Divisor = 2
     }
 
     public enum TipoVinculoDadoComplementar
     {
-        None = -2147483648,
+        None = int.MinValue,
         Processo = 1,
         Funcionario = 2
     }
@@ -181,7 +181,7 @@ namespace TORMETO.LawOffice.Messages
     /// </summary>
     public enum TipoDeFontePagRec
     {
-        None = -2147483648,
+        None = int.MinValue,
         Cliente = 1,
         Funcionario = 2,
         Outros = 3,
@@ -193,7 +193,7 @@ namespace TORMETO.LawOffice.Messages
     [NoSortable]
     public enum TipoDeFonteFiltroRelatorio
     {
-        None = -2147483648,
+        None = int.MinValue,
         Todas = 1,
         FonteRecebedora = 2,
         FontePagadora = 3,
@@ -204,7 +204,7 @@ namespace TORMETO.LawOffice.Messages
     /// </summary>
     public enum TipoDeCategoriaPadrao
     {
-        None = -2147483648,
+        None = int.MinValue,
         Adiantamento = 1,
         Reembolso = 2,
         HonorariosFaturados = 3,
@@ -231,7 +231,7 @@ namespace TORMETO.LawOffice.Messages
     /// </summary>
     public enum TipoDeLancamentoFinanceiro
     {
-        None = -2147483648,
+        None = int.MinValue,
         Previsto = 1,
         Realizado = 2,
     }
@@ -242,7 +242,7 @@ namespace TORMETO.LawOffice.Messages
     [NoSortable]
     public enum TipoDeLancamentoFiltroRelatorio
     {
-        None = -2147483648,
+        None = int.MinValue,
         Todos = 1,
         Despesas = 2,
         Receitas = 3,
@@ -266,7 +266,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoParametroGenerico
     {
-        None = -2147483648,
+        None = int.MinValue,
         MinhasTarefas = 1,
         MeusCompromissos = 2,
         ClientePJ = 3,
@@ -307,7 +307,7 @@ namespace TORMETO.LawOffice.Messages
     /// </summary>
     public enum TipoHistoricoPush
     {
-        None = -2147483648,
+        None = int.MinValue,
         /// <summary>
         /// The values are grouped by tens: office-level actions from 1 to 6, term actions from 11
         /// to 17, process actions at 21 and 22. A new action should take a free number in its
@@ -340,14 +340,14 @@ namespace TORMETO.LawOffice.Messages
     /// </summary>
     public enum TipoImpressaoCheque
     {
-        None = -2147483648,
+        None = int.MinValue,
         Retrato = 1,
         Paisagem = 2
     }
 
     public enum TipoHora
     {
-        None = -2147483648,
+        None = int.MinValue,
         Formato12Horas = 1,
         Formato24Horas = 2,
     }
@@ -364,7 +364,7 @@ namespace TORMETO.LawOffice.Messages
         Audiencia = 4,
         Compromisso = 8,
         Publicacao = 11,
-        None = -2147483648,
+        None = int.MinValue,
     }
 
     public enum TipoRelatorioAgenda
@@ -398,7 +398,7 @@ namespace TORMETO.LawOffice.Messages
     public enum TipoCliente
     {
         [System.ComponentModel.Description("Nenhum")]
-        None = -2147483648,
+        None = int.MinValue,
         [System.ComponentModel.Description("Pessoa Física")]
         PessoaFisica = 1,
         /// <summary>
@@ -415,7 +415,7 @@ namespace TORMETO.LawOffice.Messages
         /// wherever Description is read.
         /// </summary>
         [System.ComponentModel.Description("Não Definido")]
-        None = -2147483648,
+        None = int.MinValue,
         Residencial = 1,
         Comercial = 2,
         Celular = 3,
@@ -424,7 +424,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoDeEndereco
     {
-        None = -2147483648,
+        None = int.MinValue,
         Residencial = 1,
         Comercial = 2,
         Outros = 3
@@ -432,7 +432,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoDocumento
     {
-        None = -2147483648,
+        None = int.MinValue,
 
         CPF = 1,
 
@@ -441,7 +441,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoDeDependente
     {
-        None = -2147483648,
+        None = int.MinValue,
         Conjuge = 1,
         Filho = 2,
         Pai = 3,
@@ -450,7 +450,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoDeExcecaoANR
     {
-        None = -2147483648,
+        None = int.MinValue,
         Comum = 1,
         User = 2,
         UserIgnorable = 3
@@ -458,28 +458,28 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoDeNota
     {
-        None = -2147483648,
+        None = int.MinValue,
         Honorario = 1,
         Despesa = 2,
     }
 
     public enum TipoDeFaturaParcela
     {
-        None = -2147483648,
+        None = int.MinValue,
         Honorario = 1,
         Despesa = 2,
     }
 
     public enum TipoDeFechamento
     {
-        None = -2147483648,
+        None = int.MinValue,
         HonorariosDeCliente = 1,
         DespesasDeCliente = 2,
     }
 
     public enum TipoDeFechamentoOnline
     {
-        None = -2147483648,
+        None = int.MinValue,
         //Honorários
         PorHoraTrabalhada = 1,
         ValorFixo = 2,
@@ -497,7 +497,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoDeFechamentoAuxiliar
     {
-        None = -2147483648,
+        None = int.MinValue,
         ValorFixoTabelaProgressivaRegressiva = 1,
         ValorZeradoTabelaProgressivaRegressiva = 2,
         ValorAdiantamentoCorrigidoPorDesconto = 3,
@@ -511,7 +511,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoReparacao
     {
-        None = -2147483648,
+        None = int.MinValue,
         DanoMoral = 1,
         DanoMaterial = 2,
         ObrigacaoDeFazer = 3,
@@ -520,7 +520,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoExpectativaReivindicacao
     {
-        None = -2147483648,
+        None = int.MinValue,
         [System.ComponentModel.Description("Perda")]
         Perda = 1,
         [System.ComponentModel.Description("Êxito")]
@@ -530,7 +530,7 @@ namespace TORMETO.LawOffice.Messages
     public enum TipoEventoDeCobranca
     {
         [System.ComponentModel.Description("Nenhum")]
-        None = -2147483648,
+        None = int.MinValue,
         [System.ComponentModel.Description("Por Compromisso")]
         PorComprimisso = 1,
         [System.ComponentModel.Description("Por Prazo")]
@@ -545,7 +545,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoRegraCobrancaEventual
     {
-        None = -2147483648,
+        None = int.MinValue,
         NaInclusao = 1,
         XDiasDepoisDaInclusao = 2,
         NoAgendamento = 3,
@@ -570,7 +570,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoDeInstancia
     {
-        None = -2147483648,
+        None = int.MinValue,
         Tribunal = 1,
         Comarca = 2,
         Forum = 3,
@@ -586,7 +586,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoAlteracaoEmpresa
     {
-        None = -2147483648,
+        None = int.MinValue,
         Caracterizacao = 1,
         Endereco = 2,
         Telefone = 3,
@@ -623,14 +623,14 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoRelatorioExportacaoProcesso
     {
-        None = -2147483648,
+        None = int.MinValue,
         UnicaSheet = 1,
         UnicaSheetAgrupado = 2
     }
 
     public enum TipoDeLancamento
     {
-        None = -2147483648,
+        None = int.MinValue,
         AdiantamentoDeDespesas = 1,
         Despesa = 2,
         MovimentacaoFinanceira = 3,
@@ -640,7 +640,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoDeRecorrencia
     {
-        None = -2147483648,
+        None = int.MinValue,
         /// <summary>
         /// SemRecorrencia is 0, so an uninitialized field reads as SemRecorrencia, not None. Code
         /// that checks for None will not catch an unset value.
@@ -654,7 +654,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoDeFaixadeRecorrencia
     {
-        None = -2147483648,
+        None = int.MinValue,
         SemFim = 1,
         AposNOcorrencias = 2,
         AteAData = 3
@@ -662,7 +662,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoDeCompromisso
     {
-        None = -2147483648,
+        None = int.MinValue,
         DeTrabalho = 1,
         Particular = 2,
         Prazo = 3,
@@ -684,7 +684,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoDeFeriado
     {
-        None = -2147483648,
+        None = int.MinValue,
         Federal = 1,
         Estadual = 2,
         Municipal = 3
@@ -692,7 +692,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TarifacaoParametroFormatoHora
     {
-        None = -2147483648,
+        None = int.MinValue,
         /// <summary>
         /// Hour formats take 31 to 42, and the currency formats in TarifacaoParametroFormatoMoeda
         /// take 25 to 30 plus 43 and 44. No number is used by both enums, so one stored code points
@@ -715,7 +715,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TarifacaoParametroFormatoMoeda
     {
-        None = -2147483648,
+        None = int.MinValue,
         /// <summary>
         /// Moeda33 and Moeda34 jump to 43 and 44 because 31 to 42 belong to the hour formats. A new
         /// currency format needs a number unused in both enums.
@@ -732,7 +732,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TecnospeedResponse
     {
-        None = -2147483648,
+        None = int.MinValue,
         Autorizada = 1,
         EspdManNFSeCheckParamsException = 2,
         EspdManNFSeJaExisteException = 3,
@@ -745,14 +745,14 @@ namespace TORMETO.LawOffice.Messages
     /// </summary>
     public enum TipoDeValorFechamento
     {
-        None = -2147483648,
+        None = int.MinValue,
         HonorariosEDespesa = 1,
         Adiantamentos = 2,
     }
 
     public enum TipoAlocacaoDebito
     {
-        None = -2147483648,
+        None = int.MinValue,
         Cliente = 1,
         Contrato = 2,
         Caso = 3,
@@ -763,7 +763,7 @@ namespace TORMETO.LawOffice.Messages
     /// </summary>
     public enum TipoRegraAprovacaoLimiteDespesas
     {
-        None = -2147483648,
+        None = int.MinValue,
         RegraEscritorio = 1,
         RegraEmpresa = 2,
         RegraCliente = 3,
@@ -774,14 +774,14 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoRegistroFechamentoPlanilhaHoras
     {
-        None = -2147483648,
+        None = int.MinValue,
         Cliente = 1,
         Processo = 2
     }
 
     public enum TipoIntegracao
     {
-        None = -2147483648,
+        None = int.MinValue,
         ProcessosNorrotro = 1,
         ProcessosExportacaoPlanilhaBI = 2,
         ProcessosNumeracaoNoCliente = 3,
@@ -794,7 +794,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoDeConta
     {
-        None = -2147483648,
+        None = int.MinValue,
         Sintetica = 1,
         Analitica = 2,
     }
@@ -804,7 +804,7 @@ namespace TORMETO.LawOffice.Messages
     /// </summary>
     public enum TipoDeContaParaEstrutura
     {
-        None = -2147483648,
+        None = int.MinValue,
         Sintetica = 1,
         Analitica = 2,
         Ambas = 3,
@@ -812,7 +812,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoArquivoTarifador
     {
-        None = -2147483648,
+        None = int.MinValue,
         Delimitado = 1,
         Fixo = 2,
     }
@@ -820,7 +820,7 @@ namespace TORMETO.LawOffice.Messages
     [NoSortable]
     public enum TipoContaCategoriaLancamento
     {
-        None = -2147483648,
+        None = int.MinValue,
         /// <summary>
         /// Nenhuma = 0 sits beside None, so the default value of this type is Nenhuma.
         /// </summary>
@@ -834,7 +834,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum Tarifador
     {
-        None = -2147483648,
+        None = int.MinValue,
         Telefonemas = 1,
         Impressao = 2,
         Copia = 3
@@ -842,7 +842,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoDeSaldoBancoDeHoras
     {
-        None = -2147483648,
+        None = int.MinValue,
         DoCliente = 1,
         DoGrupoDeProcesso = 2,
         DoProcesso = 3
@@ -850,14 +850,14 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TarifacaoTipo
     {
-        None = -2147483648,
+        None = int.MinValue,
         Telefonema = 1,
         Impressoes = 2,
     }
 
     public enum TarifacaoTipoCampo
     {
-        None = -2147483648,
+        None = int.MinValue,
         Texto = 1,
         Inteiro = 2,
         Moeda = 3,
@@ -868,7 +868,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoCategoriaLancamento
     {
-        None = -2147483648,
+        None = int.MinValue,
         Receitas = 1,
         Despesas = 2,
         Transferencias = 3,
@@ -877,7 +877,7 @@ namespace TORMETO.LawOffice.Messages
     [NoSortable]
     public enum TipoDeContaFinanceiraSenha
     {
-        None = -2147483648,
+        None = int.MinValue,
         NaoNecessaria = 1,
         Atendente = 2,
         SolicitanteOUFavorecido = 3,
@@ -887,7 +887,7 @@ namespace TORMETO.LawOffice.Messages
     [NoSortable]
     public enum TipoDeContaFinanceira
     {
-        None = -2147483648,
+        None = int.MinValue,
         Banco = 1,
         CartaoDeCredito = 2,
         Dinheiro = 3,
@@ -910,7 +910,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoDeRegraANR
     {
-        None = -2147483648,
+        None = int.MinValue,
         CCEspecifica = 1,
         CCPorProfissional = 2,
         CCPorReceita = 3,
@@ -923,7 +923,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoDeBancoDeHorasRegraDeCobranca
     {
-        None = -2147483648,
+        None = int.MinValue,
         /// <summary>
         /// These values are powers of two, so they can be tested bit by bit. None is only the sign
         /// bit. OR-ing it with any member gives a negative number that no member equals.
@@ -942,7 +942,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoDeRegraDeCobranca
     {
-        None = -2147483648,
+        None = int.MinValue,
         /// <summary>
         /// ValorFixoMensal and ValorFixoRecorrente both carry the description "Valor Fixo
         /// Recorrente". Looking up a member by its text cannot tell them apart.
@@ -975,14 +975,14 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoDeAdiantamento
     {
-        None = -2147483648,
+        None = int.MinValue,
         Honorario = 1,
         Despesa = 2
     }
 
     public enum TipoDeOndeProcessos
     {
-        None = -2147483648,
+        None = int.MinValue,
         CoResponsavel = 1,
         Responsavel = 2,
         GerenteDeContaCliente = 3,
@@ -993,14 +993,14 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoResultadoDeBuscaClientes
     {
-        None = -2147483648,
+        None = int.MinValue,
         Cliente = 1,
         Grupo = 2
     }
 
     public enum TipoSequenciaProcessoPasta
     {
-        None = -2147483648,
+        None = int.MinValue,
         Livre = 1,
         SequenciaEscritorio = 2,
         SequenciaCliente = 3,
@@ -1009,7 +1009,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoSequenciaContrato
     {
-        None = -2147483648,
+        None = int.MinValue,
         Livre = 1,
         SequenciaEscritorio = 2,
         SequenciaEmpresa = 3,
@@ -1018,14 +1018,14 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoMovimentacaoControleEstoque
     {
-        None = -2147483648,
+        None = int.MinValue,
         NovaEntrada = 1,
         Ajuste = 2,
     }
 
     public enum TipoDeTarefa
     {
-        None = -2147483648,
+        None = int.MinValue,
         AprimoramentoProfissional = 1,
         HorasDebitaveis = 2,
         HorasDeRelacionamento = 3,
@@ -1036,7 +1036,7 @@ namespace TORMETO.LawOffice.Messages
     public enum TipoStatusBIAgenda
     {
         [System.ComponentModel.Description("Não Definido")]
-        None = -2147483648,        
+        None = int.MinValue,        
         Todos = 0,
         [System.ComponentModel.Description("Não Realizado")]
         NaoRealizado = 1, 
@@ -1046,7 +1046,7 @@ namespace TORMETO.LawOffice.Messages
     public enum TipoStatusCompromisso
     {
         [System.ComponentModel.Description("Nenhum")]
-        None = -2147483648,
+        None = int.MinValue,
         [System.ComponentModel.Description("Ocupado")]
         Ocupado = 1,
         [System.ComponentModel.Description("A confirmar")]
@@ -1057,7 +1057,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoADMPermissaoLcto
     {
-        None = -2147483648,
+        None = int.MinValue,
         Timesheet = 1,
         Despesas = 2,
         SolicitacaoDeMateriais = 3,
@@ -1070,14 +1070,14 @@ namespace TORMETO.LawOffice.Messages
         /// ServicoDeNotaFiscal is -1, a negative code. The lowercase none is a distinct name from
         /// the None used elsewhere.
         /// </summary>
-        none = -2147483648,
+        none = int.MinValue,
         ServicoDeNotaFiscal = -1
     }
 
 
     public enum TipoCXALiberacao
     {
-        None = -2147483648,
+        None = int.MinValue,
         Liberar = 1,
         Fechamento = 2,
         Reabertura = 3
@@ -1085,14 +1085,14 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoCXASolicitacao
     {
-        None = -2147483648,
+        None = int.MinValue,
         Adiantamento = 1,
         Reembolso = 2
     }
 
     public enum TipoDeOrigem
     {
-        None = -2147483648,
+        None = int.MinValue,
         /// <summary>
         /// ContasAPagar is 0, so an unset field of this type reads as ContasAPagar rather than
         /// None.
@@ -1106,14 +1106,14 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoDeMovimentacao
     {
-        None = -2147483648,
+        None = int.MinValue,
         Transferencia = 1,
         Recuperacao = 2,
     }
 
     public enum TipoVinculoDeContatoGeral
     {
-        None = -2147483648,
+        None = int.MinValue,
         Cliente = 1,
         FilialDeCliente = 2,
         Fornecedor = 3
@@ -1121,7 +1121,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoFormaLancamento
     {
-        None = -2147483648,
+        None = int.MinValue,
         FundoFixo = 1,
         Voucher = 2,
         Reembolso = 3,
@@ -1135,7 +1135,7 @@ namespace TORMETO.LawOffice.Messages
     /// </summary>
     public enum TipoCampo
     {
-        None = -2147483648,
+        None = int.MinValue,
         Tributacao = 1,
         TipoRecolhimento = 2,
         CodigoServico = 3,
@@ -1156,7 +1156,7 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TraducaoLingua
     {
-        None = -2147483648,
+        None = int.MinValue,
         Portugues = 1,
         Ingles = 2,
         LEDES = 3
@@ -1164,14 +1164,14 @@ namespace TORMETO.LawOffice.Messages
 
     public enum TipoVinculoComDocumento
     {
-        None = -2147483648,
+        None = int.MinValue,
         Builder = 1,
         Assembler = 2,
     }
 
     public enum TraducaoTipoAtributo
     {
-        None = -2147483648,
+        None = int.MinValue,
         CategoriaFuncionario = 1,
         ProcessosRamosJudicial = 2,
         TipoDeTarefa = 3,

@@ -13,13 +13,13 @@ namespace TORMETO.LawOffice.Messages
         [PrimaryKey]
         [Identity]
         public int cdFuncionarioCategoriaDespesa { get { return _cdFuncionarioCategoriaDespesa; } set { _cdFuncionarioCategoriaDespesa = value; } }
-        private int _cdFuncionarioCategoriaDespesa = -2147483648;
+        private int _cdFuncionarioCategoriaDespesa = int.MinValue;
 
         public int cdFuncionario { get { return _cdFuncionario; } set { _cdFuncionario = value; } }
-        private int _cdFuncionario = -2147483648;
+        private int _cdFuncionario = int.MinValue;
 
         public int cdCategoriaLancamento { get { return _cdCategoriaLancamento; } set { _cdCategoriaLancamento = value; } }
-        private int _cdCategoriaLancamento = -2147483648;
+        private int _cdCategoriaLancamento = int.MinValue;
 
         public bool inRegraGrupo { get { return _inRegraGrupo; } set { _inRegraGrupo = value; } }
         private bool _inRegraGrupo = false;

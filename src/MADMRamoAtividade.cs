@@ -12,16 +12,16 @@ namespace TORMETO.LawOffice.Messages
         [PrimaryKey]
         [Identity]
         public int cdRamoAtividade { get { return _cdRamoAtividade; } set { _cdRamoAtividade = value; } }
-        private int _cdRamoAtividade = -2147483648;
+        private int _cdRamoAtividade = int.MinValue;
 
         public string dsRamoAtividade { get { return _dsRamoAtividade; } set { _dsRamoAtividade = value; } }
         private string _dsRamoAtividade;
 
         public int cdEscritorio { get { return _cdEscritorio; } set { _cdEscritorio = value; } }
-        private int _cdEscritorio = -2147483648;
+        private int _cdEscritorio = int.MinValue;
 
         public int cdRamoAtividadePai { get { return _cdRamoAtividadePai; } set { _cdRamoAtividadePai = value; } }
-        private int _cdRamoAtividadePai = -2147483648;
+        private int _cdRamoAtividadePai = int.MinValue;
 
 		/// <summary>
 		/// Not a column of the table; it is filled by code outside this record.

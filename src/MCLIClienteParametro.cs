@@ -19,10 +19,10 @@ namespace TORMETO.LawOffice.Messages
         /// -2147483648 is int.MinValue and marks the key as not yet assigned; other int codes in
         /// these records use the same marker.
         /// </summary>
-        private int _cdCliente = -2147483648;
+        private int _cdCliente = int.MinValue;
 
         public int cdMoeda { get { return _cdMoeda; } set { _cdMoeda = value; } }
-        private int _cdMoeda = -2147483648;
+        private int _cdMoeda = int.MinValue;
 
         public FormaDePagamentoLancamentoFinanceiro cdFormaPagamento { get { return _cdFormaPagamento; } set { _cdFormaPagamento = value; } }
         private FormaDePagamentoLancamentoFinanceiro _cdFormaPagamento = FormaDePagamentoLancamentoFinanceiro.None;
@@ -34,13 +34,13 @@ namespace TORMETO.LawOffice.Messages
         public string cdFormaPagamentoText { get { return BindListObject.Translate(typeof(FormaDePagamentoLancamentoFinanceiro), cdFormaPagamento.ToString()); } }
 
         public int cdIdioma { get { return _cdIdioma; } set { _cdIdioma = value; } }
-        private int _cdIdioma = -2147483648;
+        private int _cdIdioma = int.MinValue;
 
         public int cdCondicaoPagamento { get { return _cdCondicaoPagamento; } set { _cdCondicaoPagamento = value; } }
-        private int _cdCondicaoPagamento = -2147483648;
+        private int _cdCondicaoPagamento = int.MinValue;
 
         public int cdGrupoImposto { get { return _cdGrupoImposto; } set { _cdGrupoImposto = value; } }
-        private int _cdGrupoImposto = -2147483648;
+        private int _cdGrupoImposto = int.MinValue;
 
         public bool inReciboOriginal { get { return _inReciboOriginal; } set { _inReciboOriginal = value; } }
         private bool _inReciboOriginal = false;

@@ -14,22 +14,22 @@ namespace TORMETO.LawOffice.Messages
         [PrimaryKey]
         [Identity]
         public int cdClienteParte { get { return _cdClienteParte; } set { _cdClienteParte = value; } }
-        private int _cdClienteParte = -2147483648;
+        private int _cdClienteParte = int.MinValue;
 
         public int cdParte { get { return _cdParte; } set { _cdParte = value; } }
-        private int _cdParte = -2147483648;
+        private int _cdParte = int.MinValue;
 
         public int cdFuncionario { get { return _cdFuncionario; } set { _cdFuncionario = value; } }
-        private int _cdFuncionario = -2147483648;
+        private int _cdFuncionario = int.MinValue;
 
         public int cdCliente { get { return _cdCliente; } set { _cdCliente = value; } }
-        private int _cdCliente = -2147483648;
+        private int _cdCliente = int.MinValue;
 
         public int cdClienteEnvolvido { get { return _cdClienteEnvolvido; } set { _cdClienteEnvolvido = value; } }
-        private int _cdClienteEnvolvido = -2147483648;
+        private int _cdClienteEnvolvido = int.MinValue;
 
         public int cdPartePapel { get { return _cdPartePapel; } set { _cdPartePapel = value; } }
-        private int _cdPartePapel = -2147483648;
+        private int _cdPartePapel = int.MinValue;
 
         public string dsComentarios { get { return _dsComentarios; } set { _dsComentarios = value; } }
         private string _dsComentarios;
@@ -43,26 +43,26 @@ namespace TORMETO.LawOffice.Messages
     public class MVCLIClienteParte : TORMETO.Framework.IMessage
     {
         public int cdCliente { get { return _cdCliente; } set { _cdCliente = value; } }
-        private int _cdCliente = -2147483648;
+        private int _cdCliente = int.MinValue;
 
         public int cdClienteParte { get { return _cdClienteParte; } set { _cdClienteParte = value; } }
-        private int _cdClienteParte = -2147483648;
+        private int _cdClienteParte = int.MinValue;
 
         public int cdClienteEnvolvido { get { return _cdClienteEnvolvido; } set { _cdClienteEnvolvido = value; } }
-        private int _cdClienteEnvolvido = -2147483648;
+        private int _cdClienteEnvolvido = int.MinValue;
 
         /// <summary>
         /// Has no public property, so it is never read or written by the data layer through this
         /// record.
         /// </summary>
-        private int _cdChave = -2147483648;
+        private int _cdChave = int.MinValue;
 
         /// <summary>
         /// nrTipoRelacao is the numeric relation kind and dsTipoRelacao is its text, both taken
         /// from the view.
         /// </summary>
         public int nrTipoRelacao { get { return _nrTipoRelacao; } set { _nrTipoRelacao = value; } }
-        private int _nrTipoRelacao = -2147483648;
+        private int _nrTipoRelacao = int.MinValue;
 
         public string dsTipoRelacao { get { return _dsTipoRelacao; } set { _dsTipoRelacao = value; } }
         private string _dsTipoRelacao;
@@ -71,7 +71,7 @@ namespace TORMETO.LawOffice.Messages
         private string _dsNome;
 
         public int cdPartePapel { get { return _cdPartePapel; } set { _cdPartePapel = value; } }
-        private int _cdPartePapel = -2147483648;
+        private int _cdPartePapel = int.MinValue;
 
         public string dsPapel { get { return _dsPapel; } set { _dsPapel = value; } }
         private string _dsPapel;

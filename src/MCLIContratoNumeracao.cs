@@ -13,15 +13,15 @@ namespace TORMETO.LawOffice.Messages
     {
         [PrimaryKey]
         public int cdContrato { get { return _cdContrato; } set { _cdContrato = value; } }
-        private int _cdContrato = -2147483648;
+        private int _cdContrato = int.MinValue;
 
         /// <summary>
         /// Holds the last number used, so the next one is this value plus one.
         /// </summary>
         public int nrUltimoNumeroProcesso { get { return _nrUltimoNumeroProcesso; } set { _nrUltimoNumeroProcesso = value; } }
-        private int _nrUltimoNumeroProcesso = -2147483648;
+        private int _nrUltimoNumeroProcesso = int.MinValue;
 
         public int nrUltimoNumeroPasta { get { return _nrUltimoNumeroPasta; } set { _nrUltimoNumeroPasta = value; } }
-        private int _nrUltimoNumeroPasta = -2147483648;
+        private int _nrUltimoNumeroPasta = int.MinValue;
     }
 }

@@ -20,7 +20,7 @@ namespace TORMETO.LawOffice.Messages
 		/// int.MinValue stands for "not set" on every integer field here, so it is never a real
 		/// key.
 		/// </summary>
-		private int _cdCategoriaDeDespesa = -2147483648;
+		private int _cdCategoriaDeDespesa = int.MinValue;
 		[PrimaryKey]
 		[Identity]
 		public int cdCategoriaDeDespesa
@@ -28,7 +28,7 @@ namespace TORMETO.LawOffice.Messages
 			get { return _cdCategoriaDeDespesa; }
 			set { _cdCategoriaDeDespesa = value; }
 		}
-		private int _cdEscritorio = -2147483648;
+		private int _cdEscritorio = int.MinValue;
 		public int cdEscritorio
 		{
 			get { return _cdEscritorio; }
@@ -41,14 +41,14 @@ namespace TORMETO.LawOffice.Messages
 			set { _dsGrupo = value; }
 		}
 
-		private int _cdConta = -2147483648;
+		private int _cdConta = int.MinValue;
 		public int cdConta
 		{
 			get { return _cdConta; }
 			set { _cdConta = value; }
 		}
 
-		private int _nrConta = -2147483648;
+		private int _nrConta = int.MinValue;
 		[DataReference(typeof(MConta), "nrConta")]
 		public int nrConta
 		{

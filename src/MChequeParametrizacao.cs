@@ -15,7 +15,7 @@ namespace TORMETO.LawOffice.Messages
 	public class MChequeParametrizacao : IMessage
 	{
 		#region Propriedades
-		private int _cdChequeParametrizacao = -2147483648;
+		private int _cdChequeParametrizacao = int.MinValue;
 		[PrimaryKey]
 		[Identity]
 		public int cdChequeParametrizacao
@@ -36,7 +36,7 @@ namespace TORMETO.LawOffice.Messages
 			set { _chequePropriedade = value; }
 		}
 
-		private int _cdEscritorio = -2147483648;
+		private int _cdEscritorio = int.MinValue;
 		public int cdEscritorio
 		{
 			get { return _cdEscritorio; }
@@ -67,7 +67,7 @@ namespace TORMETO.LawOffice.Messages
 			set { _nrTipoImpressaoCheque = value; }
 		}
 
-		private int _nrChequesPorFolha = -2147483648;
+		private int _nrChequesPorFolha = int.MinValue;
 		public int nrChequesPorFolha
 		{
 			get { return _nrChequesPorFolha; }
@@ -86,14 +86,14 @@ namespace TORMETO.LawOffice.Messages
 			set { _nrAlturaCheque = value; }
 		}
 
-		int _nrSegLinhaCaracteres = -2147483648;
+		int _nrSegLinhaCaracteres = int.MinValue;
 		public int nrSegLinhaCaracteres
 		{
 			get { return _nrSegLinhaCaracteres; }
 			set { _nrSegLinhaCaracteres = value; }
 		}
 
-		int _nrPriLinhaCaracteres = -2147483648;
+		int _nrPriLinhaCaracteres = int.MinValue;
 		public int nrPriLinhaCaracteres
 		{
 			get { return _nrPriLinhaCaracteres; }

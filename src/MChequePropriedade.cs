@@ -18,7 +18,7 @@ namespace TORMETO.LawOffice.Messages
 		/// <summary>
 		/// No PrimaryKey or Identity attribute is given, unlike the other tables here.
 		/// </summary>
-		private int _cdChequePropriedade = -2147483648;
+		private int _cdChequePropriedade = int.MinValue;
 		public int cdChequePropriedade
 		{
 			get { return _cdChequePropriedade; }

@@ -17,7 +17,7 @@ namespace TORMETO.LawOffice.Messages
 	public class MChequePropriedadeValor : IMessage
 	{
 		#region Propriedades
-		private int _cdChequeParametrizacao = -2147483648;
+		private int _cdChequeParametrizacao = int.MinValue;
 		[PrimaryKey]
 		public int cdChequeParametrizacao
 		{
@@ -25,7 +25,7 @@ namespace TORMETO.LawOffice.Messages
 			set { _cdChequeParametrizacao = value; }
 		}
 
-		private int _cdChequePropriedade = -2147483648;
+		private int _cdChequePropriedade = int.MinValue;
 		[PrimaryKey]
 		public int cdChequePropriedade
 		{
@@ -44,7 +44,7 @@ namespace TORMETO.LawOffice.Messages
 		/// <summary>
 		/// Filled from the joined property row, so it is set even when this value row is absent.
 		/// </summary>
-		private int _cdChequePropriedadeNovo = -2147483648;
+		private int _cdChequePropriedadeNovo = int.MinValue;
 		[DataReference(typeof(MChequePropriedade), "cdChequePropriedade")]
 		public int cdChequePropriedadeNovo
 		{

@@ -23,7 +23,7 @@ namespace TORMETO.LawOffice.Messages
 			set { _nrClasse = value; }
 		}
 
-		private int _cdRito = -2147483648;
+		private int _cdRito = int.MinValue;
 		[PrimaryKey]
 		public int cdRito
 		{

@@ -79,7 +79,7 @@ namespace TORMETO.LawOffice.Messages
         /// <summary>
         /// Join key for MIdioma; int.MinValue means no language.
         /// </summary>
-        int _cdIdioma = -2147483648;
+        int _cdIdioma = int.MinValue;
         public int cdIdioma
         {
             get { return _cdIdioma; }
@@ -131,7 +131,7 @@ namespace TORMETO.LawOffice.Messages
     public class MClassificacaoHorasDebitaveisTitulosBase : Framework.IMessage
     {
         #region Propriedades
-        private int _cdClassificacaoHorasDebitaveisTitulos = -2147483648;
+        private int _cdClassificacaoHorasDebitaveisTitulos = int.MinValue;
         [PrimaryKey]
         [Identity]
         public int cdClassificacaoHorasDebitaveisTitulos

@@ -36,7 +36,7 @@ namespace TORMETO.LawOffice.Messages
         /// <summary>
         /// Virtual so the Aux subtype can keep it out of filling and XML.
         /// </summary>
-        int _cdProcesso = -2147483648;
+        int _cdProcesso = int.MinValue;
         [DataReference(typeof(MProcesso))]
         public virtual int cdProcesso
         {
@@ -52,14 +52,14 @@ namespace TORMETO.LawOffice.Messages
             set { _Pastas = value; }
         }
 
-        int _cdCliente = -2147483648;
+        int _cdCliente = int.MinValue;
         public int cdCliente
         {
             get { return _cdCliente; }
             set { _cdCliente = value; }
         }
 
-        int _nrCliente = -2147483648;
+        int _nrCliente = int.MinValue;
         public int nrCliente
         {
             get { return _nrCliente; }
@@ -69,7 +69,7 @@ namespace TORMETO.LawOffice.Messages
         /// <summary>
         /// Not filled from the table; callers must set it.
         /// </summary>
-        int _cdEscritorio = -2147483648;
+        int _cdEscritorio = int.MinValue;
         [NoAutoDataLayerFill]
         public int cdEscritorio
         {

@@ -16,7 +16,7 @@ namespace TORMETO.LawOffice.Messages
 	public class MClienteSimples : IMessage
 	{
 		#region Propriedades
-		private int _cdCliente = -2147483648;
+		private int _cdCliente = int.MinValue;
         [PrimaryKey]
         [Identity]
         [ColumnAttributes("cdCliente", typeof(int), false)]
@@ -37,7 +37,7 @@ namespace TORMETO.LawOffice.Messages
         /// <summary>
         /// Stays int.MinValue until read from the table.
         /// </summary>
-        int _nrUltimoNumeroContrato = -2147483648;
+        int _nrUltimoNumeroContrato = int.MinValue;
         [ColumnAttributes("nrUltimoNumeroContrato", typeof(int), false)]
         public int nrUltimoNumeroContrato
         {

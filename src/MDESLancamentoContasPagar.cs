@@ -15,7 +15,7 @@ namespace TORMETO.LawOffice.Messages
         #region Campos TDESLancamentoContasPagar
         [PrimaryKey]
         public int cdLancamento { get { return _cdLancamento; } set { _cdLancamento = value; } }
-        private int _cdLancamento = -2147483648;
+        private int _cdLancamento = int.MinValue;
 
         public DateTime dtVencimento { get { return _dtVencimento; } set { _dtVencimento = value; } }
         private DateTime _dtVencimento = DateTime.MinValue;
@@ -96,7 +96,7 @@ namespace TORMETO.LawOffice.Messages
         public string dsSituacaoPagamento { get { return BindListObject.Translate(typeof(SituacaoLancamentoContasPagar), cdSituacaoPagamento.ToString()); } }
 
         public int cdContaFinanceira { get { return _cdContaFinanceira; } set { _cdContaFinanceira = value; } }
-        private int _cdContaFinanceira = -2147483648;
+        private int _cdContaFinanceira = int.MinValue;
         #endregion
     }
 }

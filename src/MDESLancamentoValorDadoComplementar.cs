@@ -15,10 +15,10 @@ namespace TORMETO.LawOffice.Messages
         [PrimaryKey]
         [Identity]
         public int cdLancamentoValorDadoComplementar { get { return _cdLancamentoValorDadoComplementar; } set { _cdLancamentoValorDadoComplementar = value; } }
-        private int _cdLancamentoValorDadoComplementar = -2147483648;
+        private int _cdLancamentoValorDadoComplementar = int.MinValue;
 
         public int cdParamDadoComplementar { get { return _cdParamDadoComplementar; } set { _cdParamDadoComplementar = value; } }
-        private int _cdParamDadoComplementar = -2147483648;
+        private int _cdParamDadoComplementar = int.MinValue;
 
         /// <summary>
         /// The value is stored as text whatever nrTipoCampo says; callers convert it using
@@ -40,19 +40,19 @@ namespace TORMETO.LawOffice.Messages
         private string _dsNome;
 
         public int nrOrdem { get { return _nrOrdem; } set { _nrOrdem = value; } }
-        private int _nrOrdem = -2147483648;
+        private int _nrOrdem = int.MinValue;
 
         public TipoDadoComplementar nrTipoCampo { get { return _nrTipoCampo; } set { _nrTipoCampo = value; } }
         private TipoDadoComplementar _nrTipoCampo = TipoDadoComplementar.None;
 
         public int nrTamanho { get { return _nrTamanho; } set { _nrTamanho = value; } }
-        private int _nrTamanho = -2147483648;
+        private int _nrTamanho = int.MinValue;
         #endregion
 
         #region Campos TDESLancamento
 
         public int cdLancamento { get { return _cdLancamento; } set { _cdLancamento = value; } }
-        private int _cdLancamento = -2147483648;
+        private int _cdLancamento = int.MinValue;
 
 
         #endregion

@@ -25,7 +25,7 @@ namespace TORMETO.LawOffice.Messages
                 _cdFornecedorFilial = value;
             }
         }
-        private int _cdFornecedorFilial = -2147483648;
+        private int _cdFornecedorFilial = int.MinValue;
 
         public int cdEmpresa
         {
@@ -36,7 +36,7 @@ namespace TORMETO.LawOffice.Messages
                 _cdEmpresa = value;
             }
         }
-        private int _cdEmpresa = -2147483648;
+        private int _cdEmpresa = int.MinValue;
 
         public int cdFontePagRec
         {
@@ -47,7 +47,7 @@ namespace TORMETO.LawOffice.Messages
                 _cdFontePagRec = value;
             }
         }
-        private int _cdFontePagRec = -2147483648;
+        private int _cdFontePagRec = int.MinValue;
         #endregion
     }
 

@@ -21,7 +21,7 @@ namespace TORMETO.LawOffice.Messages
         public int cdVoucherPagamento { get; set; }
 
         public int cdVoucher { get { return _cdVoucher; } set { _cdVoucher = value; } }
-        private int _cdVoucher = -2147483648;
+        private int _cdVoucher = int.MinValue;
         /// <summary>
         /// Filled from the MFINVoucher join declared on the derived class.
         /// </summary>
@@ -57,16 +57,16 @@ namespace TORMETO.LawOffice.Messages
         public string dsObservacao { get; set; }
 
         public int cdFuncionario { get { return _cdFuncionario; } set { _cdFuncionario = value; } }
-        private int _cdFuncionario = -2147483648;
+        private int _cdFuncionario = int.MinValue;
 
         public StatusVoucherFechamento cdSituacao { get { return _cdSituacao; } set { _cdSituacao = value; } }
         private StatusVoucherFechamento _cdSituacao = StatusVoucherFechamento.None;
 
         public int cdContaFinanceira { get { return _cdContaFinanceira; } set { _cdContaFinanceira = value; } }
-        private int _cdContaFinanceira = -2147483648;
+        private int _cdContaFinanceira = int.MinValue;
 
         public int cdFormaPagamento { get { return _cdFormaPagamento; } set { _cdFormaPagamento = value; } }
-        private int _cdFormaPagamento = -2147483648;
+        private int _cdFormaPagamento = int.MinValue;
 
         public string nrDoctoSAP { get; set; }
 
@@ -98,7 +98,7 @@ namespace TORMETO.LawOffice.Messages
         /// </summary>
         [DataReference(typeof(MFINVoucher), "cdEscritorio")]
         public int cdEscritorio { get { return _cdEscritorio; } set { _cdEscritorio = value; } }
-        private int _cdEscritorio = -2147483648;
+        private int _cdEscritorio = int.MinValue;
 
         /// <summary>
         /// These counts are computed by code outside this record and are not stored in the table.

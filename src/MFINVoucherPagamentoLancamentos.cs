@@ -16,9 +16,9 @@ namespace TORMETO.LawOffice.Messages
         public int cdVoucherPagamentoLancamentos { get; set; }
 
         public int cdVoucherPagamento { get { return _cdVoucherPagamento; } set { _cdVoucherPagamento = value; } }
-        private int _cdVoucherPagamento = -2147483648;
+        private int _cdVoucherPagamento = int.MinValue;
 
         public int cdLancamento { get { return _cdLancamento; } set { _cdLancamento = value; } }
-        private int _cdLancamento = -2147483648;
+        private int _cdLancamento = int.MinValue;
     }
 }

@@ -382,12 +382,12 @@ namespace TORMETO.LawOffice.Messages
 		/// dates are valid values. Keep these defaults wherever "unset" is tested.
 		/// </summary>
 		private DateTime _dtNascimento = DateTime.MinValue;
-		protected int _cdBanco = -2147483648;
+		protected int _cdBanco = int.MinValue;
 		private EstadoCivil _nrEstadoCivil = EstadoCivil.None;
-		private int _nrDependentes = -2147483648;
+		private int _nrDependentes = int.MinValue;
 		private DateTime _dtUltimaMensagem = DateTime.MinValue;
-		private int _cdFuncionario = (Int32) (-2147483648);
-		protected int _cdEscritorio = (Int32) (-2147483648);
+		private int _cdFuncionario = int.MinValue;
+		protected int _cdEscritorio = int.MinValue;
 		protected string _dsOAB = (string) null;
 		private string _dsObservacoes = (string) null;
 		private string _dsNome = (string) null;

@@ -17,10 +17,10 @@ namespace TORMETO.LawOffice.Messages
     [XmlInclude(typeof(MFuncionario))]
 	public class MFuncionarioBase : MFuncionarioSimples
 	{
-		protected int _cdContaDeAcesso = (Int32) (-2147483648);
+		protected int _cdContaDeAcesso = int.MinValue;
 		private DateTime _dtDemissao = DateTime.MinValue;
 		private DateTime _dtAdmissao = DateTime.MinValue;
-		protected int _cdCategoria = (Int32) (-2147483648);
+		protected int _cdCategoria = int.MinValue;
 		protected SituacaoDaCategoria _nrSituacao = SituacaoDaCategoria.None;
 		protected string _dsCategoria = (string) null;
 		private MCompromisso[] _Compromissos;
@@ -31,7 +31,7 @@ namespace TORMETO.LawOffice.Messages
         /// assigned keeps true and reports Ativo.
         /// </summary>
         private bool _ativo = true;
-	    private int _nrUsuarioCopia = -2147483648;
+	    private int _nrUsuarioCopia = int.MinValue;
         private string _dsNomeDasAreas;
         private VinculoEmpregaticio _nrVinculoEmpregaticio = VinculoEmpregaticio.None;
         private AlocacaoDebitoOrigem _nrNivelSolicitacaoAdiantamento = AlocacaoDebitoOrigem.Processo;

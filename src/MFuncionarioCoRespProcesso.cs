@@ -14,7 +14,7 @@ namespace TORMETO.LawOffice.Messages
 	[Join(typeof(MFuncionarioCoRespProcesso), "cdFuncionario", JoinType.InnerJoin, typeof(MCoResponsavelProcesso), "cdFuncionario")]
 	public class MFuncionarioCoRespProcesso : MFuncionarioSimplesBase
 	{
-        private int _cdProcesso = -2147483648;
+        private int _cdProcesso = int.MinValue;
 
 		[DataReference(typeof(MCoResponsavelProcesso), "cdProcesso")]
 		public int cdProcesso

@@ -18,12 +18,12 @@ namespace TORMETO.LawOffice.Messages
     [XmlInclude(typeof(MFuncionarioSolicitacao))]
 	public class MFuncionarioSimplesBase : IMessage
 	{
-		private int _cdFuncionario = (Int32) (-2147483648);
-        protected int _cdEscritorio = (Int32)(-2147483648);
+		private int _cdFuncionario = int.MinValue;
+        protected int _cdEscritorio = int.MinValue;
 		private string _dsNome = (string) null;
         private bool _inGeraDespesaContasPagar = false;
         private AlocacaoDebitoOrigem _nrNivelLctoDespesa = AlocacaoDebitoOrigem.None;
-        private int _cdMaterialPerfilSolicitacao = -2147483648;
+        private int _cdMaterialPerfilSolicitacao = int.MinValue;
         private bool _selecionado = false;
 
 		[PrimaryKey]

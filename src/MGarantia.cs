@@ -12,8 +12,8 @@ namespace TORMETO.LawOffice.Messages
 	[DefaultTableName("TGarantia")]
 	public class MGarantia : IMessage
 	{
-        private int _cdGarantia = (Int32)(-2147483648);
-        private int _cdEscritorio = (Int32)(-2147483648);
+        private int _cdGarantia = int.MinValue;
+        private int _cdEscritorio = int.MinValue;
         private string _dsGarantia = null;
 
 		[PrimaryKey]

@@ -133,8 +133,8 @@ namespace TORMETO.LawOffice.Messages
         /// int.MinValue marks an unset key, and code that tests for this default depends on the
         /// value staying exactly as written.
         /// </summary>
-        private int _cdFechamentoCliente = -2147483648;
-        private int _cdImpostoRetidoNaFonte = -2147483648;
+        private int _cdFechamentoCliente = int.MinValue;
+        private int _cdImpostoRetidoNaFonte = int.MinValue;
         private string _dsDescricao;
         private Aplicabilidade _nrAplicabilidade = Aplicabilidade.None;
         /// <summary>

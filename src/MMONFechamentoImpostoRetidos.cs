@@ -311,7 +311,7 @@ namespace TORMETO.LawOffice.Messages
         /// int.MinValue here means no fee note has been generated, and nrNotaFiscal tests for
         /// exactly this value.
         /// </summary>
-        private int _nrSequencialDaNotaDeHonorarios = -2147483648;
+        private int _nrSequencialDaNotaDeHonorarios = int.MinValue;
         private DateTime _dtFechamento = DateTime.MinValue;
         private DateTime _dtPeriodoFaturamento = DateTime.MinValue;
         private DateTime _dtLancamento = DateTime.MinValue;
@@ -323,7 +323,7 @@ namespace TORMETO.LawOffice.Messages
         protected decimal _vlValorLancamento = new decimal(-1, -1, -1, true, 0);
         private Moeda _nrMoeda = Moeda.Real;
         private decimal _vlValorLiquido = new decimal(-1, -1, -1, true, 0);
-        private int _cdLancamentoFinanceiro = -2147483648;
+        private int _cdLancamentoFinanceiro = int.MinValue;
         private decimal _vlFechamentoDolarAjustado = new decimal(-1, -1, -1, true, 0);
         private decimal _vlFechamentoRealAjustado = new decimal(-1, -1, -1, true, 0);
         /// <summary>

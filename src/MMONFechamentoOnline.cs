@@ -637,16 +637,16 @@ namespace TORMETO.LawOffice.Messages
             }
         }
 
-        private int _cdFechamentoOnLine = -2147483648;
+        private int _cdFechamentoOnLine = int.MinValue;
         private bool _inUsaRegrasDeCobrancaDoCliente;
-        private int _cdCliente = -2147483648;
-        private int _cdGrupoDeProcessosParaCobranca = -2147483648;
-        private int _cdProcesso = -2147483648;
-        private int _nrQtdMinutos = -2147483648;
+        private int _cdCliente = int.MinValue;
+        private int _cdGrupoDeProcessosParaCobranca = int.MinValue;
+        private int _cdProcesso = int.MinValue;
+        private int _nrQtdMinutos = int.MinValue;
         private string _dsFontePagRecCliente;
         private string _dsFontePagRecOutros;
-        private int _cdFontePagRecCliente = -2147483648;
-        private int _cdFontePagRecOutros = -2147483648;
+        private int _cdFontePagRecCliente = int.MinValue;
+        private int _cdFontePagRecOutros = int.MinValue;
         /// <summary>
         /// decimal.MinValue marks an unset amount. Any sum or display of this field has to exclude
         /// that marker first.
@@ -654,40 +654,40 @@ namespace TORMETO.LawOffice.Messages
         private decimal _vlValor = new decimal(-1, -1, -1, true, 0);
         private decimal _vlTaxaCambioAjustado = new decimal(-1, -1, -1, true, 0);
         private string _dsFonteAjustado;
-        private int _cdCategoriaLancamento = -2147483648;
-        private int _cdCategoriaLancamentoAjustado = -2147483648;
+        private int _cdCategoriaLancamento = int.MinValue;
+        private int _cdCategoriaLancamentoAjustado = int.MinValue;
         private decimal _vlBase = new decimal(-1, -1, -1, true, 0);
         private Moeda _nrMoeda = Moeda.Real;
         private DateTime _dtInicioValor = DateTime.MinValue;
         private DateTime _dtFimValor = DateTime.MinValue;
-        private int _cdCategoriaFuncionario = -2147483648;
-        private int _cdPlanilhaHoras = -2147483648;
-        private int _cdValorApurado = -2147483648;
-        private int _cdfuncionario = -2147483648;
-        private int _cdFechamentoBase = -2147483648;
+        private int _cdCategoriaFuncionario = int.MinValue;
+        private int _cdPlanilhaHoras = int.MinValue;
+        private int _cdValorApurado = int.MinValue;
+        private int _cdfuncionario = int.MinValue;
+        private int _cdFechamentoBase = int.MinValue;
         private DateTime _dtInclusaoRegistro = DateTime.MinValue;
-        private int _cdFechamentoCliente = -2147483648;
-        private int _cdLancamentoFinanceiro = -2147483648;
+        private int _cdFechamentoCliente = int.MinValue;
+        private int _cdLancamentoFinanceiro = int.MinValue;
         private TipoDeFechamentoOnline _nrTipoDeFechamentoOnline = TipoDeFechamentoOnline.None;
         /// <summary>
         /// Entries are debitable by default, unlike the other boolean fields, which default to
         /// false.
         /// </summary>
         private bool _inDebitavel = true;
-        private int _nrPlanilhaMinutosAjustado = -2147483648;
+        private int _nrPlanilhaMinutosAjustado = int.MinValue;
         private decimal _vlBaseAjustado = new decimal(-1, -1, -1, true, 0);
         private string _dsDescricao;
         private string _dsAtividadeHoraTrabalhada;
-        private int _cdRegraDeCobranca = -2147483648;
+        private int _cdRegraDeCobranca = int.MinValue;
         private TipoDeFechamentoAuxiliar _nrTipoDeFechamentoAuxiliar = TipoDeFechamentoAuxiliar.None;
         private decimal _vlValorAjustado = new decimal(-1, -1, -1, true, 0);
         private DateTime _dtInicioValorAjustado = DateTime.MinValue;
-        private int _cdCategoriaFuncionarioAjustado = -2147483648;
-        private int _cdfuncionarioAjustado = -2147483648;
+        private int _cdCategoriaFuncionarioAjustado = int.MinValue;
+        private int _cdfuncionarioAjustado = int.MinValue;
         private string _dsCategoriaFuncionario;
         private string _dsCategoriaFuncionarioAjustado;
         private Moeda _nrMoedaAjustado = Moeda.Real;
-        private int _cdCompromissoOrigem = -2147483648;
-        private int _cdTituloCobranca = -2147483648;
+        private int _cdCompromissoOrigem = int.MinValue;
+        private int _cdTituloCobranca = int.MinValue;
     }
 }

@@ -68,7 +68,7 @@ namespace TORMETO.LawOffice.Messages
             get
             {
                 // This tests for the int.MinValue unset marker on the fee-note number.
-                if (base.nrSequencialDaNotaDeHonorarios == -2147483648)
+                if (base.nrSequencialDaNotaDeHonorarios == int.MinValue)
                 {
                     return "*NOTA NÃO GERADA*";
                 }

@@ -11,9 +11,9 @@ namespace TORMETO.LawOffice.Messages
     /// <summary>
     /// -2147483648 is int.MinValue, the same unset marker the other messages use.
     /// </summary>
-    private int _cdLancamentoRateio = -2147483648;
-    private int _cdArea = -2147483648;
-    private int _cdProcesso = -2147483648;
+    private int _cdLancamentoRateio = int.MinValue;
+    private int _cdArea = int.MinValue;
+    private int _cdProcesso = int.MinValue;
 
 
 

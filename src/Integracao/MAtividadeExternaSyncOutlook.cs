@@ -484,7 +484,7 @@ namespace TORMETO.LawOffice.Messages.Integracao
         {
             // Formats only for an activity that has a process, and only once, because a set
             // dsNovoNroInterno is never overwritten.
-            if (this.cdProcesso != -2147483648 && this.dsNovoNroInterno == null)
+            if (this.cdProcesso != int.MinValue && this.dsNovoNroInterno == null)
             {
                 this.dsNovoNroInterno = customizacao.FormataNumeroProcessoInterno(this.nrInternoProcesso, this);
             }
@@ -523,7 +523,7 @@ namespace TORMETO.LawOffice.Messages.Integracao
                 cdProcesso = this.cdProcesso,
                 cdForo = this.cdForo,
                 dsAssunto = this.dsAssunto,
-                dsAssuntoTitulo = (this.cdTituloCobranca != -2147483648) ? this.dsAssunto : null,
+                dsAssuntoTitulo = (this.cdTituloCobranca != int.MinValue) ? this.dsAssunto : null,
                 dsDescricao = this.dsDescricao,
                 dsFuncionarioExecutor = this.dsResponsavelRealizacao,
                 dsLocal = this.dsHierarquia,
