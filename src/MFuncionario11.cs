@@ -388,19 +388,19 @@ namespace TORMETO.LawOffice.Messages
 		private DateTime _dtUltimaMensagem = DateTime.MinValue;
 		private int _cdFuncionario = int.MinValue;
 		protected int _cdEscritorio = int.MinValue;
-		protected string _dsOAB = (string) null;
-		private string _dsObservacoes = (string) null;
-		private string _dsNome = (string) null;
-		private string _dsApelido = (string) null;
-		private string _dsLogradouro = (string) null;
-		private string _dsNumeroLogradouro = (string) null;
-		private string _dsBairro = (string) null;
-		private string _dsCidade = (string) null;
-		private string _dsEstado = (string) null;
-		private string _dsCEP = (string) null;
-		private string _dsEmail = (string) null;
-		private string _dsCPF = (string) null;
-		private string _dsRG = (string) null;
+		protected string _dsOAB = null;
+		private string _dsObservacoes = null;
+		private string _dsNome = null;
+		private string _dsApelido = null;
+		private string _dsLogradouro = null;
+		private string _dsNumeroLogradouro = null;
+		private string _dsBairro = null;
+		private string _dsCidade = null;
+		private string _dsEstado = null;
+		private string _dsCEP = null;
+		private string _dsEmail = null;
+		private string _dsCPF = null;
+		private string _dsRG = null;
         private MContaDeAcesso _ContaDeAcessos;
         private MTelefoneFuncionario[] _TelefoneFuncionarios;
         private MCategoria _Categoria;
@@ -416,10 +416,10 @@ namespace TORMETO.LawOffice.Messages
         private MConta _Conta;
         private MRemuneracao[] _Remuneracao;
         private MImpostoRetidoNaFonte[] _Impostos;
-        private string _dsComplemento = (string)null;
-        private string _dsAgencia = (string)null;
-        private string _dsConta = (string)null;
-        private string _dsNomeBanco = (string)null;
+        private string _dsComplemento = null;
+        private string _dsAgencia = null;
+        private string _dsConta = null;
+        private string _dsNomeBanco = null;
         private MValorReembolsoKMRodado[] _ValorKMRodado;
 		#endregion
 

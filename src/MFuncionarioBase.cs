@@ -22,7 +22,7 @@ namespace TORMETO.LawOffice.Messages
 		private DateTime _dtAdmissao = DateTime.MinValue;
 		protected int _cdCategoria = int.MinValue;
 		protected SituacaoDaCategoria _nrSituacao = SituacaoDaCategoria.None;
-		protected string _dsCategoria = (string) null;
+		protected string _dsCategoria = null;
 		private MCompromisso[] _Compromissos;
         private string _dsCargo = null;
         private bool _flAdmin = false;

@@ -20,7 +20,7 @@ namespace TORMETO.LawOffice.Messages
 	{
 		private int _cdFuncionario = int.MinValue;
         protected int _cdEscritorio = int.MinValue;
-		private string _dsNome = (string) null;
+		private string _dsNome = null;
         private bool _inGeraDespesaContasPagar = false;
         private AlocacaoDebitoOrigem _nrNivelLctoDespesa = AlocacaoDebitoOrigem.None;
         private int _cdMaterialPerfilSolicitacao = int.MinValue;
