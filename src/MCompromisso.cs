@@ -340,16 +340,16 @@ namespace TORMETO.LawOffice.Messages
 				// copying comments in through this setter loses the tail.
 				if (value != null && value.Length >= 4000)
 				{
-					int num = value.Substring(0, 3999).LastIndexOf(' ');
-					if (num < 0)
+					int corte = value.Substring(0, 3999).LastIndexOf(' ');
+					if (corte < 0)
 					{
-						num = value.Substring(0, 3999).LastIndexOf('.');
+						corte = value.Substring(0, 3999).LastIndexOf('.');
 					}
-					if (num < 0)
+					if (corte < 0)
 					{
-						num = 3999;
+						corte = 3999;
 					}
-					this._dsComentarios = value.Substring(0, num + 1);
+					this._dsComentarios = value.Substring(0, corte + 1);
 					return;
 				}
 				this._dsComentarios = value;
@@ -1072,36 +1072,35 @@ namespace TORMETO.LawOffice.Messages
 		/// </summary>
 		public static MCompromisso[] ListaOcorrencias(IMCompromisso m, DateTime[] dates, DateTime inicioPeriodo, DateTime fimPeriodo)
 		{
-			DataVerificaExcecao[] array;
+			DataVerificaExcecao[] datas;
 			// When dates is given, only series dates that also appear in it are kept. It must be
 			// sorted for the binary search.
 			if (dates != null && dates.Length != 0)
 			{
-				array = MCompromisso.ObtemDatasDasOcorrencias(m, dates, inicioPeriodo, fimPeriodo);
+				datas = MCompromisso.ObtemDatasDasOcorrencias(m, dates, inicioPeriodo, fimPeriodo);
 			}
 			else
 			{
-				array = MCompromisso.ObtemDatasDasOcorrencias(m, inicioPeriodo, fimPeriodo);
+				datas = MCompromisso.ObtemDatasDasOcorrencias(m, inicioPeriodo, fimPeriodo);
 			}
 			// Exceptions are looked up here by their actual date (dtCompromisso), while
 			// ObtemDatasDasOcorrencias matches them by their series slot (dtSerie).
 			MessageHelper.MessageIdsCollection messageIdsCollection = new MessageHelper.MessageIdsCollection(m.Excecoes, "dtCompromisso");
-			ArrayList arrayList = new ArrayList();
-			List<MCompromisso> list = new List<MCompromisso>();
-			DataVerificaExcecao[] array2 = array;
-			for (int i = 0; i < array2.Length; i++)
+			ArrayList diasJaExpandidos = new ArrayList();
+			List<MCompromisso> ocorrencias = new List<MCompromisso>();
+			for (int i = 0; i < datas.Length; i++)
 			{
-				DataVerificaExcecao dataVerificaExcecao = array2[i];
+				DataVerificaExcecao dataVerificaExcecao = datas[i];
 				if (dataVerificaExcecao.isExcecao)
 				{
 					// Each exception date is expanded once. Every non-deleted exception that falls
 					// on that day is emitted in that single pass.
-					if (!arrayList.Contains(dataVerificaExcecao.Data.Date))
+					if (!diasJaExpandidos.Contains(dataVerificaExcecao.Data.Date))
 					{
-						MExcecaoCompromisso[] array3 = (MExcecaoCompromisso[])messageIdsCollection.GetArray(dataVerificaExcecao.Data.Date);
-						for (int j = 0; j < array3.Length; j++)
+						MExcecaoCompromisso[] excecoesDoDia = (MExcecaoCompromisso[])messageIdsCollection.GetArray(dataVerificaExcecao.Data.Date);
+						for (int j = 0; j < excecoesDoDia.Length; j++)
 						{
-							MExcecaoCompromisso mExcecaoCompromisso = array3[j];
+							MExcecaoCompromisso mExcecaoCompromisso = excecoesDoDia[j];
 							if (!mExcecaoCompromisso.nrOcorrenciaExcluida)
 							{
 								MCompromisso mCompromisso = new MCompromisso();
@@ -1111,21 +1110,21 @@ namespace TORMETO.LawOffice.Messages
 								mCompromisso.hrInicioOcorrencia = mExcecaoCompromisso.hrInicioSerie;
 								mCompromisso.hrFimOcorrencia = mExcecaoCompromisso.hrFimSerie;
 								mCompromisso.isExcecao = true;
-								list.Add(mCompromisso);
+								ocorrencias.Add(mCompromisso);
 							}
 						}
-						arrayList.Add(dataVerificaExcecao.Data.Date);
+						diasJaExpandidos.Add(dataVerificaExcecao.Data.Date);
 					}
 				}
 				else
 				{
 					// This is a shallow clone, so Excecoes, attachments and participants stay
 					// shared with m.
-					MCompromisso mCompromisso2 = (MCompromisso)m.Clone();
-					mCompromisso2.Recorrente = m.Recorrente;
-					mCompromisso2.dtCompromisso = dataVerificaExcecao.Data.Date;
-					mCompromisso2.dtOcorrenciaNaSerie = mCompromisso2.dtCompromisso;
-					mCompromisso2.ocorrencia = true;
+					MCompromisso ocorrenciaDaSerie = (MCompromisso)m.Clone();
+					ocorrenciaDaSerie.Recorrente = m.Recorrente;
+					ocorrenciaDaSerie.dtCompromisso = dataVerificaExcecao.Data.Date;
+					ocorrenciaDaSerie.dtOcorrenciaNaSerie = ocorrenciaDaSerie.dtCompromisso;
+					ocorrenciaDaSerie.ocorrencia = true;
 					// The reminder keeps the same lead time before the occurrence as before the
 					// base appointment. Example: base on 10 May at 00:00 with a reminder on 9 May
 					// at 18:00 gives a 6 h lead, so the 17 May occurrence reminds on 16 May at
@@ -1134,24 +1133,24 @@ namespace TORMETO.LawOffice.Messages
 					if (m.hrLembreteOriginal != DateTime.MinValue)
 					{
 						TimeSpan timeSpan = m.dtCompromisso.Subtract(m.hrLembreteOriginal);
-						mCompromisso2.hrLembreteOriginal = mCompromisso2.dtCompromisso.Subtract(timeSpan);
-						mCompromisso2.hrLembrete = mCompromisso2.hrLembreteOriginal;
+						ocorrenciaDaSerie.hrLembreteOriginal = ocorrenciaDaSerie.dtCompromisso.Subtract(timeSpan);
+						ocorrenciaDaSerie.hrLembrete = ocorrenciaDaSerie.hrLembreteOriginal;
 					}
 					else if (m.hrLembrete != DateTime.MinValue)
 					{
 						TimeSpan timeSpan = m.dtCompromisso.Subtract(m.hrLembrete);
-						mCompromisso2.hrLembreteOriginal = mCompromisso2.dtCompromisso.Subtract(timeSpan);
-						mCompromisso2.hrLembrete = mCompromisso2.hrLembreteOriginal;
+						ocorrenciaDaSerie.hrLembreteOriginal = ocorrenciaDaSerie.dtCompromisso.Subtract(timeSpan);
+						ocorrenciaDaSerie.hrLembrete = ocorrenciaDaSerie.hrLembreteOriginal;
 					}
 					// The start and end times of day are kept and moved onto the occurrence date.
-					mCompromisso2.hrInicio = new DateTime(dataVerificaExcecao.Data.Year, dataVerificaExcecao.Data.Month, dataVerificaExcecao.Data.Day, mCompromisso2.hrInicio.Hour, mCompromisso2.hrInicio.Minute, mCompromisso2.hrInicio.Second);
-					mCompromisso2.hrFim = new DateTime(dataVerificaExcecao.Data.Year, dataVerificaExcecao.Data.Month, dataVerificaExcecao.Data.Day, mCompromisso2.hrFim.Hour, mCompromisso2.hrFim.Minute, mCompromisso2.hrFim.Second);
-					mCompromisso2.hrInicioOcorrencia = mCompromisso2.hrInicio;
-					mCompromisso2.hrFimOcorrencia = mCompromisso2.hrFim;
-					list.Add(mCompromisso2);
+					ocorrenciaDaSerie.hrInicio = new DateTime(dataVerificaExcecao.Data.Year, dataVerificaExcecao.Data.Month, dataVerificaExcecao.Data.Day, ocorrenciaDaSerie.hrInicio.Hour, ocorrenciaDaSerie.hrInicio.Minute, ocorrenciaDaSerie.hrInicio.Second);
+					ocorrenciaDaSerie.hrFim = new DateTime(dataVerificaExcecao.Data.Year, dataVerificaExcecao.Data.Month, dataVerificaExcecao.Data.Day, ocorrenciaDaSerie.hrFim.Hour, ocorrenciaDaSerie.hrFim.Minute, ocorrenciaDaSerie.hrFim.Second);
+					ocorrenciaDaSerie.hrInicioOcorrencia = ocorrenciaDaSerie.hrInicio;
+					ocorrenciaDaSerie.hrFimOcorrencia = ocorrenciaDaSerie.hrFim;
+					ocorrencias.Add(ocorrenciaDaSerie);
 				}
 			}
-			return list.ToArray();
+			return ocorrencias.ToArray();
 		}
 
 		public MCompromisso[] ListaOcorrencias(DateTime dtInicio, DateTime dtFim)
@@ -1192,10 +1191,10 @@ namespace TORMETO.LawOffice.Messages
 		{
 			// The unclamped bounds are kept for matching exceptions that were moved into the
 			// window from slots outside it.
-			DateTime dateTime = inicio;
-			DateTime dateTime2 = fim;
+			DateTime inicioPedido = inicio;
+			DateTime fimPedido = fim;
 			MCompromissoRecorrente recorrente = m.Recorrente;
-			ArrayList arrayList = new ArrayList();
+			ArrayList datasDaSerie = new ArrayList();
 			if (recorrente.dtInicioRecorrencia > inicio)
 			{
 				inicio = recorrente.dtInicioRecorrencia;
@@ -1206,15 +1205,15 @@ namespace TORMETO.LawOffice.Messages
 			}
 			// Daily and weekly steps with a count of 1, and the yearly scan, start at inicio.
 			// Generated dates may therefore carry inicio's time of day; later matching uses .Date.
-			DateTime dateTime3 = inicio;
+			DateTime data = inicio;
 			if (recorrente.nrTipoRecorrencia == TipoDeRecorrencia.Diaria)
 			{
 				if (recorrente.nrACada == 1)
 				{
-					while (dateTime3 <= fim)
+					while (data <= fim)
 					{
-						arrayList.Add(dateTime3);
-						dateTime3 = dateTime3.AddDays(1.0);
+						datasDaSerie.Add(data);
+						data = data.AddDays(1.0);
 					}
 				}
 				else
@@ -1222,14 +1221,14 @@ namespace TORMETO.LawOffice.Messages
 					// Intervals above 1 step from the series start so the phase stays fixed.
 					// Example: start on the 1st, every 3 days, window from the 5th: the 1st and
 					// 4th are skipped and the 7th is the first date returned.
-					dateTime3 = recorrente.dtInicioRecorrencia;
-					while (dateTime3 <= fim)
+					data = recorrente.dtInicioRecorrencia;
+					while (data <= fim)
 					{
-						if (dateTime3 >= inicio)
+						if (data >= inicio)
 						{
-							arrayList.Add(dateTime3);
+							datasDaSerie.Add(data);
 						}
-						dateTime3 = dateTime3.AddDays(recorrente.nrACada);
+						data = data.AddDays(recorrente.nrACada);
 					}
 				}
 			}
@@ -1237,37 +1236,37 @@ namespace TORMETO.LawOffice.Messages
 			{
 				if (recorrente.nrACada == 1)
 				{
-					while (dateTime3 <= fim)
+					while (data <= fim)
 					{
-						if (dateTime3.DayOfWeek == DayOfWeek.Sunday && recorrente.inDomingo)
+						if (data.DayOfWeek == DayOfWeek.Sunday && recorrente.inDomingo)
 						{
-							arrayList.Add(dateTime3);
+							datasDaSerie.Add(data);
 						}
-						if (dateTime3.DayOfWeek == DayOfWeek.Monday && recorrente.inSegundaFeira)
+						if (data.DayOfWeek == DayOfWeek.Monday && recorrente.inSegundaFeira)
 						{
-							arrayList.Add(dateTime3);
+							datasDaSerie.Add(data);
 						}
-						if (dateTime3.DayOfWeek == DayOfWeek.Tuesday && recorrente.inTercaFeira)
+						if (data.DayOfWeek == DayOfWeek.Tuesday && recorrente.inTercaFeira)
 						{
-							arrayList.Add(dateTime3);
+							datasDaSerie.Add(data);
 						}
-						if (dateTime3.DayOfWeek == DayOfWeek.Wednesday && recorrente.inQuartaFeira)
+						if (data.DayOfWeek == DayOfWeek.Wednesday && recorrente.inQuartaFeira)
 						{
-							arrayList.Add(dateTime3);
+							datasDaSerie.Add(data);
 						}
-						if (dateTime3.DayOfWeek == DayOfWeek.Thursday && recorrente.inQuintaFeira)
+						if (data.DayOfWeek == DayOfWeek.Thursday && recorrente.inQuintaFeira)
 						{
-							arrayList.Add(dateTime3);
+							datasDaSerie.Add(data);
 						}
-						if (dateTime3.DayOfWeek == DayOfWeek.Friday && recorrente.inSextaFeira)
+						if (data.DayOfWeek == DayOfWeek.Friday && recorrente.inSextaFeira)
 						{
-							arrayList.Add(dateTime3);
+							datasDaSerie.Add(data);
 						}
-						if (dateTime3.DayOfWeek == DayOfWeek.Saturday && recorrente.inSabado)
+						if (data.DayOfWeek == DayOfWeek.Saturday && recorrente.inSabado)
 						{
-							arrayList.Add(dateTime3);
+							datasDaSerie.Add(data);
 						}
-						dateTime3 = dateTime3.AddDays(1.0);
+						data = data.AddDays(1.0);
 					}
 				}
 				else
@@ -1275,86 +1274,86 @@ namespace TORMETO.LawOffice.Messages
 					// Walks 7 days, then skips (nrACada-1) weeks. Weeks are counted from
 					// dtInicioRecorrencia, not from calendar week boundaries. Example: nrACada 2
 					// visits days 0–6, then 14–20.
-					dateTime3 = recorrente.dtInicioRecorrencia;
-					int num = 0;
-					while (dateTime3 <= fim)
+					data = recorrente.dtInicioRecorrencia;
+					int diasNaSemana = 0;
+					while (data <= fim)
 					{
-						if (dateTime3 >= inicio)
+						if (data >= inicio)
 						{
-							if (dateTime3.DayOfWeek == DayOfWeek.Sunday && recorrente.inDomingo)
+							if (data.DayOfWeek == DayOfWeek.Sunday && recorrente.inDomingo)
 							{
-								arrayList.Add(dateTime3);
+								datasDaSerie.Add(data);
 							}
-							if (dateTime3.DayOfWeek == DayOfWeek.Monday && recorrente.inSegundaFeira)
+							if (data.DayOfWeek == DayOfWeek.Monday && recorrente.inSegundaFeira)
 							{
-								arrayList.Add(dateTime3);
+								datasDaSerie.Add(data);
 							}
-							if (dateTime3.DayOfWeek == DayOfWeek.Tuesday && recorrente.inTercaFeira)
+							if (data.DayOfWeek == DayOfWeek.Tuesday && recorrente.inTercaFeira)
 							{
-								arrayList.Add(dateTime3);
+								datasDaSerie.Add(data);
 							}
-							if (dateTime3.DayOfWeek == DayOfWeek.Wednesday && recorrente.inQuartaFeira)
+							if (data.DayOfWeek == DayOfWeek.Wednesday && recorrente.inQuartaFeira)
 							{
-								arrayList.Add(dateTime3);
+								datasDaSerie.Add(data);
 							}
-							if (dateTime3.DayOfWeek == DayOfWeek.Thursday && recorrente.inQuintaFeira)
+							if (data.DayOfWeek == DayOfWeek.Thursday && recorrente.inQuintaFeira)
 							{
-								arrayList.Add(dateTime3);
+								datasDaSerie.Add(data);
 							}
-							if (dateTime3.DayOfWeek == DayOfWeek.Friday && recorrente.inSextaFeira)
+							if (data.DayOfWeek == DayOfWeek.Friday && recorrente.inSextaFeira)
 							{
-								arrayList.Add(dateTime3);
+								datasDaSerie.Add(data);
 							}
-							if (dateTime3.DayOfWeek == DayOfWeek.Saturday && recorrente.inSabado)
+							if (data.DayOfWeek == DayOfWeek.Saturday && recorrente.inSabado)
 							{
-								arrayList.Add(dateTime3);
+								datasDaSerie.Add(data);
 							}
 						}
-						num++;
-						if (num >= 7)
+						diasNaSemana++;
+						if (diasNaSemana >= 7)
 						{
-							num = 0;
-							dateTime3 = dateTime3.AddDays((recorrente.nrACada - 1) * 7);
+							diasNaSemana = 0;
+							data = data.AddDays((recorrente.nrACada - 1) * 7);
 						}
-						dateTime3 = dateTime3.AddDays(1.0);
+						data = data.AddDays(1.0);
 					}
 				}
 			}
 			else if (recorrente.nrTipoRecorrencia == TipoDeRecorrencia.Mensal)
 			{
-				DateTime dateTime4 = recorrente.dtInicioRecorrencia;
+				DateTime inicioDoMes = recorrente.dtInicioRecorrencia;
 				// The loop steps from the first of the month so AddMonths never drifts. The day is
 				// clamped to the month length: day 31 becomes 28 in February 2023 and 30 in April.
-				dateTime4 = new DateTime(dateTime4.Year, dateTime4.Month, 1);
-				while (dateTime4 <= fim)
+				inicioDoMes = new DateTime(inicioDoMes.Year, inicioDoMes.Month, 1);
+				while (inicioDoMes <= fim)
 				{
-					dateTime3 = dateTime4;
-					int num2 = DateTime.DaysInMonth(dateTime4.Year, dateTime4.Month);
-					int num3 = (recorrente.nrDiaDoMes <= num2) ? recorrente.nrDiaDoMes : num2;
-					dateTime3 = new DateTime(dateTime4.Year, dateTime4.Month, num3);
-					if (dateTime3 >= inicio && dateTime3 <= fim)
+					data = inicioDoMes;
+					int diasNoMes = DateTime.DaysInMonth(inicioDoMes.Year, inicioDoMes.Month);
+					int dia = (recorrente.nrDiaDoMes <= diasNoMes) ? recorrente.nrDiaDoMes : diasNoMes;
+					data = new DateTime(inicioDoMes.Year, inicioDoMes.Month, dia);
+					if (data >= inicio && data <= fim)
 					{
-						arrayList.Add(dateTime3);
+						datasDaSerie.Add(data);
 					}
-					dateTime4 = dateTime4.AddMonths(recorrente.nrACada);
+					inicioDoMes = inicioDoMes.AddMonths(recorrente.nrACada);
 				}
 			}
 			else if (recorrente.nrTipoRecorrencia == TipoDeRecorrencia.Anual)
 			{
 				// Scans day by day. A series set to 29 February only yields dates in leap years.
-				while (dateTime3 <= fim)
+				while (data <= fim)
 				{
-					if (dateTime3.Month == recorrente.nrMesDoAno && dateTime3.Day == recorrente.nrDiaDoMes)
+					if (data.Month == recorrente.nrMesDoAno && data.Day == recorrente.nrDiaDoMes)
 					{
-						arrayList.Add(dateTime3);
+						datasDaSerie.Add(data);
 					}
-					dateTime3 = dateTime3.AddDays(1.0);
+					data = data.AddDays(1.0);
 				}
 			}
-			DateTime[] array = (DateTime[])arrayList.ToArray(typeof(DateTime));
-			ArrayList arrayList2 = new ArrayList();
-			ArrayList arrayList3 = new ArrayList();
-			if (array != null && array.Length != 0)
+			DateTime[] datas = (DateTime[])datasDaSerie.ToArray(typeof(DateTime));
+			ArrayList excecoesUsadas = new ArrayList();
+			ArrayList resultado = new ArrayList();
+			if (datas != null && datas.Length != 0)
 			{
 				if (m.Excecoes == null)
 				{
@@ -1363,29 +1362,29 @@ namespace TORMETO.LawOffice.Messages
 					m.Excecoes = new MExcecaoCompromisso[0];
 				}
 				MessageHelper.MessageIdsCollection messageIdsCollection = new MessageHelper.MessageIdsCollection(m.Excecoes, "dtSerie");
-				for (int i = 0; i < array.Length; i++)
+				for (int i = 0; i < datas.Length; i++)
 				{
 					// Exceptions are matched by their original series slot. Only the first
 					// exception for a slot counts. A deleted exception removes the slot entirely;
 					// otherwise the slot moves to the exception's own date.
-					MExcecaoCompromisso[] array2 = (MExcecaoCompromisso[])messageIdsCollection.GetArray(array[i].Date);
+					MExcecaoCompromisso[] excecoesDoSlot = (MExcecaoCompromisso[])messageIdsCollection.GetArray(datas[i].Date);
 					DataVerificaExcecao dataVerificaExcecao = new DataVerificaExcecao();
-					if (array2 != null && array2.Length != 0)
+					if (excecoesDoSlot != null && excecoesDoSlot.Length != 0)
 					{
-						if (!array2[0].nrOcorrenciaExcluida)
+						if (!excecoesDoSlot[0].nrOcorrenciaExcluida)
 						{
-							array[i] = array2[0].dtCompromisso;
-							dataVerificaExcecao.Data = array[i];
-							arrayList2.Add(array2[0]);
+							datas[i] = excecoesDoSlot[0].dtCompromisso;
+							dataVerificaExcecao.Data = datas[i];
+							excecoesUsadas.Add(excecoesDoSlot[0]);
 							dataVerificaExcecao.isExcecao = true;
-							arrayList3.Add(dataVerificaExcecao);
+							resultado.Add(dataVerificaExcecao);
 						}
 					}
 					else
 					{
-						dataVerificaExcecao.Data = array[i];
+						dataVerificaExcecao.Data = datas[i];
 						dataVerificaExcecao.isExcecao = false;
-						arrayList3.Add(dataVerificaExcecao);
+						resultado.Add(dataVerificaExcecao);
 					}
 				}
 			}
@@ -1398,16 +1397,16 @@ namespace TORMETO.LawOffice.Messages
 					// Exceptions whose slot fell outside the window still appear if their moved
 					// date lies within the requested days. These are compared by .Date against the
 					// unclamped bounds. Deleted and already matched exceptions are skipped.
-					if (!arrayList2.Contains(mExcecaoCompromisso) && !mExcecaoCompromisso.nrOcorrenciaExcluida && mExcecaoCompromisso.dtCompromisso.Date >= dateTime.Date && mExcecaoCompromisso.dtCompromisso.Date <= dateTime2.Date)
+					if (!excecoesUsadas.Contains(mExcecaoCompromisso) && !mExcecaoCompromisso.nrOcorrenciaExcluida && mExcecaoCompromisso.dtCompromisso.Date >= inicioPedido.Date && mExcecaoCompromisso.dtCompromisso.Date <= fimPedido.Date)
 					{
-						DataVerificaExcecao dataVerificaExcecao2 = new DataVerificaExcecao();
-						dataVerificaExcecao2.Data = mExcecaoCompromisso.dtCompromisso;
-						dataVerificaExcecao2.isExcecao = true;
-						arrayList3.Add(dataVerificaExcecao2);
+						DataVerificaExcecao excecaoMovida = new DataVerificaExcecao();
+						excecaoMovida.Data = mExcecaoCompromisso.dtCompromisso;
+						excecaoMovida.isExcecao = true;
+						resultado.Add(excecaoMovida);
 					}
 				}
 			}
-			return (DataVerificaExcecao[])arrayList3.ToArray(typeof(DataVerificaExcecao));
+			return (DataVerificaExcecao[])resultado.ToArray(typeof(DataVerificaExcecao));
 		}
 
 		/// <summary>
@@ -1423,16 +1422,16 @@ namespace TORMETO.LawOffice.Messages
 				MAnexoCompromisso mAnexoCompromisso = anexosACopiar[i];
 				if (mAnexoCompromisso.dtSerie == DateTime.MinValue || mAnexoCompromisso.dtSerie == excecaoAtual.dtSerie)
 				{
-					MAnexoCompromisso mAnexoCompromisso2 = new MAnexoCompromisso();
-					mAnexoCompromisso2.cdCompromisso = mAnexoCompromisso.cdCompromisso;
-					mAnexoCompromisso2.dsNome = mAnexoCompromisso.dsNome;
-					mAnexoCompromisso2.dtAnexo = mAnexoCompromisso.dtAnexo;
-					mAnexoCompromisso2.dsNomeArquivo = mAnexoCompromisso.dsNomeArquivo;
-					mAnexoCompromisso2.dsTipoConteudo = mAnexoCompromisso.dsTipoConteudo;
-					mAnexoCompromisso2.dnArquivo = mAnexoCompromisso.dnArquivo;
-					mAnexoCompromisso2.tamanhoDoArquivo = mAnexoCompromisso.tamanhoDoArquivo;
-					mAnexoCompromisso2.dsKeyName = mAnexoCompromisso.dsKeyName;
-					list.Add(mAnexoCompromisso2);
+					MAnexoCompromisso copia = new MAnexoCompromisso();
+					copia.cdCompromisso = mAnexoCompromisso.cdCompromisso;
+					copia.dsNome = mAnexoCompromisso.dsNome;
+					copia.dtAnexo = mAnexoCompromisso.dtAnexo;
+					copia.dsNomeArquivo = mAnexoCompromisso.dsNomeArquivo;
+					copia.dsTipoConteudo = mAnexoCompromisso.dsTipoConteudo;
+					copia.dnArquivo = mAnexoCompromisso.dnArquivo;
+					copia.tamanhoDoArquivo = mAnexoCompromisso.tamanhoDoArquivo;
+					copia.dsKeyName = mAnexoCompromisso.dsKeyName;
+					list.Add(copia);
 				}
 			}
 			return list.ToArray();
