@@ -9,10 +9,10 @@ namespace TORMETO.LawOffice.Messages
     /// Maps the TProcesso table and left-joins through the group link to the billing group, so a
     /// case with no group still returns a row and its group fields keep their defaults.
     /// </summary>
-    [MDefaultTableName("TProcesso")]
-    [MJoin(typeof(MInfoCobrancaProcesso), "cdProcesso", Framework.Data.JoinType.LeftJoin,
+    [DefaultTableName("TProcesso")]
+    [Join(typeof(MInfoCobrancaProcesso), "cdProcesso", Framework.Data.JoinType.LeftJoin,
            typeof(MGrupoProcessoCobrancaProcesso), "cdProcesso")]
-    [MJoin(typeof(MGrupoProcessoCobrancaProcesso), "cdGrupoDeProcessosParaCobranca", Framework.Data.JoinType.LeftJoin,
+    [Join(typeof(MGrupoProcessoCobrancaProcesso), "cdGrupoDeProcessosParaCobranca", Framework.Data.JoinType.LeftJoin,
            typeof(MGrupoDeProcessosParaCobranca), "cdGrupoDeProcessosParaCobranca")]
     [Serializable]
     public class MInfoCobrancaProcesso: IMessage
@@ -36,8 +36,8 @@ namespace TORMETO.LawOffice.Messages
         /// real zero.
         /// </summary>
         private int _cdProcesso = Int32.MinValue;
-        [MPrimaryKeyAttribute]
-        [MIdentityAttribute]
+        [PrimaryKeyAttribute]
+        [IdentityAttribute]
         public int cdProcesso
         {
             get { return _cdProcesso; }
@@ -52,7 +52,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         private int _cdGrupo = Int32.MinValue;
-        [MDataReference(typeof(MGrupoDeProcessosParaCobranca), "cdGrupoDeProcessosParaCobranca")]
+        [DataReference(typeof(MGrupoDeProcessosParaCobranca), "cdGrupoDeProcessosParaCobranca")]
         public int cdGrupo
         {
             get { return _cdGrupo; }
@@ -68,7 +68,7 @@ namespace TORMETO.LawOffice.Messages
             set { _inUsaRegrasDeCobrancaDoCliente = value; }
         }
 
-        [MDataReference(typeof(MGrupoDeProcessosParaCobranca), "inUsaRegrasDeCobrancaDoCliente")]
+        [DataReference(typeof(MGrupoDeProcessosParaCobranca), "inUsaRegrasDeCobrancaDoCliente")]
         public bool inGrupoUsaRegrasDeCobrancaDoCliente
         {
             get { return _inGrupoUsaRegrasDeCobrancaDoCliente; }
@@ -79,7 +79,7 @@ namespace TORMETO.LawOffice.Messages
         /// Computed rather than filled from a column: true when either the group or the case uses
         /// the client's billing rules.
         /// </summary>
-        [MNoAutoDataLayerFill]
+        [NoAutoDataLayerFill]
         public bool inGrupoOuProcessoUsaRegraDoCliente
         {
             get { return _inGrupoUsaRegrasDeCobrancaDoCliente || inUsaRegrasDeCobrancaDoCliente; }

@@ -9,8 +9,8 @@ namespace TORMETO.LawOffice.Messages
     /// The inner join on cdCliente drops any case whose client row is missing, so every result has
     /// a client name to show.
     /// </summary>
-    [MDefaultTableName("TProcesso")]
-    [MJoin(typeof(MProcessoCliente), "cdCliente", Framework.Data.JoinType.InnerJoin,
+    [DefaultTableName("TProcesso")]
+    [Join(typeof(MProcessoCliente), "cdCliente", Framework.Data.JoinType.InnerJoin,
            typeof(MCliente), "cdCliente")]
     [Serializable]
     public class MProcessoCliente : IMessage
@@ -50,7 +50,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         private string _dsNomeCliente;
-        [MDataReference(typeof(MCliente), "dsNome")]
+        [DataReference(typeof(MCliente), "dsNome")]
         public string dsNomeCliente
         {
             get { return _dsNomeCliente; }

@@ -8,12 +8,12 @@ namespace TORMETO.LawOffice.Messages
     /// Left-joins all three event tables on cdProcesso, so one case with several events produces
     /// one row per combination of matches.
     /// </summary>
-    [MDefaultTableName("TProcesso")]
-    [MJoin(typeof(MProcessoComTituloCobranca), "cdProcesso", Framework.Data.JoinType.LeftJoin,
+    [DefaultTableName("TProcesso")]
+    [Join(typeof(MProcessoComTituloCobranca), "cdProcesso", Framework.Data.JoinType.LeftJoin,
            typeof(MAtividadeExterna), "cdProcesso")]
-    [MJoin(typeof(MProcessoComTituloCobranca), "cdProcesso", Framework.Data.JoinType.LeftJoin,
+    [Join(typeof(MProcessoComTituloCobranca), "cdProcesso", Framework.Data.JoinType.LeftJoin,
            typeof(MCompromisso), "cdProcesso")]
-    [MJoin(typeof(MProcessoComTituloCobranca), "cdProcesso", Framework.Data.JoinType.LeftJoin,
+    [Join(typeof(MProcessoComTituloCobranca), "cdProcesso", Framework.Data.JoinType.LeftJoin,
            typeof(MCompromissoAudiencia), "cdProcesso")]
     [Serializable]
     public class MProcessoComTituloCobranca : MProcessoSimplesBase
@@ -29,7 +29,7 @@ namespace TORMETO.LawOffice.Messages
         #region Propriedades...
 
         private int _cdTituloCobrancaAtividadeExterna = Int32.MinValue;
-        [MDataReference(typeof(MAtividadeExterna), "cdTituloCobranca")]
+        [DataReference(typeof(MAtividadeExterna), "cdTituloCobranca")]
         public int cdTituloCobrancaAtividadeExterna
         {
             get { return _cdTituloCobrancaAtividadeExterna; }
@@ -37,7 +37,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         private int _cdTituloCobrancaAudiencia = Int32.MinValue;
-        [MDataReference(typeof(MCompromissoAudiencia), "cdTituloCobranca")]
+        [DataReference(typeof(MCompromissoAudiencia), "cdTituloCobranca")]
         public int cdTituloCobrancaAudiencia
         {
             get { return _cdTituloCobrancaAudiencia; }
@@ -45,7 +45,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         private int _cdTituloCobrancaCompromisso = Int32.MinValue;
-        [MDataReference(typeof(MCompromisso), "cdTituloCobranca")]
+        [DataReference(typeof(MCompromisso), "cdTituloCobranca")]
         public int cdTituloCobrancaCompromisso
         {
             get { return _cdTituloCobrancaCompromisso; }
@@ -53,7 +53,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         private int _cdAtividadeExterna = Int32.MinValue;
-        [MDataReference(typeof(MAtividadeExterna), "cdAtividadeExterna")]
+        [DataReference(typeof(MAtividadeExterna), "cdAtividadeExterna")]
         public int cdAtividadeExterna
         {
             get { return _cdAtividadeExterna; }
@@ -61,7 +61,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         private int _cdCompromisso = Int32.MinValue;
-        [MDataReference(typeof(MCompromisso), "cdCompromisso")]
+        [DataReference(typeof(MCompromisso), "cdCompromisso")]
         public int cdCompromisso
         {
             get { return _cdCompromisso; }
@@ -69,7 +69,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         private int _cdCompromissoAudiencia = Int32.MinValue;
-        [MDataReference(typeof(MCompromissoAudiencia), "cdCompromissoAudiencia")]
+        [DataReference(typeof(MCompromissoAudiencia), "cdCompromissoAudiencia")]
         public int cdCompromissoAudiencia
         {
             get { return _cdCompromissoAudiencia; }
@@ -77,7 +77,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         private TipoDeCompromisso _nrTipoCompromisso = TipoDeCompromisso.None;
-        [MDataReference(typeof(MCompromisso), "nrTipo")]
+        [DataReference(typeof(MCompromisso), "nrTipo")]
         public TipoDeCompromisso nrTipoCompromisso
         {
             get { return _nrTipoCompromisso; }
@@ -88,7 +88,7 @@ namespace TORMETO.LawOffice.Messages
         /// Key for telling rows apart. Missing billing ids become 0. Example: case 5 with external
         /// title 7 and activity 12 gives "5_7_0_0_12".
         /// </summary>
-        [MNoAutoDataLayerFill]
+        [NoAutoDataLayerFill]
         public String dsChaveUnica
         {
             get
@@ -109,7 +109,7 @@ namespace TORMETO.LawOffice.Messages
         /// Checked in fixed order: external activity, then hearing, then deadline or publication. A
         /// row carrying several titles takes the first match.
         /// </summary>
-        [MNoAutoDataLayerFill]
+        [NoAutoDataLayerFill]
         public TipoEventoDeCobranca nrTipoEventoDeCobranca
         {
             get
@@ -136,7 +136,7 @@ namespace TORMETO.LawOffice.Messages
         /// Takes the first event id set, in the order activity, commitment, hearing; Int32.MinValue
         /// when none is set.
         /// </summary>
-        [MNoAutoDataLayerFill]
+        [NoAutoDataLayerFill]
         public int cdCompromissoOrigem
         {
             get

@@ -8,8 +8,8 @@ namespace TORMETO.LawOffice.Messages
     /// <summary>
     /// The inner join keeps only cases that have an external activity.
     /// </summary>
-    [MDefaultTableName("TProcesso")]
-    [MJoin(typeof(MProcessoComTituloCobranca), "cdProcesso", Framework.Data.JoinType.InnerJoin,
+    [DefaultTableName("TProcesso")]
+    [Join(typeof(MProcessoComTituloCobranca), "cdProcesso", Framework.Data.JoinType.InnerJoin,
            typeof(MAtividadeExterna), "cdProcesso")]
     [Serializable]
     public class MProcessoComTituloCobrancaAtividadeExterna : IMessage, IProcessoCompromissoTituloCobranca
@@ -24,7 +24,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         private int _cdTituloCobrancaAtividadeExterna = Int32.MinValue;
-        [MDataReference(typeof(MAtividadeExterna), "cdTituloCobranca")]
+        [DataReference(typeof(MAtividadeExterna), "cdTituloCobranca")]
         public int cdTituloCobrancaAtividadeExterna
         {
             get { return _cdTituloCobrancaAtividadeExterna; }
@@ -32,7 +32,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         private int _cdAtividadeExterna = Int32.MinValue;
-        [MDataReference(typeof(MAtividadeExterna), "cdAtividadeExterna")]
+        [DataReference(typeof(MAtividadeExterna), "cdAtividadeExterna")]
         public int cdAtividadeExterna
         {
             get { return _cdAtividadeExterna; }
@@ -40,7 +40,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         private DateTime _dtCriacao = DateTime.MinValue;
-        [MDataReference(typeof(MAtividadeExterna), "dtCriacao")]
+        [DataReference(typeof(MAtividadeExterna), "dtCriacao")]
         public DateTime dtCriacao
         {
             get { return _dtCriacao; }
@@ -48,7 +48,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         private DateTime _dtAgendamento = DateTime.MinValue;
-        [MDataReference(typeof(MAtividadeExterna), "dtAtividade")]
+        [DataReference(typeof(MAtividadeExterna), "dtAtividade")]
         public DateTime dtAgendamento
         {
             get { return _dtAgendamento; }
@@ -59,7 +59,7 @@ namespace TORMETO.LawOffice.Messages
         /// The prefix keeps these keys apart from other event kinds. Unset ids print as
         /// Int32.MinValue, not 0. Example: "AT.EXTERNA_5_7_12".
         /// </summary>
-        [MNoAutoDataLayerFill]
+        [NoAutoDataLayerFill]
         public String dsChaveUnica
         {
             get { return String.Format("AT.EXTERNA_{0}_{1}_{2}", cdProcesso, cdTituloCobrancaAtividadeExterna, cdCompromissoOrigem); }
@@ -68,7 +68,7 @@ namespace TORMETO.LawOffice.Messages
         /// <summary>
         /// Only external activities can be returned here; without a billing title it gives None.
         /// </summary>
-        [MNoAutoDataLayerFill]
+        [NoAutoDataLayerFill]
         public TipoEventoDeCobranca nrTipoEventoDeCobranca
         {
             get
@@ -80,7 +80,7 @@ namespace TORMETO.LawOffice.Messages
             }
         }
 
-        [MNoAutoDataLayerFill]
+        [NoAutoDataLayerFill]
         public int cdCompromissoOrigem
         {
             get
@@ -95,7 +95,7 @@ namespace TORMETO.LawOffice.Messages
         /// <summary>
         /// Exposes the activity title under the shared name the interface expects.
         /// </summary>
-        [MNoAutoDataLayerFill]
+        [NoAutoDataLayerFill]
         public Int32 cdTituloCobranca
         {
             get { return cdTituloCobrancaAtividadeExterna; }

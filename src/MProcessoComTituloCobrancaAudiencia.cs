@@ -9,8 +9,8 @@ namespace TORMETO.LawOffice.Messages
     /// A left join, so a case with no hearing still gives one row, with the hearing fields at
     /// Int32.MinValue.
     /// </summary>
-    [MDefaultTableName("TProcesso")]
-    [MJoin(typeof(MProcessoComTituloCobranca), "cdProcesso", Framework.Data.JoinType.LeftJoin,
+    [DefaultTableName("TProcesso")]
+    [Join(typeof(MProcessoComTituloCobranca), "cdProcesso", Framework.Data.JoinType.LeftJoin,
            typeof(MCompromissoAudiencia), "cdProcesso")]
     [Serializable]
     public class MProcessoComTituloCobrancaAudiencia : IMessage, IProcessoCompromissoTituloCobranca
@@ -25,7 +25,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         private int _cdTituloCobrancaAudiencia = Int32.MinValue;
-        [MDataReference(typeof(MCompromissoAudiencia), "cdTituloCobranca")]
+        [DataReference(typeof(MCompromissoAudiencia), "cdTituloCobranca")]
         public int cdTituloCobrancaAudiencia
         {
             get { return _cdTituloCobrancaAudiencia; }
@@ -33,7 +33,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         private int _cdCompromissoAudiencia = Int32.MinValue;
-        [MDataReference(typeof(MCompromissoAudiencia), "cdCompromissoAudiencia")]
+        [DataReference(typeof(MCompromissoAudiencia), "cdCompromissoAudiencia")]
         public int cdCompromissoAudiencia
         {
             get { return _cdCompromissoAudiencia; }
@@ -41,7 +41,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         private DateTime _dtCriacao = DateTime.MinValue;
-        [MDataReference(typeof(MCompromissoAudiencia), "dtCriacao")]
+        [DataReference(typeof(MCompromissoAudiencia), "dtCriacao")]
         public DateTime dtCriacao
         {
             get { return _dtCriacao; }
@@ -49,7 +49,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         private DateTime _dtAgendamento = DateTime.MinValue;
-        [MDataReference(typeof(MCompromissoAudiencia), "dtAtividade")]
+        [DataReference(typeof(MCompromissoAudiencia), "dtAtividade")]
         public DateTime dtAgendamento
         {
             get { return _dtAgendamento; }
@@ -60,7 +60,7 @@ namespace TORMETO.LawOffice.Messages
         /// Prefixed to keep hearing keys apart. An empty join prints Int32.MinValue. Example:
         /// "AUDIENCIA_5_3_9".
         /// </summary>
-        [MNoAutoDataLayerFill]
+        [NoAutoDataLayerFill]
         public String dsChaveUnica
         {
             get { return String.Format("AUDIENCIA_{0}_{1}_{2}", cdProcesso, cdTituloCobrancaAudiencia, cdCompromissoOrigem); }
@@ -69,7 +69,7 @@ namespace TORMETO.LawOffice.Messages
         /// <summary>
         /// None whenever the hearing has no billing title.
         /// </summary>
-        [MNoAutoDataLayerFill]
+        [NoAutoDataLayerFill]
         public TipoEventoDeCobranca nrTipoEventoDeCobranca
         {
             get
@@ -81,7 +81,7 @@ namespace TORMETO.LawOffice.Messages
             }
         }
 
-        [MNoAutoDataLayerFill]
+        [NoAutoDataLayerFill]
         public int cdCompromissoOrigem
         {
             get
@@ -96,7 +96,7 @@ namespace TORMETO.LawOffice.Messages
         /// <summary>
         /// Exposes the hearing title under the interface's shared name.
         /// </summary>
-        [MNoAutoDataLayerFill]
+        [NoAutoDataLayerFill]
         public Int32 cdTituloCobranca
         {
             get { return cdTituloCobrancaAudiencia; }

@@ -9,8 +9,8 @@ namespace TORMETO.LawOffice.Messages
     /// A left join, so cases without commitments still come back, with the fields at their
     /// defaults.
     /// </summary>
-    [MDefaultTableName("TProcesso")]
-    [MJoin(typeof(MProcessoComTituloCobranca), "cdProcesso", Framework.Data.JoinType.LeftJoin,
+    [DefaultTableName("TProcesso")]
+    [Join(typeof(MProcessoComTituloCobranca), "cdProcesso", Framework.Data.JoinType.LeftJoin,
            typeof(MCompromisso), "cdProcesso")]
     [Serializable]
     public class MProcessoComTituloCobrancaPrazoPublicacao : IMessage, IProcessoCompromissoTituloCobranca
@@ -18,7 +18,7 @@ namespace TORMETO.LawOffice.Messages
         #region Propriedades...
 
         private int _cdTituloCobranca = Int32.MinValue;
-        [MDataReference(typeof(MCompromisso), "cdTituloCobranca")]
+        [DataReference(typeof(MCompromisso), "cdTituloCobranca")]
         public int cdTituloCobranca
         {
             get { return _cdTituloCobranca; }
@@ -26,7 +26,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         private int _cdCompromisso = Int32.MinValue;
-        [MDataReference(typeof(MCompromisso), "cdCompromisso")]
+        [DataReference(typeof(MCompromisso), "cdCompromisso")]
         public int cdCompromisso
         {
             get { return _cdCompromisso; }
@@ -41,7 +41,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         private TipoDeCompromisso _nrTipoCompromisso = TipoDeCompromisso.None;
-        [MDataReference(typeof(MCompromisso), "nrTipo")]
+        [DataReference(typeof(MCompromisso), "nrTipo")]
         public TipoDeCompromisso nrTipoCompromisso
         {
             get { return _nrTipoCompromisso; }
@@ -49,7 +49,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         private DateTime _dtCriacao = DateTime.MinValue;
-        [MDataReference(typeof(MCompromisso), "dtCriacao")]
+        [DataReference(typeof(MCompromisso), "dtCriacao")]
         public DateTime dtCriacao
         {
             get { return _dtCriacao; }
@@ -57,7 +57,7 @@ namespace TORMETO.LawOffice.Messages
         }
 
         private DateTime _dtAgendamento = DateTime.MinValue;
-        [MDataReference(typeof(MCompromisso), "dtCompromisso")]
+        [DataReference(typeof(MCompromisso), "dtCompromisso")]
         public DateTime dtAgendamento
         {
             get { return _dtAgendamento; }
@@ -68,7 +68,7 @@ namespace TORMETO.LawOffice.Messages
         /// Any type other than deadline, None included, gets the "Publicacao" prefix. Example:
         /// deadline, case 5, title 4, commitment 8 gives "Prazo_5_4_8".
         /// </summary>
-        [MNoAutoDataLayerFill]
+        [NoAutoDataLayerFill]
         public String dsChaveUnica
         {
             get { return String.Format("{0}_{1}_{2}_{3}", nrTipoCompromisso == TipoDeCompromisso.Prazo ? "Prazo" : "Publicacao", cdProcesso, cdTituloCobranca, cdCompromissoOrigem); }
@@ -78,7 +78,7 @@ namespace TORMETO.LawOffice.Messages
         /// Needs a billing title first; a titled commitment of some other type gives
         /// PorComprimisso.
         /// </summary>
-        [MNoAutoDataLayerFill]
+        [NoAutoDataLayerFill]
         public TipoEventoDeCobranca nrTipoEventoDeCobranca
         {
             get
@@ -99,7 +99,7 @@ namespace TORMETO.LawOffice.Messages
         /// <summary>
         /// Int32.MinValue when the join found no commitment.
         /// </summary>
-        [MNoAutoDataLayerFill]
+        [NoAutoDataLayerFill]
         public int cdCompromissoOrigem
         {
             get

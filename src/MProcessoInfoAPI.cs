@@ -7,8 +7,8 @@ namespace TORMETO.LawOffice.Messages
     /// <summary>
     /// The inner join on cdResponsavel drops cases with no matching employee row.
     /// </summary>
-    [MDefaultTableName("TProcesso")]
-    [MJoin(typeof(MProcessoInfoAPI), "cdResponsavel", Framework.Data.JoinType.InnerJoin,
+    [DefaultTableName("TProcesso")]
+    [Join(typeof(MProcessoInfoAPI), "cdResponsavel", Framework.Data.JoinType.InnerJoin,
            typeof(MFuncionarioBase), "cdFuncionario")]
     [Serializable]
     public class MProcessoInfoAPI : MProcessoBase
@@ -26,14 +26,14 @@ namespace TORMETO.LawOffice.Messages
         /// <summary>
         /// References MPasta, which no join on this class brings in.
         /// </summary>
-        [MDataReference(typeof(MPasta), "dsAssunto")]
+        [DataReference(typeof(MPasta), "dsAssunto")]
         public string dsAssunto
         {
             get { return _dsAssunto; }
             set { _dsAssunto = value; }
         }
 
-        [MDataReference(typeof(MPasta), "nrPasta")]
+        [DataReference(typeof(MPasta), "nrPasta")]
         public int nrPasta
         {
             get { return _nrPasta; }
@@ -45,7 +45,7 @@ namespace TORMETO.LawOffice.Messages
         /// dsNome.
         /// </summary>
         [ColumnAttributes("dsNomeResponsavel", typeof(string), false)]
-        [MDataReference(typeof(MFuncionarioBase), "dsNome")]
+        [DataReference(typeof(MFuncionarioBase), "dsNome")]
         public string dsNomeResponsavel
         {
             get { return _dsNomeResponsavel; }

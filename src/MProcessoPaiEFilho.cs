@@ -8,7 +8,7 @@ namespace TORMETO.LawOffice.Messages
     /// Holds just the key and the parent key, for reading or saving the parent-child link between
     /// cases.
     /// </summary>
-    [MDefaultTableName("TProcesso")]
+    [DefaultTableName("TProcesso")]
     [Serializable]
     public class MProcessoPaiEFilho : IMessage
     {
@@ -24,8 +24,8 @@ namespace TORMETO.LawOffice.Messages
         #region Propriedades...
 
         private int _cdProcesso = Int32.MinValue;
-        [MPrimaryKey]
-        [MIdentity]
+        [PrimaryKey]
+        [Identity]
         public int cdProcesso
         {
             get { return _cdProcesso; }

@@ -8,12 +8,12 @@ namespace TORMETO.LawOffice.Messages
     /// All three joins are left joins, so a case with no folder, client or area still comes back,
     /// with those fields left at their defaults.
     /// </summary>
-    [MDefaultTableName("TProcesso")]
-    [MJoin(typeof(MProcessoSimples), "cdPasta", Framework.Data.JoinType.LeftJoin,
+    [DefaultTableName("TProcesso")]
+    [Join(typeof(MProcessoSimples), "cdPasta", Framework.Data.JoinType.LeftJoin,
            typeof(MPasta), "cdPasta")]
-    [MJoin(typeof(MProcessoSimples), "cdCliente", Framework.Data.JoinType.LeftJoin,
+    [Join(typeof(MProcessoSimples), "cdCliente", Framework.Data.JoinType.LeftJoin,
            typeof(MClienteBase), "cdCliente")]
-    [MJoin(typeof(MProcessoSimples), "cdArea", Framework.Data.JoinType.LeftJoin,
+    [Join(typeof(MProcessoSimples), "cdArea", Framework.Data.JoinType.LeftJoin,
            typeof(MArea), "cdArea")]
     [Serializable]
     public class MProcessoSimplesTraducao : MProcessoSimples
@@ -33,7 +33,7 @@ namespace TORMETO.LawOffice.Messages
         /// <summary>
         /// Filled by the caller, never by the data layer; when set, it replaces the base type text.
         /// </summary>
-        [MNoAutoDataLayerFill]
+        [NoAutoDataLayerFill]
         public string nrTipoTraduzido
         {
             get { return _nrTipoTraduzido; }
@@ -44,7 +44,7 @@ namespace TORMETO.LawOffice.Messages
         /// Hides the base property with new, so the translation only shows through a reference
         /// typed as this class; a base-typed reference still gets the untranslated text.
         /// </summary>
-        [MNoAutoDataLayerFill]
+        [NoAutoDataLayerFill]
         public new string nrTipoText
         {
             get
@@ -55,28 +55,28 @@ namespace TORMETO.LawOffice.Messages
             }
         }
 
-        [MDataReference(typeof(MPasta), "dsAssunto")]
+        [DataReference(typeof(MPasta), "dsAssunto")]
         public string dsPastaAssunto
         {
             get { return _dsPastaAssunto; }
             set { _dsPastaAssunto = value; }
         }
 
-        [MDataReference(typeof(MPasta), "nrPasta")]
+        [DataReference(typeof(MPasta), "nrPasta")]
         public int nrPasta
         {
             get { return _nrPasta; }
             set { _nrPasta = value; }
         }
 
-        [MDataReference(typeof(MClienteBase), "nrCliente")]
+        [DataReference(typeof(MClienteBase), "nrCliente")]
         public int nrCliente
         {
             get { return _nrCliente; }
             set { _nrCliente = value; }
         }
 
-        [MDataReference(typeof(MArea), "dsNome")]
+        [DataReference(typeof(MArea), "dsNome")]
         public string dsNomeArea
         {
             get { return _dsAreaNome; }
@@ -89,12 +89,12 @@ namespace TORMETO.LawOffice.Messages
     /// Same shape as MProcessoSimplesTraducao, except the client join goes to MClienteBase11 while
     /// nrCliente still names MClienteBase.
     /// </summary>
-    [MDefaultTableName("TProcesso")]
-    [MJoin(typeof(MProcessoSimples), "cdPasta", Framework.Data.JoinType.LeftJoin,
+    [DefaultTableName("TProcesso")]
+    [Join(typeof(MProcessoSimples), "cdPasta", Framework.Data.JoinType.LeftJoin,
         typeof(MPasta), "cdPasta")]
-    [MJoin(typeof(MProcessoSimples), "cdCliente", Framework.Data.JoinType.LeftJoin,
+    [Join(typeof(MProcessoSimples), "cdCliente", Framework.Data.JoinType.LeftJoin,
         typeof(MClienteBase11), "cdCliente")]
-    [MJoin(typeof(MProcessoSimples), "cdArea", Framework.Data.JoinType.LeftJoin,
+    [Join(typeof(MProcessoSimples), "cdArea", Framework.Data.JoinType.LeftJoin,
            typeof(MArea), "cdArea")]
     [Serializable]
     public class MProcessoSimplesTraducaoCompativel : MProcessoSimples
@@ -112,7 +112,7 @@ namespace TORMETO.LawOffice.Messages
 
         #region Propriedades...
 
-        [MNoAutoDataLayerFill]
+        [NoAutoDataLayerFill]
         public string nrTipoTraduzido
         {
             get { return _nrTipoTraduzido; }
@@ -123,7 +123,7 @@ namespace TORMETO.LawOffice.Messages
         /// <summary>
         /// Not read from the database; it stays Int32.MinValue unless the caller sets it.
         /// </summary>
-        [MNoAutoDataLayerFill]
+        [NoAutoDataLayerFill]
         public int cdContrato
         {
             get { return _cdContrato; }
@@ -134,7 +134,7 @@ namespace TORMETO.LawOffice.Messages
         /// Hidden with new as in MProcessoSimplesTraducao; falls back to the base text while no
         /// translation is set.
         /// </summary>
-        [MNoAutoDataLayerFill]
+        [NoAutoDataLayerFill]
         public new string nrTipoText
         {
             get
@@ -145,28 +145,28 @@ namespace TORMETO.LawOffice.Messages
             }
         }
 
-        [MDataReference(typeof(MPasta), "dsAssunto")]
+        [DataReference(typeof(MPasta), "dsAssunto")]
         public string dsPastaAssunto
         {
             get { return _dsPastaAssunto; }
             set { _dsPastaAssunto = value; }
         }
 
-        [MDataReference(typeof(MPasta), "nrPasta")]
+        [DataReference(typeof(MPasta), "nrPasta")]
         public int nrPasta
         {
             get { return _nrPasta; }
             set { _nrPasta = value; }
         }
 
-        [MDataReference(typeof(MClienteBase), "nrCliente")]
+        [DataReference(typeof(MClienteBase), "nrCliente")]
         public int nrCliente
         {
             get { return _nrCliente; }
             set { _nrCliente = value; }
         }
 
-        [MDataReference(typeof(MArea), "dsNome")]
+        [DataReference(typeof(MArea), "dsNome")]
         public string dsNomeArea
         {
             get { return _dsAreaNome; }

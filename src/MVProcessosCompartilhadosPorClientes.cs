@@ -6,7 +6,7 @@ namespace TORMETO.LawOffice.Messages
     /// <summary>
     /// Reads the VProcessosCompartilhadosPorClientes view rather than a table.
     /// </summary>
-    [MDefaultTableName("VProcessosCompartilhadosPorClientes")]
+    [DefaultTableName("VProcessosCompartilhadosPorClientes")]
     [Serializable]
     public class MVProcessosCompartilhadosPorClientes : Framework.IMessage
     {

@@ -26,12 +26,6 @@ namespace TORMETO.Framework.Data.AutoDataLayer.MessageAttributes
 		public string Alias { get; private set; }
 	}
 
-	public class MDefaultTableNameAttribute : DefaultTableNameAttribute
-	{
-		public MDefaultTableNameAttribute(string tableName) : base(tableName) { }
-		public MDefaultTableNameAttribute(string tableName, string alias) : base(tableName, alias) { }
-	}
-
 	[AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = true)]
 	public class DataReferenceAttribute : Attribute
 	{
@@ -47,13 +41,6 @@ namespace TORMETO.Framework.Data.AutoDataLayer.MessageAttributes
 
 		public Type MessageType { get; private set; }
 		public string FieldName { get; private set; }
-	}
-
-	public class MDataReferenceAttribute : DataReferenceAttribute
-	{
-		public MDataReferenceAttribute(string fieldName) : base(fieldName) { }
-		public MDataReferenceAttribute(Type messageType) : base(messageType) { }
-		public MDataReferenceAttribute(Type messageType, string fieldName) : base(messageType, fieldName) { }
 	}
 
 	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Property, AllowMultiple = true, Inherited = true)]
@@ -75,26 +62,14 @@ namespace TORMETO.Framework.Data.AutoDataLayer.MessageAttributes
 		public string RightField { get; private set; }
 	}
 
-	public class MJoinAttribute : JoinAttribute
-	{
-		public MJoinAttribute(Type leftType, string leftField, JoinType joinType, Type rightType, string rightField)
-			: base(leftType, leftField, joinType, rightType, rightField) { }
-	}
-
 	[AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
 	public class PrimaryKeyAttribute : Attribute { }
-
-	public class MPrimaryKeyAttribute : PrimaryKeyAttribute { }
 
 	[AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
 	public class IdentityAttribute : Attribute { }
 
-	public class MIdentityAttribute : IdentityAttribute { }
-
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public class NoAutoDataLayerFillAttribute : Attribute { }
-
-	public class MNoAutoDataLayerFillAttribute : NoAutoDataLayerFillAttribute { }
 
 	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Property)]
 	public class NolockAttribute : Attribute { }
