@@ -268,7 +268,6 @@ namespace TORMETO.LawOffice.Messages
 			_vlValorDespesasEmReais = 0;
 			if (DespesasAdiantamentosDoCliente != null && DespesasAdiantamentosDoCliente.Length > 0)
 			{
-				_vlValorDespesasEmReais = 0;
 				foreach (MMONFechamentoOnlineEventoFechado g in DespesasAdiantamentosDoCliente)
 				{
 					if (g.nrTipoDeFechamentoOnline == TipoDeFechamentoOnline.Despesa)
@@ -328,7 +327,6 @@ namespace TORMETO.LawOffice.Messages
 			_vlValorAdiantamentosEmReais = 0;
 			if ((DespesasAdiantamentosDoCliente != null && DespesasAdiantamentosDoCliente.Length > 0))
 			{
-				_vlValorAdiantamentosEmReais = 0;
 				foreach (MMONFechamentoOnlineEventoFechado g in DespesasAdiantamentosDoCliente)
 				{
 					if (g.nrTipoDeFechamentoOnline == TipoDeFechamentoOnline.AdiantamentoDespesa)
