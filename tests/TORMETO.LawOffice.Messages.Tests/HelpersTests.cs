@@ -155,28 +155,6 @@ namespace TORMETO.LawOffice.Messages.Tests
 				Logger.i("chave", "valor {0}", 5);
 				Logger.w("chave", "aviso");
 				Logger.e("chave", "erro {0}{1}", "a", "b");
-			}
-			finally
-			{
-				Console.SetOut(anterior);
-			}
-
-			string[] linhas = saida.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
-			Assert.Equal(3, linhas.Length);
-			Assert.EndsWith(" :: Information - [chave] valor 5", linhas[0]);
-			Assert.EndsWith(" :: Warning - [chave] aviso", linhas[1]);
-			Assert.EndsWith(" :: Error - [chave] erro ab", linhas[2]);
-			DateTime.ParseExact(linhas[0].Substring(0, 19), "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
-		}
-
-		[Fact]
-		public void LoggerKeepsBracesOfAMessageWithoutArgs()
-		{
-			TextWriter anterior = Console.Out;
-			StringWriter saida = new StringWriter();
-			Console.SetOut(saida);
-			try
-			{
 				Logger.e("chave", "{\"cdProcesso\": 5}");
 			}
 			finally
@@ -184,7 +162,13 @@ namespace TORMETO.LawOffice.Messages.Tests
 				Console.SetOut(anterior);
 			}
 
-			Assert.EndsWith(" :: Error - [chave] {\"cdProcesso\": 5}", saida.ToString().TrimEnd());
+			string[] linhas = saida.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+			Assert.Equal(4, linhas.Length);
+			Assert.EndsWith(" :: Information - [chave] valor 5", linhas[0]);
+			Assert.EndsWith(" :: Warning - [chave] aviso", linhas[1]);
+			Assert.EndsWith(" :: Error - [chave] erro ab", linhas[2]);
+			Assert.EndsWith(" :: Error - [chave] {\"cdProcesso\": 5}", linhas[3]);
+			DateTime.ParseExact(linhas[0].Substring(0, 19), "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
 		}
 
 		[Fact]
