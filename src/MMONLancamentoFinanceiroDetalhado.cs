@@ -125,10 +125,8 @@ namespace TORMETO.LawOffice.Messages
         {
             get
             {
-                return ((vlValorMulta == decimal.MinValue ? 0m : vlValorMulta)
-                    + (vlValorJuros == decimal.MinValue ? 0m : vlValorJuros)
-                    + (vlValorAjuste == decimal.MinValue ? 0m : vlValorAjuste))
-                    - (vlDesconto == decimal.MinValue ? 0m : vlDesconto);
+                return (vlValorMulta.ZeroIfMinValue() + vlValorJuros.ZeroIfMinValue() + vlValorAjuste.ZeroIfMinValue())
+                    - vlDesconto.ZeroIfMinValue();
             }
         }
         #endregion
