@@ -11,11 +11,11 @@ using TORMETO.LawOffice.Messages.Modulo.FAT;
 namespace TORMETO.LawOffice.Messages
 {
 	/// <summary>
-	/// Maps to the same default table as the closing record, so both describe rows of
-	/// TFATFechamento. Fields start at their type's minimum value, which stands for "not set".
+	/// Row of TFATFaturamentoExecucaoBaixa, keyed by cdExecucaoBaixa. Fields start at their type's
+	/// minimum value, which stands for "not set".
 	/// </summary>
 	[Serializable]
-	[DefaultTableName("TFATFechamento")]
+	[DefaultTableName("TFATFaturamentoExecucaoBaixa")]
 	public class MFATFaturamentoExecucaoBaixaBase : TORMETO.Framework.IMessage
 	{
 		int _cdExecucaoBaixa = int.MinValue;

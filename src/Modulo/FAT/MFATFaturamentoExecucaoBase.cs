@@ -33,6 +33,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FAT {
 		public MFATFaturamentoExecucaoBase() {
 		}
 		
+		[PrimaryKey, Identity]
 		public int cdFaturamentoExecucao {
 			get { return _cdFaturamentoExecucao; }
 			set { _cdFaturamentoExecucao = value; }
