@@ -36,10 +36,9 @@ namespace TORMETO.LawOffice.Messages
         }
 
         /// <summary>
-        /// Key excluded from auto fill; whoever loads the record must copy it in, or it stays
-        /// int.MinValue.
+        /// Key of the request, filled from TCXASolicitacao on load.
         /// </summary>
-        [NoAutoDataLayerFill]
+        [PrimaryKey, Identity]
         public int cdSolicitacao { set; get; }
 
         public int cdEscritorio { set; get; }
