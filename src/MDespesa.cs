@@ -274,9 +274,9 @@ namespace TORMETO.LawOffice.Messages
 		{
 			get
 			{
-				// Cuts to the first 50 characters plus "..."; texts of 50 or fewer come back
-				// unchanged. Throws when dsObservacoes is null.
-				return (this.dsObservacoes.Length > 50 ? this.dsObservacoes.Substring(0, 50) + "..." : this.dsObservacoes ); 
+				// Cuts to the first 50 characters plus "..."; texts of 50 or fewer, and no text,
+				// come back unchanged.
+				return (this.dsObservacoes != null && this.dsObservacoes.Length > 50 ? this.dsObservacoes.Substring(0, 50) + "..." : this.dsObservacoes ); 
 			}
 		}
 

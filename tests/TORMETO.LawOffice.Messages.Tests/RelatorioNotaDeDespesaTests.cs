@@ -90,5 +90,11 @@ namespace TORMETO.LawOffice.Messages.Tests
 
 			Assert.Equal(new[] { d2, d3, d1 }, relatorio.TodasDespesas);
 		}
+
+		[Fact]
+		public void ExpenseWithoutObservationsShowsNoObservationText()
+		{
+			Assert.Null(new MDespesa().MostraObservacoes);
+		}
 	}
 }
