@@ -18,12 +18,7 @@ namespace TORMETO.LawOffice.Messages
   {
     #region Collection
 
-    /// <summary>
-    /// Both tables are not serialized, so a deserialized instance has null tables.
-    /// </summary>
-    [NonSerialized()]
     protected Hashtable innerHash;
-    [NonSerialized()]
     protected Hashtable innerHash2;
     public MMONFechamentoOnLineValoresCollection()
     {

@@ -15,11 +15,6 @@ namespace TORMETO.LawOffice.Messages
   {
     #region Collection
 
-    /// <summary>
-    /// innerHash is not serialized, so a deserialized instance has a null table and any member that
-    /// uses it throws.
-    /// </summary>
-    [NonSerialized()]
     protected Hashtable innerHash;
     protected Hashtable innerHashMerge;
     public MMONFechamentoOnlineMoedasCollection()
