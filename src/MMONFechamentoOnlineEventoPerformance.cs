@@ -153,20 +153,17 @@ namespace TORMETO.LawOffice.Messages
     public void ReadXml(System.Xml.XmlReader reader)
     {
       reader.MoveToContent();
-      // Each value sits in its own wrapper element; an empty wrapper is stepped over and its field
-      // keeps its current value.
+      // Both values are sibling elements inside the one wrapper WriteXml is written into; vlValor
+      // may be absent, and an empty wrapper leaves both fields as they are.
       bool isEmpty = reader.IsEmptyElement;  // check if element is empty
       reader.ReadStartElement();
       if (!isEmpty)
       {
         cdCliente = Convert.ToInt32(reader.ReadElementString("cdCliente"));
-        reader.ReadEndElement();
-      }
-      isEmpty = reader.IsEmptyElement;  // check if element is empty
-      reader.ReadStartElement();
-      if (!isEmpty)
-      {
-        vlValor = decimal.Parse(reader.ReadElementString("vlValor"));
+        if (reader.IsStartElement("vlValor"))
+        {
+          vlValor = decimal.Parse(reader.ReadElementString("vlValor"));
+        }
         reader.ReadEndElement();
       }
     }
