@@ -367,17 +367,9 @@ namespace TORMETO.LawOffice.Messages
                 }
                 else
                 {
-                    // In later versions conversion depends on the expense currency and uses the
-                    // raw adjusted rate. If that rate is still decimal.MinValue, the product is a
-                    // huge negative value or overflows.
-                    if (nrMoedaDespesa != Moeda.Real)
-                    {
-                        this._vlValorAjustado = decimal.Multiply(value, this.vlTaxaCambioAjustado);
-                    }
-                    else
-                    {
-                        this._vlValorAjustado = value;
-                    }
+                    // Later versions keep the amount in the expense currency, as the getter reads
+                    // it; the rate is applied only where the value is shown in Real.
+                    this._vlValorAjustado = value;
                 }
             }
         }
