@@ -106,8 +106,8 @@ namespace TORMETO.LawOffice.Messages
 			set { _cdLancamentoFinanceiroGerado = value; }
 		}
 		/// <summary>
-		/// As in the other payment types, an unset amount formats as decimal.MinValue, and the Real
-		/// symbol is always used.
+		/// As in the other payment types, an unset amount formats as zero, and the Real symbol is
+		/// always used.
 		/// </summary>
 		[NoAutoDataLayerFill]
 		public string dsValorDesconto
@@ -115,7 +115,7 @@ namespace TORMETO.LawOffice.Messages
 			get {
 				return String.Format("{0}{1:#,##0.00}",
 				(BindListObject.Translate(typeof(MoedaSigla), Moeda.Real.ToString())),
-				vlDesconto);
+				vlDesconto.ZeroIfMinValue());
 			}
 		}
 		[NoAutoDataLayerFill]
@@ -125,7 +125,7 @@ namespace TORMETO.LawOffice.Messages
 			{
 				return String.Format("{0}{1:#,##0.00}",
 				(BindListObject.Translate(typeof(MoedaSigla), Moeda.Real.ToString())),
-				vlValorLancamentoPago);
+				vlValorLancamentoPago.ZeroIfMinValue());
 			}
 		}
 		[NoAutoDataLayerFill]
@@ -134,7 +134,7 @@ namespace TORMETO.LawOffice.Messages
 			get {
 				return String.Format("{0}{1:#,##0.00}",
 				(BindListObject.Translate(typeof(MoedaSigla), Moeda.Real.ToString())),
-				vlValorMulta);
+				vlValorMulta.ZeroIfMinValue());
 			}
 		}
 		[NoAutoDataLayerFill]
@@ -143,7 +143,7 @@ namespace TORMETO.LawOffice.Messages
 			get {
 				return String.Format("{0}{1:#,##0.00}",
 				(BindListObject.Translate(typeof(MoedaSigla), Moeda.Real.ToString())),
-				vlValorJuros);
+				vlValorJuros.ZeroIfMinValue());
 			}
 		}
 		[NoAutoDataLayerFill]

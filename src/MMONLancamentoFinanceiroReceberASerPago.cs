@@ -60,7 +60,7 @@ namespace TORMETO.LawOffice.Messages
         }
         /// <summary>
         /// The display strings show the Real symbol whatever the entry's currency. An unset value
-        /// formats decimal.MinValue itself, not zero.
+        /// formats as zero.
         /// </summary>
         [NoAutoDataLayerFill]
         public string dsValorDesconto
@@ -68,7 +68,7 @@ namespace TORMETO.LawOffice.Messages
             get {
                 return String.Format("{0}{1:#,##0.00}",
                 (BindListObject.Translate(typeof(MoedaSigla), Moeda.Real.ToString())),
-                vlDesconto);
+                vlDesconto.ZeroIfMinValue());
             }
         }
         [NoAutoDataLayerFill]
@@ -78,7 +78,7 @@ namespace TORMETO.LawOffice.Messages
             {
                 return String.Format("{0}{1:#,##0.00}",
                 (BindListObject.Translate(typeof(MoedaSigla), Moeda.Real.ToString())),
-                vlValorLancamentoPago);
+                vlValorLancamentoPago.ZeroIfMinValue());
             }
         }
         [NoAutoDataLayerFill]
@@ -87,7 +87,7 @@ namespace TORMETO.LawOffice.Messages
             get {
                 return String.Format("{0}{1:#,##0.00}",
                 (BindListObject.Translate(typeof(MoedaSigla), Moeda.Real.ToString())),
-                vlValorMulta);
+                vlValorMulta.ZeroIfMinValue());
             }
         }
         [NoAutoDataLayerFill]
@@ -96,7 +96,7 @@ namespace TORMETO.LawOffice.Messages
             get {
                 return String.Format("{0}{1:#,##0.00}",
                 (BindListObject.Translate(typeof(MoedaSigla), Moeda.Real.ToString())),
-                vlValorJuros);
+                vlValorJuros.ZeroIfMinValue());
             }
         }
         [NoAutoDataLayerFill]
@@ -105,7 +105,7 @@ namespace TORMETO.LawOffice.Messages
             get {
                 return String.Format("{0}{1:#,##0.00}",
                 (BindListObject.Translate(typeof(MoedaSigla), Moeda.Real.ToString())),
-                vlValorAjuste);
+                vlValorAjuste.ZeroIfMinValue());
             }
         }
 

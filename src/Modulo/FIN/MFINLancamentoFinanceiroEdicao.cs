@@ -122,7 +122,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FIN
                 // Always prefixes the symbol translated for Moeda.Real whatever currency the entry
                 // uses, then formats with thousands separators and two decimals, for example
                 // 1234.5 becomes the symbol followed by 1,234.50 under the current culture.
-                return string.Format("{0}{1:#,##0.00}", BindListObject.Translate(typeof(MoedaSigla), Moeda.Real.ToString()), vlDesconto);
+                return string.Format("{0}{1:#,##0.00}", BindListObject.Translate(typeof(MoedaSigla), Moeda.Real.ToString()), vlDesconto.ZeroIfMinValue());
             }
         }
         /// <summary>Campo de edição do Valor do Lançamento Financeiro Pago</summary>
@@ -131,7 +131,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FIN
         {
             get
             {
-                return string.Format("{0}{1:#,##0.00}", BindListObject.Translate(typeof(MoedaSigla), Moeda.Real.ToString()), vlValorLancamentoPago);
+                return string.Format("{0}{1:#,##0.00}", BindListObject.Translate(typeof(MoedaSigla), Moeda.Real.ToString()), vlValorLancamentoPago.ZeroIfMinValue());
             }
         }
         /// <summary>Campo de edição do Valor de multa</summary>
@@ -140,7 +140,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FIN
         {
             get
             {
-                return string.Format("{0}{1:#,##0.00}", BindListObject.Translate(typeof(MoedaSigla), Moeda.Real.ToString()), vlValorMulta);
+                return string.Format("{0}{1:#,##0.00}", BindListObject.Translate(typeof(MoedaSigla), Moeda.Real.ToString()), vlValorMulta.ZeroIfMinValue());
             }
         }
         /// <summary>Campo de edição do Valor de juros</summary>
@@ -149,7 +149,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FIN
         {
             get
             {
-                return string.Format("{0}{1:#,##0.00}", BindListObject.Translate(typeof(MoedaSigla), Moeda.Real.ToString()), vlValorJuros);
+                return string.Format("{0}{1:#,##0.00}", BindListObject.Translate(typeof(MoedaSigla), Moeda.Real.ToString()), vlValorJuros.ZeroIfMinValue());
             }
         }
         /// <summary>Campo de edição do Valor de ajuste</summary>
@@ -158,7 +158,7 @@ namespace TORMETO.LawOffice.Messages.Modulo.FIN
         {
             get
             {
-                return string.Format("{0}{1:#,##0.00}", BindListObject.Translate(typeof(MoedaSigla), Moeda.Real.ToString()), vlValorAjuste);
+                return string.Format("{0}{1:#,##0.00}", BindListObject.Translate(typeof(MoedaSigla), Moeda.Real.ToString()), vlValorAjuste.ZeroIfMinValue());
             }
         }
         /// <summary>Array com as alocações</summary>
