@@ -601,10 +601,9 @@ namespace TORMETO.LawOffice.Messages
                                 }
 
                                 // Net adjustment of one partial payment, for example fine 10 +
-                                // interest 5 + adjustment 0 - discount 3 = 12.
-                                decimal _valorMultaJurosDesconto = _lancamentoAMenor.vlValorMulta +
-                                    _lancamentoAMenor.vlValorJuros + _lancamentoAMenor.vlValorAjuste -
-                                    _lancamentoAMenor.vlDesconto;
+                                // interest 5 + adjustment 0 - discount 3 = 12; unset amounts count
+                                // as zero.
+                                decimal _valorMultaJurosDesconto = _lancamentoAMenor.vlValorJurosMultaDesconto;
                                 
                                 // Foreign-currency bills divide the adjustment by the rate. For
                                 // example, 12 at rate 4 adds 3. Without a rate, the raw amount is
@@ -633,7 +632,7 @@ namespace TORMETO.LawOffice.Messages
 
                                 if (_parcelaAMenor != null && _parcelaAMenor.cdLancamentoFinanceiroGerado != int.MinValue)
                                 {
-                                    _lancamentoAMenor = (MMONLancamentoFinanceiro2ASerPago)aMenor.GetFirst(_parcelaAMenor.cdLancamentoFinanceiroGerado);
+                                    _lancamentoAMenor = (MMONLancamentoFinanceiro2ASerPago)aMenor.GetFirst(_parcelaAMenor.cdLancamentoFinanceiro);
                                 }
                                 else if (_parcelaAMenor != null && _parcelaAMenor.cdLancamentoFinanceiro != int.MinValue && _guardacdLancamentoFinanceiro == _parcelaAMenor.cdLancamentoFinanceiro)
                                 {
