@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Xml;
 using System.Xml.Serialization;
 using TORMETO.Framework.Windows.Forms;
 using TORMETO.LawOffice.Messages;
@@ -77,6 +79,33 @@ namespace TORMETO.LawOffice.Messages.Tests
 			Assert.Equal(130m, valores[Moeda.Real]);
 			Assert.Equal(0m, valores[Moeda.Euro]);
 			Assert.Equal(131m, copia[Moeda.Real]);
+		}
+
+		static T CopiaSerializada<T>(T origem)
+		{
+			using (MemoryStream fluxo = new MemoryStream())
+			{
+				BinaryFormatter formatador = new BinaryFormatter();
+				formatador.Serialize(fluxo, origem);
+				fluxo.Position = 0;
+				return (T)formatador.Deserialize(fluxo);
+			}
+		}
+
+		[Fact]
+		public void TotalsSurviveSerialization()
+		{
+			MMONFechamentoOnlineMoedasCollection totais = new MMONFechamentoOnlineMoedasCollection();
+			totais.AtribuirValor(Moeda.Real, 140m);
+			MMONFechamentoOnLineValoresCollection valores = new MMONFechamentoOnLineValoresCollection();
+			valores.AtribuirValor(TipoDeValorFechamento.Adiantamentos, Moeda.Euro, 30m);
+
+			MMONFechamentoOnlineMoedasCollection totaisCopia = CopiaSerializada(totais);
+			MMONFechamentoOnLineValoresCollection valoresCopia = CopiaSerializada(valores);
+
+			Assert.Equal(140m, totaisCopia[Moeda.Real]);
+			Assert.Equal(30m, valoresCopia[TipoDeValorFechamento.Adiantamentos, Moeda.Euro]);
+			Assert.Equal(30m, valoresCopia[Moeda.Euro]);
 		}
 
 		[Theory]
@@ -315,6 +344,21 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void LaterVersionForeignExpenseKeepsTheEnteredAmount()
+		{
+			MMONFechamentoOnlineEventoFechado fechado = new MMONFechamentoOnlineEventoFechado();
+			fechado.nrVersao = 2;
+			fechado.nrTipoDeFechamentoOnline = TipoDeFechamentoOnline.Despesa;
+			fechado.nrMoedaDespesa = Moeda.DolarAmericano;
+			fechado.vlTaxaCambioAjustado = 5.2m;
+
+			fechado.vlValorAjustadoEdicaoDespesa = 100m;
+
+			Assert.Equal(100m, fechado.vlValorAjustadoEdicaoDespesa);
+			Assert.Equal(100m, fechado.vlValorAjustado);
+		}
+
+		[Fact]
 		public void SelectingAnEntryRaisesMensagemSelecionada()
 		{
 			MMONFechamentoOnlineEvento evento = new MMONFechamentoOnlineEvento();
@@ -405,6 +449,25 @@ namespace TORMETO.LawOffice.Messages.Tests
 			Assert.True(honorario.cdClienteSpecified);
 			Assert.Contains("<PC>", xml.ToString());
 			Assert.DoesNotContain("<cdCliente>", xml.ToString());
+		}
+
+		[Fact]
+		public void PerformanceEntryReadsBackItsOwnXmlValues()
+		{
+			MMONFechamentoOnlineEventoPerformance origem = new MMONFechamentoOnlineEventoPerformance { cdCliente = 22, vlValor = 1234.56m };
+			StringWriter texto = new StringWriter();
+			using (XmlWriter writer = XmlWriter.Create(texto))
+			{
+				writer.WriteStartElement("MFEP");
+				origem.WriteXml(writer);
+				writer.WriteEndElement();
+			}
+
+			MMONFechamentoOnlineEventoPerformance copia = new MMONFechamentoOnlineEventoPerformance();
+			copia.ReadXml(XmlReader.Create(new StringReader(texto.ToString())));
+
+			Assert.Equal(22, copia.cdCliente);
+			Assert.Equal(1234.56m, copia.vlValor);
 		}
 	}
 }

@@ -1,5 +1,7 @@
 using System;
+using TORMETO.Framework.Windows.Forms;
 using TORMETO.LawOffice.Messages;
+using TORMETO.LawOffice.Messages.Modulo.FIN;
 using Xunit;
 
 namespace TORMETO.LawOffice.Messages.Tests
@@ -145,6 +147,22 @@ namespace TORMETO.LawOffice.Messages.Tests
 			Assert.Equal("Cliente B", simples.dsNomeFontePagRec);
 			Assert.Equal("Banco", fluxo.dsNomeFontePagRec);
 			Assert.Equal("*Fluxo de Faturamento Pendente", fluxo.dsSituacaoFluxoDeCaixa);
+		}
+
+		[Fact]
+		public void UnsetPaymentAmountsAreShownAsZero()
+		{
+			string zero = BindListObject.Translate(typeof(MoedaSigla), "Real") + 0m.ToString("#,##0.00");
+			MMONLancamentoFinanceiro2ASerPago aPagar = new MMONLancamentoFinanceiro2ASerPago();
+			MMONLancamentoFinanceiroReceberASerPago aReceber = new MMONLancamentoFinanceiroReceberASerPago();
+			MFINLancamentoFinanceiroEdicao edicao = new MFINLancamentoFinanceiroEdicao();
+
+			Assert.Equal(zero, aPagar.dsValorDesconto);
+			Assert.Equal(zero, aPagar.dsValorMulta);
+			Assert.Equal(zero, aReceber.dsValorDesconto);
+			Assert.Equal(zero, aReceber.dsValorAjuste);
+			Assert.Equal(zero, edicao.dsValorDesconto);
+			Assert.Equal(zero, edicao.dsValorJuros);
 		}
 
 		[Theory]

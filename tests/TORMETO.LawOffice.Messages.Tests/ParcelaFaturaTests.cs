@@ -57,6 +57,40 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void EachPartialPaymentInALongChainIsCountedOnce()
+		{
+			MMONParcelaFatura[] parcelas =
+			{
+				Parcela(1, 1000, 600, true, 2),
+				Parcela(2, 400, 100, true, 3),
+				Parcela(3, 300, 100, true, 4),
+				Parcela(4, 200, decimal.MinValue, false, int.MinValue),
+			};
+			MMONLancamentoFinanceiro2ASerPago segundo = PagamentoAMenor(3);
+			segundo.vlValorJuros = 105;
+
+			MMONParcelaFatura2 linha = MMONParcelaFatura.AgruparPagamentosAMenor(parcelas, new[] { PagamentoAMenor(2), segundo, PagamentoAMenor(4) }, decimal.MinValue)[0];
+
+			Assert.Equal(136, linha.vlValorMultaJurosDesconto);
+			Assert.Same(parcelas[3], linha.ParcelaAMenor);
+		}
+
+		[Fact]
+		public void PartialPaymentWithoutFineOrInterestCountsOnlyItsDiscount()
+		{
+			MMONParcelaFatura[] parcelas =
+			{
+				Parcela(1, 1000, 600, true, 2),
+				Parcela(2, 400, decimal.MinValue, false, int.MinValue),
+			};
+			MMONLancamentoFinanceiro2ASerPago pagamento = new MMONLancamentoFinanceiro2ASerPago { cdLancamentoFinanceiroGerado = 2, vlDesconto = 3 };
+
+			MMONParcelaFatura2 linha = MMONParcelaFatura.AgruparPagamentosAMenor(parcelas, new[] { pagamento }, decimal.MinValue)[0];
+
+			Assert.Equal(-3, linha.vlValorMultaJurosDesconto);
+		}
+
+		[Fact]
 		public void ForeignInstalmentsAreShownInTheBilledCurrency()
 		{
 			MMONParcelaFatura aberta = Parcela(1, 520, decimal.MinValue, false, int.MinValue, Moeda.DolarAmericano, 5.2M);
