@@ -28,7 +28,7 @@ namespace TORMETO.LawOffice.Messages
 		private int _usoBancoDois = int.MinValue;
 
 		[IntegerFormatAttributes(11)]
-		private int _codEmpresa = int.MinValue;
+		private long _codEmpresa = long.MinValue;
 
 		/// <summary>
 		/// This is the payment's own identifier from the bank, kept as text so leading zeros and
@@ -166,7 +166,7 @@ namespace TORMETO.LawOffice.Messages
 			set { _usoBancoDois = value; }
 		}
 
-		public int codEmpresa
+		public long codEmpresa
 		{
 			get { return _codEmpresa; }
 			set { _codEmpresa = value; }

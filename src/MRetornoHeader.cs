@@ -37,7 +37,7 @@ namespace TORMETO.LawOffice.Messages
 		/// This 11-digit numeric field must be wide enough for the company code.
 		/// </summary>
 		[IntegerFormatAttributes(11)]
-		private int _codEmpresa = int.MinValue;
+		private long _codEmpresa = long.MinValue;
 
 		[StringFormatAttributes(TipoAlinhamento.Left, 30)]
 		private string _dsCliente = null;
@@ -131,7 +131,7 @@ namespace TORMETO.LawOffice.Messages
 			set { _usoBancoUm = value; }
 		}
 
-		public int codEmpresa
+		public long codEmpresa
 		{
 			get { return _codEmpresa; }
 			set { _codEmpresa = value; }
