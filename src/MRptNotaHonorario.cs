@@ -219,8 +219,7 @@ namespace TORMETO.LawOffice.Messages
 
             // Keeps everything after the first comma, less the leading space. In cultures
             // whose "D" pattern puts the weekday first, this drops only the weekday. A pattern
-            // with no comma, or with the comma at index 0, gives an empty string, so the caller
-            // prints only "City, ".
+            // with no comma, or with the comma at index 0, is returned whole.
             if (iIndice > 0)
             {
                 // Example: "terça-feira, 5 de março de 2013" becomes "5 de março de 2013". A
@@ -229,7 +228,7 @@ namespace TORMETO.LawOffice.Messages
                 return dataLonga.Substring(iIndice + 1).TrimStart();
             }
 
-            return "";
+            return dataLonga;
         }
 
         #endregion

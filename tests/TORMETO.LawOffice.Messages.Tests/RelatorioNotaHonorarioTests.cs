@@ -71,6 +71,8 @@ namespace TORMETO.LawOffice.Messages.Tests
 			Assert.Equal("en-US", nota.IdiomaRegionSettingsFaturamento);
 			Assert.Equal("São Paulo, March 5, 2013", nota.DataDaFaturaText);
 			Assert.Equal("São Paulo, 5 de março de 2013", nota.DataDaFaturaComCultura(new System.Globalization.CultureInfo("pt-BR")));
+			// A long date pattern without a comma is kept whole.
+			Assert.Equal("São Paulo, mardi 5 mars 2013", nota.DataDaFaturaComCultura(new System.Globalization.CultureInfo("fr-FR")));
 		}
 
 		[Theory]
