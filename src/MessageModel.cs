@@ -432,7 +432,7 @@ namespace TORMETO.LawOffice.Messages
         private int[] _cdPlanilhaUnicaNoDia = new int[]{int.MinValue,int.MinValue, int.MinValue, int.MinValue,int.MinValue,int.MinValue, int.MinValue};
         /// <summary>
         /// int.MinValue in a slot means the day was not edited. AtualizaDia writes the parsed value
-        /// here, which may itself be the sentinel.
+        /// here, and only when the text parses.
         /// </summary>
         private int[] _nrQtdMinutosAtualizar = new int[] { int.MinValue, int.MinValue, int.MinValue, int.MinValue, int.MinValue, int.MinValue, int.MinValue };
         private int[] _nrQtdMinutosPorDia = new int[7];
@@ -642,9 +642,14 @@ namespace TORMETO.LawOffice.Messages
             // no one record that the new value could be written back to.
             if (_nrPlanilhasNoDia[indice] == 1)
             {
-                // Invalid text stores int.MinValue in both arrays.
-                this._nrQtdMinutosAtualizar[indice] = MPlanilhaHorasBase.ObtemQuantidadeMinutos(valor);
-                this._nrQtdMinutosPorDia[indice] = this._nrQtdMinutosAtualizar[indice];
+                // Text that fails to parse leaves the day unchanged rather than writing the
+                // sentinel into it.
+                int minutos = MPlanilhaHorasBase.ObtemQuantidadeMinutos(valor);
+                if (minutos != int.MinValue)
+                {
+                    this._nrQtdMinutosAtualizar[indice] = minutos;
+                    this._nrQtdMinutosPorDia[indice] = minutos;
+                }
             }
         }
 

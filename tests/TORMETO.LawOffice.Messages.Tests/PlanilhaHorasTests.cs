@@ -39,6 +39,12 @@ namespace TORMETO.LawOffice.Messages.Tests
 			Assert.Equal(390, semana.nrQtdMinutosAtualizar[2]);
 			Assert.Equal(int.MinValue, semana.nrQtdMinutosAtualizar[0]);
 			Assert.Equal("08:45", semana.Total);
+
+			// Text that does not parse leaves the day as it was.
+			semana.Terca = "6h30";
+			Assert.Equal("06:30", semana.Terca);
+			Assert.Equal(390, semana.nrQtdMinutosAtualizar[2]);
+			Assert.Equal("08:45", semana.Total);
 		}
 
 		[Theory]
