@@ -59,7 +59,7 @@ namespace TORMETO.LawOffice.Messages
         /// <summary>
         /// Força a inscrição estadual (número) vinculado ao CPFCNPJTomador
         /// </summary>
-        public int InscricaoEstadualDoTomador { get; set; }
+        public string InscricaoEstadualDoTomador { get; set; }
 
         //Msg 103Msg 103 - Cnfe12 - CPF/CNPJ do Tomador de Servicos Invalido 
         //String(115) 

@@ -64,7 +64,7 @@ namespace TORMETO.LawOffice.Messages
         public int InscricaoMunicipalDoTomador { get; set; }
 
         //TXT12 txtImEstadualToma
-        public int InscricaoEstadualDoTomador { get; set; }
+        public string InscricaoEstadualDoTomador { get; set; }
 
         //TXT13 txtNomeRazaoToma
         public string RazaoSocialDoTomador { get; set; }
