@@ -684,6 +684,11 @@ namespace TORMETO.LawOffice.Messages.WORD
 
     public int cdParteJuiz { get { return _cdParteJuiz; } set { _cdParteJuiz = value; } }
 
+    /// <summary>
+    /// The row identifier of the decision table, so each decision of a case stays its own row
+    /// even when several share one decision type (cdDecisao).
+    /// </summary>
+    [WordTableID]
     public int cdProcessoDecisao { get { return _cdProcessoDecisao; } set { _cdProcessoDecisao = value; } }
 
 
@@ -721,11 +726,8 @@ namespace TORMETO.LawOffice.Messages.WORD
 
 
     /// <summary>
-    /// Marked as the row identifier of the decision table, yet it holds cdDecisao, the column the
-    /// join to MWRDDecisao uses, not cdProcessoDecisao.
+    /// The decision type, the column the join to MWRDDecisao uses.
     /// </summary>
-    [WordTableID]
-
     public int cdDecisao
 
     {

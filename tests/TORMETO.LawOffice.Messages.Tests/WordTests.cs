@@ -53,6 +53,17 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void DecisionsOfOneTypeKeepTheirOwnRowKeys()
+		{
+			MWRDCasoDecisao primeira = new MWRDCasoDecisao { cdProcessoDecisao = 11, cdDecisao = 4, cdProcesso = 42 };
+			MWRDCasoDecisao segunda = new MWRDCasoDecisao { cdProcessoDecisao = 12, cdDecisao = 4, cdProcesso = 42 };
+
+			Assert.Equal(11, primeira.Decompor().ID);
+			Assert.Equal(12, segunda.Decompor().ID);
+			Assert.Equal(42, segunda.Decompor().IDdoPai);
+		}
+
+		[Fact]
 		public void CatalogueNestsCaseUnderContractUnderClient()
 		{
 			NoDominioDoPrograma(() =>
