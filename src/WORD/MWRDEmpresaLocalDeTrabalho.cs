@@ -12,13 +12,12 @@ namespace TORMETO.LawOffice.Messages.WORD
     {
         private int _cdEmpresa;
         private int _cdFilial;
-        private int _localDeTrabalho;
+        private string _localDeTrabalho;
         /// <summary>
-        /// Reads the branch text column dsNome into an int property, so loading depends on how the
-        /// data layer converts it.
+        /// The name of the company's branch, read from the branch text column dsNome.
         /// </summary>
         [DataReference(typeof(MWRDFilialLocalDeTrabalho), "dsNome")]
-        public int LocalDeTrabalho
+        public string LocalDeTrabalho
         {
             get { return _localDeTrabalho; }
             set { _localDeTrabalho = value; }

@@ -18,13 +18,13 @@ namespace TORMETO.LawOffice.Messages.WORD
         private int _cdFuncionarioAlocacao = System.Int32.MinValue;
         private int _cdEmpresa = System.Int32.MinValue;
         private int _cdFuncionario = System.Int32.MinValue;
-        private int _localDeTrabalho = System.Int32.MinValue;
+        private string _localDeTrabalho;
         /// <summary>
-        /// Filled through the company record's LocalDeTrabalho, which reads the branch dsNome; its
-        /// type must match that reference.
+        /// The branch name, filled through the company record's LocalDeTrabalho, which reads the
+        /// branch dsNome.
         /// </summary>
         [DataReference(typeof(MWRDEmpresaLocalDeTrabalho), "LocalDeTrabalho")]
-        public int LocalDeTrabalho
+        public string LocalDeTrabalho
         {
             get { return _localDeTrabalho; }
             set { _localDeTrabalho = value; }
