@@ -15,7 +15,7 @@ namespace TORMETO.LawOffice.Messages.WORD {
 
     /// <summary>
     /// Every join below is inner, so a staff member missing an access account, profile, category,
-    /// bank or work location is left out completely instead of showing up with blank fields.
+    /// area, bank or work location is left out completely instead of showing up with blank fields.
     /// </summary>
     [Serializable]
 
@@ -28,6 +28,8 @@ namespace TORMETO.LawOffice.Messages.WORD {
     [Join(typeof(MWRDPerfilConta), "cdPerfilDeAcesso", TORMETO.Framework.Data.JoinType.jInner, typeof(MWRDPerfilDeAcesso), "cdPerfilDeAcesso")]
 
     [Join(typeof(MWRDProfissionaisDaArea), "cdCategoria", TORMETO.Framework.Data.JoinType.jInner, typeof(MWRDCategoria), "cdCategoria")]
+
+    [Join(typeof(MWRDProfissionaisDaArea), "cdFuncionario", TORMETO.Framework.Data.JoinType.jInner, typeof(MWRDAreaProfissional), "cdFuncionario")]
 
     [Join(typeof(MWRDAreaProfissional), "cdArea", TORMETO.Framework.Data.JoinType.jInner, typeof(MWRDAreaPadrao), "cdArea")]
 
