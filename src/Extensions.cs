@@ -14,12 +14,12 @@ namespace TORMETO.LawOffice.Messages
 public static class Extensions
 {
     /// <summary>
-    /// Per-type cache of compiled initializers, shared by both ApplyDefaultValues and
-    /// ResetDefaultValues. Whichever method runs first for a type fills the entry, and the other
-    /// then reuses that delegate. The plain Dictionary has no locking, so concurrent first calls
+    /// Per-type caches of compiled initializers, one for ApplyDefaultValues and one for
+    /// ResetDefaultValues. The plain Dictionaries have no locking, so concurrent first calls
     /// can collide on Add.
     /// </summary>
     private static Dictionary<Type, Action<Object>> _typesInitializers = new Dictionary<Type, Action<Object>>();
+    private static Dictionary<Type, Action<Object>> _typesResetters = new Dictionary<Type, Action<Object>>();
 
     /// <summary>
     /// Sets every public writable property that carries a DefaultValueAttribute. The setters are
@@ -60,21 +60,20 @@ public static class Extensions
     }
 
     /// <summary>
-    /// Resets each property that TypeDescriptor says can be reset. It shares the same cache as
-    /// ApplyDefaultValues, so for a given type only the first of the two methods to run builds the
-    /// delegate.
+    /// Resets each property that TypeDescriptor says can be reset. Its delegates are cached per
+    /// type apart from those of ApplyDefaultValues.
     /// </summary>
     public static void ResetDefaultValues(this Object _this)
     {
         Action<Object> d;
-        if (!_typesInitializers.TryGetValue(_this.GetType(), out d))
+        if (!_typesResetters.TryGetValue(_this.GetType(), out d))
         {
             d = o => { };
             foreach (PropertyDescriptor property in TypeDescriptor.GetProperties(_this))
             {
                 d += o => { if (property.CanResetValue(o)) property.ResetValue(o); };
             }
-            _typesInitializers.Add(_this.GetType(), d);
+            _typesResetters.Add(_this.GetType(), d);
         }
         d(_this);
     }

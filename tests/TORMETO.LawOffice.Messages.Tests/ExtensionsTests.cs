@@ -43,6 +43,26 @@ namespace TORMETO.LawOffice.Messages.Tests
 			Assert.Equal(TipoRegraCobrancaEventual.None, segunda.nrRegraVencimento);
 		}
 
+		private class ComReinicio
+		{
+			public ComReinicio() { this.ApplyDefaultValues(); }
+			[System.ComponentModel.DefaultValue(3)]
+			public int Prazo { get; set; }
+			public string Nome { get; set; }
+			public void ResetNome() { Nome = "Padrão"; }
+		}
+
+		[Fact]
+		public void ResetAfterTheConstructorAppliedDefaultsStillUsesTheResetMethods()
+		{
+			ComReinicio item = new ComReinicio { Prazo = 9, Nome = "Outro" };
+
+			item.ResetDefaultValues();
+
+			Assert.Equal(3, item.Prazo);
+			Assert.Equal("Padrão", item.Nome);
+		}
+
 		[Fact]
 		public void ApplyCurrentValuesCopiesMatchingWritablePropertiesExceptExcluded()
 		{
