@@ -520,9 +520,8 @@ namespace TORMETO.LawOffice.Messages.Integracao
         {
             get
             {
-                // The state depends only on _dtRealizacao, which no member of this class sets, so
-                // it stays "to do" unless that field is filled some other way.
-                if (this._dtRealizacao == DateTime.MinValue)
+                // The appointment is done once its completion date is set.
+                if (this._dtRealizacaoCompromisso == DateTime.MinValue)
                 {
                     return SituacaoDeTarefa.ACumprir;
                 }
@@ -619,8 +618,7 @@ namespace TORMETO.LawOffice.Messages.Integracao
                             // only value fields and string references are copied.
                             MCompromissoSyncOutlook mExcecao = (MCompromissoSyncOutlook)m.Clone();
                             // Recorrente is set again after the clone so each item points at the
-                            // series' recurrence object, even when m is another IMCompromisso
-                            // implementation.
+                            // series' recurrence object.
                             mExcecao.Recorrente = m.Recorrente;
                             // The exception's own (moved or edited) values replace the series'
                             // ones; the "in series" fields keep the slot it replaced.

@@ -33,6 +33,7 @@ namespace TORMETO.LawOffice.Messages.Tests
 				CompromissoTests.Excecao(new DateTime(2024, 3, 6), new DateTime(2024, 3, 7), "Reunião adiada", false),
 				CompromissoTests.Excecao(new DateTime(2024, 3, 11), new DateTime(2024, 3, 11), null, true)
 			};
+			m.Excecoes[0].dtRealizacaoCompromisso = new DateTime(2024, 3, 7);
 
 			List<MCompromissoSyncOutlook> lista = MCompromissoSyncOutlook.GeraOcorrenciasDosCompromissos(new IMCompromisso[] { m }, new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
 
@@ -43,6 +44,8 @@ namespace TORMETO.LawOffice.Messages.Tests
 			Assert.Equal(new DateTime(2024, 3, 7, 14, 0, 0), movida.hrInicio);
 			Assert.Equal(new DateTime(2024, 3, 6), movida.dtOcorrenciaNaSerie);
 			Assert.Equal(new DateTime(2024, 3, 6, 9, 0, 0), movida.hrInicioOcorrencia);
+			Assert.Equal(SituacaoDeTarefa.Cumprida, movida.nrSituacao);
+			Assert.Equal(SituacaoDeTarefa.ACumprir, lista[0].nrSituacao);
 			Assert.Equal(new DateTime(2024, 3, 12, 18, 0, 0), lista[2].hrLembrete);
 			Assert.Equal("001AFF", lista[2].dsRV);
 			Assert.Equal(10, lista[2].cdIdentificador);
