@@ -1360,10 +1360,8 @@ namespace TORMETO.LawOffice.Messages
 										propriedade.SetValue(clone, vatorArray, null);
 									}
 								}
-								// The merged case records funChaveDateTime of the dictionary key
-								// entry, but the check above tests the sub-key. Dedup only holds
-								// when the two agree.
-								controlador[key].Add(funChaveDateTime.Invoke(item.Key));
+								// Records the sub-key, the same date the check above tests.
+								controlador[key].Add(subItem.Key);
 								if (lstAprovacao.Contains(clone.nrAprovacao) || lstAprovacao.Count == 0)
 								{
 									lista.Add((T)clone);

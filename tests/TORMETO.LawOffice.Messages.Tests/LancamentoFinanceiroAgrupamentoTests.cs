@@ -137,6 +137,19 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void AgruparGenericActionKeepsASingleEntryOnTheKeyEntrysDateAfterAMergedGroup()
+		{
+			MMONLancamentoRealizadoHistorico[] entrada = Historicos().Take(3).ToArray();
+
+			List<MMONLancamentoRealizadoHistorico> grupos = MMONLancamentoFinanceiroHelper.AgruparGenericAction<MMONLancamentoRealizadoHistorico, int>(entrada, null, "Agrupamento", l => l.cdAgrupamento,
+				lancs => lancs.GroupBy(l => l.cdAgrupamento).ToDictionary(g => g.Last(), g => g.GroupBy(l => l.dtLancamento).ToDictionary(d => d.Key, d => d.ToList())),
+				null);
+
+			Assert.Equal(new decimal[] { 150, 30 }, grupos.Select(g => g.vlValorLancamento).ToArray());
+			Assert.Same(entrada[2], grupos[1]);
+		}
+
+		[Fact]
 		public void ClosingEventsAreTotalledPerEmployeeAndAdjustedDate()
 		{
 			MMONFechamentoOnlineEventoFechado[] eventos =
