@@ -57,6 +57,22 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void OriginalInstalmentWithoutNetAddsNothingToTheChainNet()
+		{
+			MMONParcelaFatura[] parcelas =
+			{
+				Parcela(1, decimal.MinValue, decimal.MinValue, true, 2),
+				Parcela(2, 400, 100, false, int.MinValue),
+			};
+
+			MMONParcelaFatura2 linha = MMONParcelaFatura.AgruparPagamentosAMenor(parcelas, new[] { PagamentoAMenor(2) }, decimal.MinValue)[0];
+
+			Assert.Equal(100, linha.vlValorLancamentoPago);
+			Assert.Equal(100, linha.vlValorLiquido);
+			Assert.Equal(400, linha.vlSaldoDevedor);
+		}
+
+		[Fact]
 		public void EachPartialPaymentInALongChainIsCountedOnce()
 		{
 			MMONParcelaFatura[] parcelas =
