@@ -471,7 +471,7 @@ namespace TORMETO.LawOffice.Messages
 
         /// <summary>
         /// Unlike the plain listing, this starts at series 0 and keeps paid and deleted exceptions,
-        /// so settled occurrences appear too. An exception dated after fim ends the whole scan.
+        /// so settled occurrences appear too.
         /// </summary>
         private static IMONLancamentoIndividual[] ListaLancamentosIndividuaisComJaPagos(DateTime inicio, DateTime fim, IMONLancamentoRecorrente mLancamentoRecorrente, Type tipoLancamentoIndividual, int MaximoDeLancamentosPorSerie, ArrayList lista)
         {
@@ -535,11 +535,11 @@ namespace TORMETO.LawOffice.Messages
                 }
                 else
                 {
-                    // This break assumes exception dates grow with the series number. A moved
-                    // exception dated later than fim hides any following occurrences.
+                    // Exception dates may be out of order, so one dated after fim is skipped
+                    // without ending the scan. Later series may still fall inside the range.
                     if (excecao.dtSerie.Date > fim.Date)
                     {
-                        break;
+                        continue;
                     }
 
                     if (excecao.dtSerie.Date < inicio.Date)

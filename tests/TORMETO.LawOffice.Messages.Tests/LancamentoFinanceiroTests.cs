@@ -224,6 +224,19 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void ListingWithPaidKeepsLaterOccurrencesAfterOneMovedPastTheEnd()
+		{
+			MMONLancamentoFinanceiro lancamento = Mensal(new DateTime(2025, 1, 10));
+			lancamento.Excecoes = new[] { new MMONExcecaoLancamentoRecorrente { nrSerie = 0, dtSerie = new DateTime(2025, 3, 15), vlSerie = 100 } };
+
+			IMONLancamentoIndividual[] ocorrencias = MMONLancamentoFinanceiroHelper.ListaLancamentosIndividuaisComJaPagos(new DateTime(2025, 1, 1), new DateTime(2025, 2, 28), lancamento, typeof(MMONLancamentoFinanceiro));
+
+			Assert.Single(ocorrencias);
+			Assert.Equal(1, ocorrencias[0].nrSerie);
+			Assert.Equal(new DateTime(2025, 2, 10), ocorrencias[0].dtLancamento);
+		}
+
+		[Fact]
 		public void OccurrenceToRegisterIsAPaidSingleEntryOfThatSeries()
 		{
 			MMONLancamentoFinanceiro lancamento = Mensal(new DateTime(2025, 1, 10));
