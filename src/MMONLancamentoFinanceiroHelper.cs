@@ -726,9 +726,7 @@ namespace TORMETO.LawOffice.Messages
                     return mLancamento;
                 }
                 mLancamento.dtLancamento = dtCalculada;
-                // Keeps a due date the clone already carries, and sets it only when it is unset
-                // (DateTime.MinValue).
-                if (mLancamento is MMONLancamentoFinanceiro && ((MMONLancamentoFinanceiro)mLancamento).dtVencimento == DateTime.MinValue)
+                if (mLancamento is MMONLancamentoFinanceiro)
                 {
                     ((MMONLancamentoFinanceiro)mLancamento).dtVencimento = dtCalculada;
                 }

@@ -224,6 +224,17 @@ namespace TORMETO.LawOffice.Messages.Tests
 		}
 
 		[Fact]
+		public void ListingWithPaidGivesEachOccurrenceItsOwnDueDate()
+		{
+			MMONLancamentoFinanceiro lancamento = Mensal(new DateTime(2025, 1, 10));
+			lancamento.dtVencimento = new DateTime(2025, 1, 10);
+
+			IMONLancamentoIndividual[] ocorrencias = MMONLancamentoFinanceiroHelper.ListaLancamentosIndividuaisComJaPagos(new DateTime(2025, 1, 1), new DateTime(2025, 3, 31), lancamento, typeof(MMONLancamentoFinanceiro));
+
+			Assert.Equal(new[] { new DateTime(2025, 1, 10), new DateTime(2025, 2, 10), new DateTime(2025, 3, 10) }, ocorrencias.Select(o => ((MMONLancamentoFinanceiro)o).dtVencimento).ToArray());
+		}
+
+		[Fact]
 		public void OccurrenceToRegisterIsAPaidSingleEntryOfThatSeries()
 		{
 			MMONLancamentoFinanceiro lancamento = Mensal(new DateTime(2025, 1, 10));
