@@ -585,7 +585,7 @@ namespace TORMETO.LawOffice.Messages
                             _parcelas[i].vlValorMultaJurosDesconto = 0;
                             _parcelas[i].vlSaldoDevedor = 0;
 
-                            decimal valorLiquidoAMenor = _parcelas[i].vlValorLiquidoNaMoedaFaturada != decimal.MinValue ? _parcelas[i].vlValorLiquidoNaMoedaFaturada : 0;
+                            decimal valorLiquidoAMenor = _parcelas[i].vlValorLiquidoNaMoedaFaturada.ZeroIfMinValue();
                             // Walks the chain original → generated → generated…, and stops when a
                             // link has no generated row or that row is not in the input.
                             do
